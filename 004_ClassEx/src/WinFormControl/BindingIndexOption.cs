@@ -1,0 +1,14 @@
+namespace ClassEx.WinFormControl
+{
+    /// <summary>
+    /// Which row becomes current after a rebinding.
+    /// </summary>
+    public enum BindingIndexOption
+    {
+        Default,
+        FirstRow,
+        LastRow,
+        UnChange,
+        UnPointed
+    }
+}

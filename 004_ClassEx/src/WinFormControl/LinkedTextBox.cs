@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+
+namespace ClassEx.WinFormControl
+{
+    public class LinkedTextBox : ILinkControl
+    {
+        public MessageHandler SendMessage { get; set; }
+
+        private readonly TextBox _textBox;
+        public LinkedTextBox(TextBox textBox)
+        {
+            _textBox = textBox;
+            // Every text change calls SendMessage, which throws if it has not been set yet.
+            _textBox.TextChanged += (o, e) => SendMessage(textBox.Text);
+        }
+
+        /// <summary>
+        /// Null or no arguments clears the box; otherwise the first argument's ToString() becomes
+        /// the text.
+        /// </summary>
+        public void ReceiveMessage(params object[] infomations)
+        {
+            if (infomations == null || infomations.Length == 0)
+            {
+                _textBox.Clear();
+                return;
+            }
+            _textBox.Text = infomations[0].ToString();
+        }
+    }
+}

@@ -1,0 +1,285 @@
+using System.Reflection;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Text;
+using Lorsavio.ZzsbModel.ViewModels;
+using Lorsavio.UI.Forms.ExtendsControls;
+
+namespace Lorsavio.UI.Forms.Common
+{
+    /// <summary>
+    /// Copies values from tagged controls into a view model. Each control's Tag names the property
+    /// it fills.
+    /// </summary>
+    public class BindingHelper
+    {
+        private Control _targetControl;
+        private ViewModelBase _data;
+        public ViewModelBase Data
+        {
+            get { return _data; }
+            set { _data = value; }
+        }
+        private List<BindingHelper> childBcs = new List<BindingHelper>();
+
+
+        public BindingHelper(Control targetControl,ViewModelBase vm)
+        {
+            _targetControl = targetControl;
+            _data = vm;
+        }
+
+        public void AddChild(Control control, ViewModelBase vm)
+        {
+            childBcs.Add(new BindingHelper(control, vm));
+        }
+
+        public ViewModelBase GetBindedData()
+        {
+            bindData();
+            return _data;
+        }
+
+        public void LoadData(ViewModelBase vm)
+        {
+
+        }
+
+        /// <summary>
+        /// 找出所有的绑定控件,并以列向量的方式一一对应。
+        /// 仅用于非级联对象的相关绑定
+        /// </summary>
+        public DataGridViewColumn[] MapDgvColumns()
+        {
+            Control cont = _targetControl;
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+
+            string headText;
+
+            foreach (Control control in GetBindedControls(cont))
+            {
+                headText = "";
+                headText = getTitle(control);
+
+                // Category combo boxes get a column named with "dic_"; others get "col_". Both are
+                // bound to the property named by the Tag.
+                if (control.GetType() == typeof(CategoryComboBox))
+                {
+                    string dicCode = (control as CategoryComboBox).Tag.ToString();
+                    columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "dic_", 0, null));
+                }
+                else
+                    columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "col_", 0, null));
+            }
+            return columns.ToArray();
+        }
+
+       
+
+        #region private
+
+        //用于创建执行插入操作的列名
+        public static string GetColumsForInsert(Control control)
+        {
+            // The private constructor leaves _data null, so this instance may only scan controls.
+            BindingHelper bc = new BindingHelper(control);
+            StringBuilder cols = new StringBuilder();
+            if (bc.GetBindedControls(control).Count == 0)
+                throw new System.Exception("试图获取插入列字串失败，你的SingleBc控件中没有任何绑定控件！");
+
+            foreach (Control proContorl in bc.GetBindedControls(control))
+            {
+                cols.Append("," + proContorl.Tag.ToString());
+            }
+            // Always starts with "ID,SB_ID", followed by the tagged control names in tree order.
+            return "ID,SB_ID" + cols.ToString();
+        }
+
+        private BindingHelper(Control control)
+        {
+            _targetControl = control;
+        }
+
+        /// <summary>
+        /// 获取绑定控件所关联的label文本
+        /// </summary>
+        private string getTitle(Control ctr)
+        {
+            // A label pointing at the control wins. After that comes a Title property, and then a
+            // placeholder built from the control's name.
+            ExtendLabel lbl = FindRefLable(ctr, _targetControl);
+            if (lbl != null)
+                return lbl.Text;
+
+            PropertyInfo proInfo = ctr.GetType().GetProperty("Title");
+            if (proInfo == null)
+                return ctr.Name + "的Title";
+
+            if (proInfo.GetValue(ctr, null) == null)
+                return ctr.Name + "的Title";
+            return proInfo.GetValue(ctr, null).ToString();
+        }
+
+        private void bindData()
+        {
+            Control targetControl = _targetControl;
+            foreach (Control control in GetBindedControls(targetControl))
+            {
+                //下拉框
+                if (control.GetType() == typeof(CategoryComboBox) || control.GetType() == typeof(ExtendComboBox))
+                {
+                    // A combo box with nothing selected leaves the property unchanged.
+                    if ((control as ComboBox).SelectedValue != null)
+                        bindProperty(
+                            control.Tag.ToString(),
+                            (control as ComboBox).SelectedValue.ToString());
+                    
+                }
+                //日期输入
+                else if (control.GetType() == typeof(ExtendDateTimePicker) || control.GetType() == typeof(DateTimePicker))
+                {
+                    bindProperty(
+                        control.Tag.ToString(),
+                        (control as DateTimePicker).Value);
+                }
+                else if (control.GetType() == typeof(ExtendCheckBox) || control.GetType() == typeof(CheckBox))
+                {
+                    bindProperty(
+                        control.Tag.ToString(),
+                        (control as CheckBox).Checked);
+                }
+                else if (control.GetType() == typeof(ExtendTextBox) || control.GetType() == typeof(TextBox))
+                {
+                    bindProperty(
+                        control.Tag.ToString(),
+                        (control as TextBox).Text);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 按照对应关系绑定来自视图的数据
+        /// </summary>
+        /// <param name="proName">属性名</param>
+        /// <param name="value">属性值</param>
+        private void bindProperty(string proName, object value)
+        {
+            // The Tag has to match a public property name exactly, otherwise an exception is
+            // thrown.
+            PropertyInfo pro = _data.GetType().GetProperty(proName);
+            if (pro == null)
+            {
+                throw new System.Exception("你没有给'" + _data.GetType().FullName + "'类型设置'" + proName + "'属性；请检查控件tag是否拼写错误，或者视图类的设计。");
+            }
+
+            try
+            {
+                //进行类型转换以适应各种属性，如此可以保证对应不丢失
+                pro.SetValue(_data, System.Convert.ChangeType(value, pro.PropertyType), null);
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        private DataGridViewTextBoxColumn GetTextBoxColumn(string headText, string propertyName, string namePrex, int width, System.Type dicType)
+        {
+            DataGridViewTextBoxColumn cbx = new DataGridViewTextBoxColumn();
+            cbx.HeaderText = headText;
+
+            if (!string.IsNullOrEmpty(propertyName))
+            {
+                cbx.DataPropertyName = propertyName;
+            }
+            if (width != 0)
+            {
+                cbx.Width = width;
+            }
+            else
+            {
+                cbx.AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet;
+
+            }
+            cbx.ReadOnly = true;
+            cbx.Name = namePrex + propertyName;
+            return cbx;
+        }
+
+        /// <summary>
+        /// Only leaf controls with a non-empty Tag are collected. Containers are searched but never
+        /// added themselves, even if they have a Tag.
+        /// </summary>
+        protected List<Control> GetBindedControls(Control rootControl)
+        {
+            List<Control> contrList = new List<Control>();
+            foreach (Control ctr in rootControl.Controls)
+            {
+                if (ctr.Controls.Count == 0)
+                {
+                    if (ctr.Tag != null && !string.IsNullOrEmpty(ctr.Tag.ToString()))
+                        contrList.Add(ctr);
+                }
+                else
+                    contrList.AddRange(GetBindedControls(ctr));
+            }
+            return contrList;
+        }
+
+        protected List<ExtendLabel> GetBindLableList(Control ctrlForFind)
+        {
+            List<ExtendLabel> lblList = new List<ExtendLabel>();
+
+            ExtendLabel realLbl;
+            foreach (Control lbl in GetControslByType(ctrlForFind, typeof(ExtendLabel)))
+            {
+                realLbl = lbl as ExtendLabel;
+                // Each label that names a target must find it somewhere under the root, otherwise
+                // an exception is thrown.
+                if (realLbl.For != null)
+                {
+                    if (GetControlByName(ctrlForFind, realLbl.For) == null)
+                    {
+                        throw new System.Exception("’" + lbl.FindForm().Name + "‘中的标签：‘" + lbl.Name + "'所指向的目标在当前窗体找不到，请检查！");
+                    }
+                    lblList.Add(realLbl);
+                }
+            }
+            return lblList;
+        }
+
+        protected List<Control> GetControslByType(Control rootControl, System.Type contrlType)
+        {
+            List<Control> contrList = new List<Control>();
+
+            foreach (Control ctr in rootControl.Controls)
+            {
+                if (ctr.Controls.Count == 0)
+                {
+                    if (ctr.GetType() == contrlType)
+                        contrList.Add(ctr);
+                }
+                else
+                    contrList.AddRange(GetControslByType(ctr, contrlType));
+            }
+            return contrList;
+        }
+
+        protected Control GetControlByName(Control rootControl, string name)
+        {
+            Control[] found = rootControl.Controls.Find(name, true);
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        protected ExtendLabel FindRefLable(Control ctrForFind, Control ctrlRot)
+        {
+            foreach (ExtendLabel lbl in GetBindLableList(ctrlRot))
+            {
+                if (lbl.For == ctrForFind.Name)
+                    return lbl;
+            }
+            return null;
+        }
+        #endregion
+    }
+}

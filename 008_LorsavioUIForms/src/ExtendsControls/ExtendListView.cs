@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using ClassEx.DataBindFrame.Validation;
+
+namespace Lorsavio.UI.Forms.ExtendsControls
+{
+    /// <summary>
+    /// ListView with no added behaviour.
+    /// </summary>
+    public class ExtendListView : System.Windows.Forms.ListView
+    {
+        public ExtendListView()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Reflection;
+using System.Collections;
+
+
+
+namespace Lorsavio.ZzsbModel.ReDeclare
+{
+    /// <summary>
+    /// Gathers one message for every property marked Required whose value is null.
+    /// </summary>
+    public static class ValidateApiHelper<T> where T : class
+    {
+        /// <summary>
+        /// Returns null when nothing fails; otherwise each message starts with the separator, so
+        /// callers trim the leading one.
+        /// </summary>
+        public static string Validate(T t)
+        {
+            string result = null;
+            Type type = t.GetType();
+            PropertyInfo[] pInfos = type.GetProperties();
+
+            foreach (PropertyInfo pInfo in pInfos)
+            {
+                // Only attributes declared on the property itself count, not inherited ones.
+                object[] attrs = pInfo.GetCustomAttributes(typeof(RequiredAttribute), false);
+
+                if (attrs == null || attrs.Length == 0)
+                {
+                    continue;
+                }
+
+                RequiredAttribute requiredAttribute = attrs[0] as RequiredAttribute;
+                if (requiredAttribute == null)
+                {
+                    continue;
+                }
+
+                object objValue = pInfo.GetValue(t, null);
+                Type tp = pInfo.PropertyType;
+
+                // Non-generic properties, strings included, are checked with validateOne.
+                if (!tp.IsGenericType)//非泛型 最简单的类型
+                {
+                    // Concatenating a null message still adds the separator, so a passing property
+                    // adds a separator too.
+                    result = result + "；" + validateOne(pInfo, t);
+                }
+                else
+                {
+                    Type[] argTypes = tp.GetGenericArguments();
+
+                    // Generic properties such as lists are not checked for null here and add
+                    // nothing to the result.
+                    if (Array.IndexOf(type.GetInterfaces(), typeof(IEnumerable)) > -1)
+                    {
+                        IEnumerable ts = pInfo as IEnumerable;
+                        foreach (object o in ts)
+                        {
+
+                        }
+
+                    }
+                }
+            }
+
+            return result;
+        }
+
+
+        /// <summary>
+        /// Only a null value fails, so an empty string or a zero passes.
+        /// </summary>
+        static string validateOne(PropertyInfo p, object tt)
+        {
+            string result = null;
+
+            object[] attrs = p.GetCustomAttributes(typeof(RequiredAttribute), false);
+            if (attrs == null || attrs.Length == 0)
+            {
+                return result;
+            }
+
+            RequiredAttribute requiredAttribute = attrs[0] as RequiredAttribute;
+            if (requiredAttribute == null)
+            {
+                return result;
+            }
+
+            object objValue = p.GetValue(tt, null);
+            Type tp = p.PropertyType;
+
+
+            if (objValue == null)
+            {
+                // A Description attribute supplies the name shown in the message, with the
+                // property name as the fallback.
+                object[] objs = p.GetCustomAttributes(typeof(DescriptionAttribute), false);
+
+                if (objs != null && objs.Length > 0)
+                {
+                    DescriptionAttribute odd = objs[0] as DescriptionAttribute;
+
+                    if (odd != null)
+                    {
+                        result = "；" + odd.Description + " 不能为空";
+                    }
+                    else
+                    {
+                        result = "；" + p.Name + " 不能为空";
+                    }
+                }
+                else
+                {
+                    result = "；" + p.Name + " 不能为空";
+                }
+            }
+
+            return result;
+        }
+    }
+}

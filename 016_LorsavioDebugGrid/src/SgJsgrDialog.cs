@@ -1,0 +1,28 @@
+using Lorsavio.BaseObjects.BaseDialogs;
+using System.Windows.Forms;
+using Lorsavio.BaseObjects.BaseModels;
+using ClassEx.WinFormFrame.Control;
+using Lorsavio.BaseObjects.BaseApplication;
+using Lorsavio.BaseObjects.BaseUtils;
+using Lorsavio.UI.Forms.ExtendsControls;
+using Lorsavio.UI.Forms.ExtendsControls.ExtendDataGridView;
+
+namespace Lorsavio.DebugGrid
+{
+    /// <summary>
+    /// 技术工人人员--弹出框
+    /// </summary>
+    public partial class SgJsgrDialog : FrmRyxxDialogBase
+    {
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public SgJsgrDialog()
+            : base("0408")
+        {
+            // InitializeComponent adds this form's fields into t_ryxx and extendGroupBox1, so both
+            // must already exist when it runs.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+using Lorsavio.BaseObjects.BaseDialogs;
+using Lorsavio.Zzsb.Model;
+
+namespace Lorsavio.DebugGrid
+{
+    public partial class SgXcglryDialog : FrmRyxxDialogBase
+    {
+        public SgXcglryDialog()
+            : base("0407")
+        {
+            // Places fields into t_ryxx and extendGroupBox1, which this file never creates.
+            InitializeComponent();
+        }
+    }
+}

@@ -6,7 +6,7 @@ using System.Reflection;
 
 namespace ClassEx.Object
 {
-    public class ObjectExtend
+    public static class ObjectExtend
     {
         /// <summary>
         /// Two nulls count as equal and a single null as unequal; otherwise both objects are
@@ -149,7 +149,7 @@ namespace ClassEx.Object
         /// <summary>
         /// Returns only the first generic argument, or null for a non-generic type.
         /// </summary>
-        public static Type GetGernericType(object obj)
+        public static Type GetGernericType(this object obj)
         {
             var types = obj.GetType().GetGenericArguments();
             if (types.Length == 0)
@@ -173,7 +173,7 @@ namespace ClassEx.Object
         /// A generic list becomes a BindingList over the same elements; a non-generic list is
         /// copied into an ArrayList.
         /// </summary>
-        public static object CreateBindingList(IList list)
+        public static object CreateBindingList(this IList list)
         {
             if (list == null)
             {

@@ -1,6 +1,13 @@
 namespace ClassEx.WinFormControl
 {
     /// <summary>
+    /// 联动控件：既能发送消息，也能接收消息
+    /// </summary>
+    public interface ILinkControl : IMsgSender, IMsgReceiver
+    {
+    }
+
+    /// <summary>
     /// The single-type version combines sending, untyped receiving and typed receiving.
     /// </summary>
     public interface ILinkControl<TReceive> : ILinkControl, IMsgSender, IMsgReceiver where TReceive : Msg

@@ -6,7 +6,6 @@ using ClassEx.WinFormControl;
 using ClassEx;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using ClassEx.Widget;
 
 namespace ClassEx.WinFormFrame
 {

@@ -3,7 +3,6 @@ using Lorsavio.ValidateLibrary.DeclareInfoValidation;
 using Lorsavio.XMLInterface;
 using System.Collections.Generic;
 using System.Linq;
-using Lorsavio.WebLib;
 
 namespace Lorsavio.ValidateLibrary.BussinessValidation
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Lorsavio.XMLInterface;
 using Lorsavio.ValidateLibrary.DeclareInfoValidation;
-using Lorsavio.WebLib;
 
 namespace Lorsavio.ValidateLibrary.BussinessValidation
 {

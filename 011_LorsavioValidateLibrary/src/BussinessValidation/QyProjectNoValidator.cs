@@ -1,7 +1,6 @@
 using System;
 using Lorsavio.ValidateLibrary.DeclareInfoValidation;
 using Lorsavio.XMLInterface;
-using Lorsavio.WebLib;
 
 namespace Lorsavio.ValidateLibrary.BussinessValidation
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Lorsavio.ValidateLibrary.DeclareInfoValidation;
 using Lorsavio.XMLInterface;
 using System.Linq;
-using Lorsavio.WebLib;
 
 namespace Lorsavio.ValidateLibrary.BussinessValidation
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lorsavio.ValidateLibrary.DeclareInfoValidation;
-using Lorsavio.WebLib;
 using Lorsavio.XMLInterface;
 
 namespace Lorsavio.ValidateLibrary.BussinessValidation

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Lorsavio.ValidateLibrary.DeclareInfoValidation;
 using Lorsavio.XMLInterface;
-using Lorsavio.WebLib;
 
 namespace Lorsavio.ValidateLibrary.BussinessValidation
 {

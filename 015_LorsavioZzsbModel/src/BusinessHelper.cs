@@ -233,16 +233,16 @@ namespace Lorsavio.ZzsbModel
             {
                 case "SgQyFddbrJl":
                 case "SjQyFddbrJl":
-                case "KcQyFddbrJl":
+                case "LegalRepresentativeRecordForm":
                 case "SjsgQyFddbrJl": 
                     tabs = new List<QyFzrJlTabType>() { QyFzrJlTabType.Jbxx, QyFzrJlTabType.Fjzl };
                     break;
                 case "JlQyjsfzrJl":
-                case "JlQyFddbrJl":
+                case "LegalRepresentativeInfoForm":
                 case "JlQyfzrJl":
                     tabs = new List<QyFzrJlTabType>() { QyFzrJlTabType.Jbxx, QyFzrJlTabType.Gzjl, QyFzrJlTabType.Fjzl, QyFzrJlTabType.Zczyqk };
                     break;
-                case "ZbdlQyFddbrJl":
+                case "LegalRepresentativeForm":
                 case "ZbdlQyjsfzrJl":
                 case "SjsgQyjsfzrJl":
                 case "SjsgQyjyfzrJl":

@@ -8,7 +8,6 @@ using System.Text;
 using ClassEx.Entity;
 using Lorsavio.ExpertXMLInterface.ExamResult;
 using Lorsavio.ZzsbModel.ReDeclare;
-using LorsavioFormsLibrary.Security;
 using ClassEx;
 using ClassEx.Serialization;
 using ZipCompress;

@@ -4,7 +4,7 @@ using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.ZzsbModel.XmlHelper;
 using System.Windows.Forms;
 using Lorsavio.ZzsbModel.ViewModels;
-using Lorsavio.Dicts.DictConst;
+using static Lorsavio.Dicts.DictConst;
 using Lorsavio.ZzsbModel.Properties;
 
 namespace Lorsavio.ZzsbModel
@@ -284,9 +284,9 @@ namespace Lorsavio.ZzsbModel
                 }
                 else if(tnRemove.Tag != null && mn != null)
                 {
-                    if (mn.MyTypeName == "Lorsavio.Sj.SjKcsjZyjsRy" ||
-                        mn.MyTypeName == "Lorsavio.Sj.SjXmglZcRy" ||
-                        mn.MyTypeName == "Lorsavio.Sj.SjQyYwcg")
+                    if (mn.MyTypeName == "Lorsavio.Personnel.EngineeringStaffPage" ||
+                        mn.MyTypeName == "Lorsavio.Personnel.PersonnelRegistrationControl" ||
+                        mn.MyTypeName == "Lorsavio.Personnel.BusinessResultsPage")
                     {
                         trv.Nodes[0].Nodes.RemoveAt(i);
                     }    

@@ -2,6 +2,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Text;
+using ClassEx.WinFormFrame;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.UI.Forms.ExtendsControls;
 
@@ -13,7 +14,7 @@ namespace Lorsavio.UI.Forms.Common
     /// </summary>
     public class BindingHelper
     {
-        private Control _targetControl;
+        protected Control _targetControl;
         private ViewModelBase _data;
         public ViewModelBase Data
         {
@@ -34,15 +35,57 @@ namespace Lorsavio.UI.Forms.Common
             childBcs.Add(new BindingHelper(control, vm));
         }
 
+        /// <summary>
+        /// 校验通过后把控件值写入 Data 并返回它；校验不通过时提示并返回 null。
+        /// </summary>
         public ViewModelBase GetBindedData()
         {
+            if (!validateControls())
+                return null;
             bindData();
             return _data;
         }
 
+        /// <summary>
+        /// 以 vm 为 Data，并把它的属性值显示到各绑定控件。
+        /// </summary>
         public void LoadData(ViewModelBase vm)
         {
+            _data = vm;
+            if (_data == null)
+                return;
+            foreach (Control control in GetBindedControls(_targetControl))
+            {
+                PropertyInfo pro = _data.GetType().GetProperty(control.Tag.ToString());
+                if (pro != null)
+                    BindValue(control, pro.GetValue(_data, null));
+            }
+        }
 
+        /// <summary>
+        /// 插入用的列名串（同 GetColumsForInsert）。
+        /// </summary>
+        public string GetPropsStr()
+        {
+            return GetColumsForInsert(_targetControl);
+        }
+
+        /// <summary>
+        /// 控件中的值与 Data 不一致时返回 true，msg 为询问是否保存的提示。
+        /// </summary>
+        public bool IsDataChanged(out string msg)
+        {
+            msg = "页面数据已经发生改变,是否保存？";
+            if (_data == null)
+                return false;
+            foreach (Control control in GetBindedControls(_targetControl))
+            {
+                PropertyInfo pro = _data.GetType().GetProperty(control.Tag.ToString());
+                object value = getControlValue(control);
+                if (pro != null && value != null && System.Convert.ToString(pro.GetValue(_data, null)) != System.Convert.ToString(value))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
@@ -103,7 +146,7 @@ namespace Lorsavio.UI.Forms.Common
         /// <summary>
         /// 获取绑定控件所关联的label文本
         /// </summary>
-        private string getTitle(Control ctr)
+        protected string getTitle(Control ctr)
         {
             // A label pointing at the control wins. After that comes a Title property, and then a
             // placeholder built from the control's name.
@@ -148,7 +191,7 @@ namespace Lorsavio.UI.Forms.Common
                         control.Tag.ToString(),
                         (control as CheckBox).Checked);
                 }
-                else if (control.GetType() == typeof(ExtendTextBox) || control.GetType() == typeof(TextBox))
+                else if (control is TextBox)
                 {
                     bindProperty(
                         control.Tag.ToString(),
@@ -172,6 +215,10 @@ namespace Lorsavio.UI.Forms.Common
                 throw new System.Exception("你没有给'" + _data.GetType().FullName + "'类型设置'" + proName + "'属性；请检查控件tag是否拼写错误，或者视图类的设计。");
             }
 
+            // 非字符串属性的空文本不写入
+            if (value as string == string.Empty && pro.PropertyType != typeof(string))
+                return;
+
             try
             {
                 //进行类型转换以适应各种属性，如此可以保证对应不丢失
@@ -180,6 +227,97 @@ namespace Lorsavio.UI.Forms.Common
             catch (System.Exception ex)
             {
                 throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 校验各绑定控件：必填项不能为空、文本格式（FormValidator）、文本能转换为属性的类型。
+        /// </summary>
+        private bool validateControls()
+        {
+            StringBuilder msg = new StringBuilder();
+            foreach (Control control in GetBindedControls(_targetControl))
+            {
+                IMustFillIn mustFillIn = control as IMustFillIn;
+                IExtendControls extend = control as IExtendControls;
+                if (mustFillIn != null && !mustFillIn.ValResult)
+                    msg.AppendLine("  " + (extend != null && !string.IsNullOrEmpty(extend.NotNullMessageName) ? extend.NotNullMessageName : getTitle(control) + "不能为空！"));
+                else if (_data != null && control is TextBox && control.Text != string.Empty && !canConvert(control.Text, _data.GetType().GetProperty(control.Tag.ToString())))
+                    msg.AppendLine("  " + getTitle(control) + "格式不正确！");
+            }
+
+            string valMsg;
+            bool valOk = new FormValidator().Validate(_targetControl, out valMsg);
+            if (!valOk)
+                msg.Append(valMsg);
+            if (msg.Length > 0)
+            {
+                Messager.ShowErrMsg(msg.ToString());
+                return false;
+            }
+            // 身份证号等只提示、不阻止保存
+            if (!string.IsNullOrEmpty(valMsg))
+                Messager.ShowWarningMsg(valMsg);
+            return true;
+        }
+
+        private bool canConvert(string text, PropertyInfo pro)
+        {
+            if (pro == null)
+                return true;
+            try
+            {
+                System.Convert.ChangeType(text, pro.PropertyType);
+                return true;
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 控件当前的值（与 bindData 取值相同）；不绑定的控件返回 null。
+        /// </summary>
+        private object getControlValue(Control control)
+        {
+            if (control.GetType() == typeof(CategoryComboBox) || control.GetType() == typeof(ExtendComboBox))
+                return (control as ComboBox).SelectedValue;
+            if (control is DateTimePicker)
+                return (control as DateTimePicker).Value;
+            if (control is CheckBox)
+                return (control as CheckBox).Checked;
+            if (control is TextBox)
+                return control.Text;
+            return null;
+        }
+
+        /// <summary>
+        /// 把值显示到控件：下拉框按值选中，日期框、复选框解析后赋值，文本框显示文本。
+        /// </summary>
+        protected void BindValue(Control control, object value)
+        {
+            System.DateTime date;
+            bool check;
+            if (control is ComboBox)
+            {
+                if (value != null)
+                    (control as ComboBox).SelectedValue = value.ToString();
+            }
+            else if (control is DateTimePicker)
+            {
+                DateTimePicker dtp = control as DateTimePicker;
+                if (value != null && System.DateTime.TryParse(value.ToString(), out date) && date >= dtp.MinDate && date <= dtp.MaxDate)
+                    dtp.Value = date;
+            }
+            else if (control is CheckBox)
+            {
+                if (value != null && bool.TryParse(value.ToString(), out check))
+                    (control as CheckBox).Checked = check;
+            }
+            else if (control is TextBox)
+            {
+                control.Text = value == null ? string.Empty : value.ToString();
             }
         }
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ClassEx.DataBindFrame.Validation;
 
 namespace Lorsavio.UI.Forms.ExtendsControls
 {

@@ -4,7 +4,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ClassEx.DataBindFrame.Validation;
 using ClassEx.WinFormFrame;
 using Lorsavio.UI.Forms.ExtendsControls;
 

@@ -7,6 +7,7 @@ namespace Lorsavio.UI.Forms.Wizard
 		Start = 0,
 		Intermediate,
 		Stop,
+		BeginPage = Start, SavePage = Stop,
 	}
 
 	public enum WizardStepType
@@ -15,6 +16,7 @@ namespace Lorsavio.UI.Forms.Wizard
 		Previous,
 		Next,
 		Finished,
+		PrevStep = Previous, NextStep = Next,
 	}
 
 	/// <summary>
@@ -25,6 +27,7 @@ namespace Lorsavio.UI.Forms.Wizard
 	{
 		Enabled = 0x00000001,
 		Visible = 0x00000002,
+		Enable = Enabled, ButtonEnable = Enabled,
 	}
 
 	public enum WizardImagePosition

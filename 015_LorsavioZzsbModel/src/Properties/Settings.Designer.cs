@@ -12,5 +12,15 @@ namespace Lorsavio.ZzsbModel.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18080/mis/service/csMaterialService")]
+        public string ZzsbModel_Services_CsMaterialServiceImplService {
+            get {
+                return ((string)(this["ZzsbModel_Services_CsMaterialServiceImplService"]));
+            }
+        }
     }
 }

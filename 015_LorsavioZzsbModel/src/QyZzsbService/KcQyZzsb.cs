@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lorsavio.Dicts;
-using ClassEx.Logic;
 using Lorsavio.ZzsbModel.ViewModels;
 
 namespace Lorsavio.ZzsbModel.QyZzsbService

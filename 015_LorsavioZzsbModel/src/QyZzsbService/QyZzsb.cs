@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Lorsavio.Common.CommonFunc;
-using Lorsavio.Common.Utilities;
 using Lorsavio.Dicts;
 using Lorsavio.XMLInterface;
 using Lorsavio.ZzsbModel.ViewModels;

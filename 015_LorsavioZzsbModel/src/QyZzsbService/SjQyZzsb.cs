@@ -4,16 +4,6 @@ using Lorsavio.ZzsbModel.ViewModels;
 using System.Data;
 using Lorsavio.Dicts;
 using Lorsavio.ZzsbModel.Services;
-using Lorsavio.Lib;
-using Lorsavio.Lib.Extension;
-using Lorsavio.Lib.DB;
-using Lorsavio.Lib.Excels;
-using Lorsavio.Lib.Models;
-using Lorsavio.Dicts.QueryObjects;
-using Lorsavio.Lib.Security;
-using Lorsavio.Lib.Objects;
-using Lorsavio.Lib.Base;
-using Lorsavio.ZzsbModel.UI;
 
 namespace Lorsavio.ZzsbModel.QyZzsbService
 {

@@ -15,7 +15,7 @@ namespace Lorsavio.ZzsbModel.ReDeclare
         /// </summary>
         public BriefResults(PublicityResults pbr)
         {
-            pbr.CopyAToB(this);
+            ObjectExtend.CopyAToB(pbr, this);
         }
         /// <summary>
         ///比如说，此数据用于写模型公示记录的ID，一般是用于到内存读取的数据

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
+using VersionInfoType = Lorsavio.ZzsbModel.ServiceProxy3.VersionInfoType;
 
 namespace Lorsavio.ZzsbModel.ServiceProxy
 {
@@ -66,13 +67,13 @@ namespace Lorsavio.ZzsbModel.ServiceProxy
         }
 
         /// <summary>
-        /// Same flow as the first Update, for the ServiceProxy2 delegate type.
+        /// Same flow as the first Update, for the ServiceProxy3 delegate type (the version service that 014 once reached as ServiceProxy2).
         /// </summary>
-        public static bool Update(string currentVersion, Lorsavio.ZzsbModel.ServiceProxy2.GetVersionInfoHandler getVersionInfo, bool mustConnected, bool isFirstLoad)
+        public static bool Update(string currentVersion, Lorsavio.ZzsbModel.ServiceProxy3.GetVersionInfoHandler getVersionInfo, bool mustConnected, bool isFirstLoad)
         {
             try
             {
-                Lorsavio.ZzsbModel.ServiceProxy2.VersionInfoType versionInfo = getVersionInfo();
+                Lorsavio.ZzsbModel.ServiceProxy3.VersionInfoType versionInfo = getVersionInfo();
                 string newVersion = versionInfo.CurrentVersion;
 
                 if (CompareVersion(currentVersion, newVersion))//判断检测到的版本是否与本版本一致。

@@ -29,7 +29,7 @@ namespace Lorsavio.ZzsbModel.ServiceProxy3 {
         
         /// <remarks/>
         public QyVersionWebService2() {
-            this.Url = "http://versionservice.example/service/versionWebService.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["VersionServiceUrl"];
         }
         
         /// <remarks/>

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using ClassEx.Entity;
-using ClassEx.Database;
-using ClassEx.DataAccess;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ClassEx.Entity;
 using Lorsavio.Dicts;
 using System.Xml.Serialization;
-using Lorsavio.Dicts.Attributes;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

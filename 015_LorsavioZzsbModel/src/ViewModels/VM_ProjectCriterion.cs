@@ -1,4 +1,3 @@
-using Lorsavio.Utility;
 using System.Xml.Serialization;
 using ClassEx.Entity;
 

@@ -1,5 +1,4 @@
 using ClassEx.Entity;
-using Lorsavio.ZzsbModel.ZzsbExtService;
 
 
 namespace Lorsavio.ZzsbModel.ViewModels

@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Lorsavio.Lib.DB;
-using Lorsavio.Lib.Models;
-using ClassEx.Model;
 using ClassEx.Entity;
-using Lorsavio.Lib.Model;
 using Lorsavio.Dicts;
-using ClassEx.Entity.Core;
-using Lorsavio.Lib;
 using System.Xml.Serialization;
-using Lorsavio.Lib.Attribute;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

@@ -1,10 +1,6 @@
 using System;
-using Lorsavio.Lib.DB;
-using Lorsavio.Lib.Models;
-using ClassEx.Model;
 using ClassEx.Entity;
 using System.Xml.Serialization;
-using Lorsavio.Lib.Model;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

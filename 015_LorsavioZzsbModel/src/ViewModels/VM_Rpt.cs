@@ -2,7 +2,6 @@ using System;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {
-    using ClassEx.Extender;
 
     [AttributeUsage(AttributeTargets.Property)]
     public class RptAlias : Attribute

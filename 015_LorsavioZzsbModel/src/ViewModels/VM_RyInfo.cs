@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Lorsavio.ZzsbModel.ViewModels;
 using System.Xml.Serialization;
-using ClassEx.Comfunc;
 using ClassEx.Entity;
 using ClassEx.WinFormFrame;
-using ClassEx.Zip;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

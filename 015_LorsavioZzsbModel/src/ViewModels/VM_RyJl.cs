@@ -1,6 +1,5 @@
 using ClassEx.Entity;
 using ClassEx.WinFormFrame;
-using Lorsavio.Utility;
 using System;
 using System.Xml.Serialization;
 

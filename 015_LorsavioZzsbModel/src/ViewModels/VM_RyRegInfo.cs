@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using ClassEx.Entity;
-using Lorsavio.ZzsbModel.DbModels;
 
 
 namespace Lorsavio.ZzsbModel.ViewModels

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using Lorsavio.Lib.DB;
 using Lorsavio.Dicts;
-using Lorsavio.Lib.Extension;
 using System.Xml.Serialization;
-using ClassEx.Model;
 using ClassEx.Entity;
 
 namespace Lorsavio.ZzsbModel.ViewModels

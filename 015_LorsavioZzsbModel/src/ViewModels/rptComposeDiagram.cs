@@ -1,4 +1,3 @@
-using ClassEx.Extender;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

@@ -1,7 +1,6 @@
 using System;
 using ClassEx.Entity;
 using Lorsavio.Dicts;
-using Lorsavio.Dicts.Attributes;
 
 namespace Lorsavio.ZzsbModel.ViewModels
 {

@@ -1,6 +1,3 @@
-using Lorsavio.Lib.Logger;
-using ClassEx.Entity.Core;
-using Lorsavio.Lib.Excels;
 using System.Windows.Forms;
 
 namespace Lorsavio.ZzsbModel.XmlHelper

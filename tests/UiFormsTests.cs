@@ -1,0 +1,264 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using ClassEx.WinFormFrame;
+using Lorsavio.UI.Forms.Common;
+using Lorsavio.UI.Forms.ExtendsControls;
+using Lorsavio.UI.Forms.Wizard;
+using Lorsavio.ZzsbModel.ViewModels;
+using TypeConvertDemo;
+using Xunit;
+
+namespace Lorsavio.Tests
+{
+    /// <summary>
+    /// 008 Lorsavio.UI.Forms: the wizard framework, FormBindProxy and FormValidator.
+    /// </summary>
+    public class UiFormsTests
+    {
+        #region wizard
+
+        private class TestPage : WizardPage
+        {
+            public bool SaveResult = true;
+            public int LeftForward;
+
+            public TestPage(WizardFormBase parent, string title) : base(parent) { Title = title; isForeignHandeler += () => LeftForward++; }
+
+            public TestPage(WizardFormBase parent, WizardPageType type, string title) : base(parent, type) { Title = title; isForeignHandeler += () => LeftForward++; }
+
+            public override bool SaveData() { return SaveResult; }
+        }
+
+        /// <summary>
+        /// A three-page wizard whose buttons are wired the way 014's FrmWizard wires them.
+        /// </summary>
+        private class TestWizard : WizardFormBase
+        {
+            public readonly TestPage P1, P2, P3;
+
+            public TestWizard()
+            {
+                P1 = new TestPage(this, WizardPageType.BeginPage, "第一步");
+                P2 = new TestPage(this, "第二步");
+                P3 = new TestPage(this, WizardPageType.SavePage, "第三步");
+                P2.ButtonStateNext &= ~WizardButtonState.Enabled;
+                P1.AddNextPage(P2);
+                P2.AddNextPage(P3);
+                foreach (TestPage p in new[] { P1, P2, P3 })
+                    p.WizardPageActivated += (s, e) =>
+                    {
+                        PaintTitle();
+                        buttonBack.Enabled = e.ActivatedPage.WizardPageType != WizardPageType.BeginPage;
+                        buttonNext.Text = e.ActivatedPage.WizardPageType == WizardPageType.SavePage ? "完成(&F)" : "下一步(&N) >";
+                    };
+                buttonNext.Click += (s, e) =>
+                {
+                    WizardPage current = PageChain.GetCurrentPage();
+                    if (!current.SaveData()) return;
+                    if (current.WizardPageType == WizardPageType.SavePage)
+                    {
+                        DialogResult = DialogResult.OK;
+                        Close();
+                        return;
+                    }
+                    Raise_WizardPageChangeEvent(new WizardPageChangeArgs(PageChain.GoNext(current.GetNextPage()), WizardStepType.NextStep));
+                };
+                buttonBack.Click += (s, e) => Raise_WizardPageChangeEvent(new WizardPageChangeArgs(PageChain.GoBack(), WizardStepType.PrevStep));
+                Load += (s, e) => StartWizard();
+            }
+
+            public Button Next { get { return buttonNext; } }
+            public Button Back { get { return buttonBack; } }
+            public string TitleText { get { return labelTitle.Text; } }
+            public Control Shown { get { return pagePanel.Controls.Cast<Control>().Single(); } }
+        }
+
+        [Fact]
+        public void Wizard_MovesForwardAndBack_NextFollowsPageState_SavePageDecidesResult()
+        {
+            using (TestWizard w = new TestWizard())
+            {
+                w.Show();
+                Assert.Same(w.P1, w.Shown);
+                Assert.Equal("第一步", w.TitleText);
+                Assert.False(w.Back.Enabled);
+
+                w.Next.PerformClick();
+                Assert.Same(w.P2, w.Shown);
+                Assert.Equal(1, w.P1.LeftForward);
+                // Page 2 starts with Next disabled, so a click does nothing.
+                Assert.False(w.Next.Enabled);
+                w.Next.PerformClick();
+                Assert.Same(w.P2, w.Shown);
+
+                w.P2.ButtonStateNext |= WizardButtonState.Enabled;
+                w.UpdateWizardForm(w.P2);
+                Assert.True(w.Next.Enabled);
+                w.Back.PerformClick();
+                Assert.Same(w.P1, w.Shown);
+                w.Next.PerformClick();
+                w.Next.PerformClick();
+                Assert.Same(w.P3, w.Shown);
+                Assert.Equal("第三步", w.TitleText);
+                Assert.Equal("完成(&F)", w.Next.Text);
+
+                // A failed save keeps the wizard open on the save page.
+                w.P3.SaveResult = false;
+                w.Next.PerformClick();
+                Assert.Same(w.P3, w.Shown);
+                Assert.Equal(DialogResult.None, w.DialogResult);
+                w.Back.PerformClick();
+                Assert.Same(w.P2, w.Shown);
+                w.Next.PerformClick();
+
+                w.P3.SaveResult = true;
+                w.Next.PerformClick();
+                Assert.Equal(DialogResult.OK, w.DialogResult);
+            }
+        }
+
+        #endregion
+
+        #region FormBindProxy
+
+        public class TestVm : ViewModelBase
+        {
+            public string COM_NAME { get; set; }
+            public double REGI_CAP { get; set; }
+            public bool IS_FOREIGN { get; set; }
+            public string EMAIL { get; set; }
+        }
+
+        private class TestForm : UserControl
+        {
+            public readonly ExtendTextBox CompanyName = new ExtendTextBox { Tag = "COM_NAME", Title = "企业名称", IsNotNullable = true };
+            public readonly ExtendNumericTextBox Capital = new ExtendNumericTextBox { Tag = "REGI_CAP", Title = "注册资本" };
+            public readonly ExtendCheckBox Foreign = new ExtendCheckBox { Tag = "IS_FOREIGN" };
+            public readonly ExtendTextBox Email = new ExtendTextBox { Tag = "EMAIL", Title = "电子邮件" };
+
+            public TestForm()
+            {
+                Email.ValidationTypes.Email = true;
+                Controls.AddRange(new Control[] { CompanyName, Capital, Foreign, Email });
+            }
+        }
+
+        /// <summary>
+        /// Runs action while closing every modal box it opens; returns the captions of the boxes.
+        /// </summary>
+        private static List<string> CloseMessageBoxes(Action action)
+        {
+            List<string> captions = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        captions.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
+        }
+
+        [Fact]
+        public void FormBindProxy_CopiesViewModelIntoTaggedControlsAndBack()
+        {
+            using (TestForm form = new TestForm())
+            {
+                TestVm vm = new TestVm { COM_NAME = "某建设公司", REGI_CAP = 500, IS_FOREIGN = true, EMAIL = "a@b.cn" };
+                FormBindProxy proxy = new FormBindProxy(form);
+                proxy.LoadData(vm);
+                Assert.Equal("某建设公司", form.CompanyName.Text);
+                Assert.Equal("500", form.Capital.Text);
+                Assert.True(form.Foreign.Checked);
+                string msg;
+                Assert.False(proxy.IsDataChanged(out msg));
+
+                form.CompanyName.Text = "另一公司";
+                form.Capital.Text = "1200.5";
+                form.Foreign.Checked = false;
+                Assert.True(proxy.IsDataChanged(out msg));
+                Assert.Same(vm, proxy.GetBindedData());
+                Assert.Equal("另一公司", vm.COM_NAME);
+                Assert.Equal(1200.5, vm.REGI_CAP);
+                Assert.False(vm.IS_FOREIGN);
+                Assert.False(proxy.IsDataChanged(out msg));
+                Assert.Equal("ID,SB_ID,COM_NAME,REGI_CAP,IS_FOREIGN,EMAIL", proxy.GetPropsStr());
+            }
+        }
+
+        [Fact]
+        public void FormBindProxy_RefusesControlsThatFailTheirCheck()
+        {
+            using (TestForm form = new TestForm())
+            {
+                TestVm vm = new TestVm { COM_NAME = "某建设公司", EMAIL = "a@b.cn" };
+                FormBindProxy proxy = new FormBindProxy(form, vm);
+                object result = vm;
+
+                form.CompanyName.Text = "";
+                Assert.Equal(new[] { "错误" }, CloseMessageBoxes(() => result = proxy.GetBindedData()));
+                Assert.Null(result);
+
+                form.CompanyName.Text = "另一公司";
+                form.Email.Text = "not-an-email";
+                CloseMessageBoxes(() => result = proxy.GetBindedData());
+                Assert.Null(result);
+                Assert.Equal("某建设公司", vm.COM_NAME);
+
+                form.Email.Text = "x@y.cn";
+                Assert.Empty(CloseMessageBoxes(() => result = proxy.GetBindedData()));
+                Assert.Same(vm, result);
+                Assert.Equal("x@y.cn", vm.EMAIL);
+            }
+        }
+
+        #endregion
+
+        #region FormValidator
+
+        private static bool Validate(Action<TextBoxValTypes> flag, string text, out string msg)
+        {
+            using (UserControl form = new UserControl())
+            {
+                ExtendTextBox box = new ExtendTextBox { Tag = "CODE", Title = "代码", Text = text };
+                flag(box.ValidationTypes);
+                form.Controls.Add(box);
+                return new FormValidator().Validate(form, out msg);
+            }
+        }
+
+        [Fact]
+        public void FormValidator_IdCard_OnlyNotesAWrongNumber()
+        {
+            string msg;
+            Assert.True(Validate(v => v.IdCode = true, "11010519491231002X", out msg));
+            Assert.Equal("", msg);
+            Assert.True(Validate(v => v.IdCode = true, "110105194912310021", out msg));
+            Assert.Contains("代码(身份证号:18位身份证", msg);
+            Assert.True(Validate(v => v.IdCode = true, "1101051949123", out msg));
+            Assert.Contains("身份证号长度必须为18位", msg);
+        }
+
+        [Fact]
+        public void FormValidator_OrganisationCode_ChecksItsCheckDigit()
+        {
+            string msg;
+            Assert.True(Validate(v => v.CompanyCode = true, "12345678-8", out msg));
+            Assert.Equal("", msg);
+            Assert.False(Validate(v => v.CompanyCode = true, "12345678-1", out msg));
+            Assert.Contains("代码(校验位错误!)", msg);
+            Assert.False(Validate(v => v.CompanyCode = true, "1234567", out msg));
+            Assert.Contains("输入位数错误", msg);
+        }
+
+        #endregion
+    }
+}

@@ -29,7 +29,10 @@ namespace Lorsavio.ZzsbModel.ServiceProxy3 {
         
         /// <remarks/>
         public QyVersionWebService2() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["VersionServiceUrl"];
+            string url = System.Configuration.ConfigurationManager.AppSettings["VersionServiceUrl"];
+            if (url != null) {
+                this.Url = url;
+            }
         }
         
         /// <remarks/>

@@ -104,12 +104,14 @@ namespace Lorsavio.UI.Forms.Common
                 headText = "";
                 headText = getTitle(control);
 
-                // Category combo boxes get a column named with "dic_"; others get "col_". Both are
-                // bound to the property named by the Tag.
+                // Category combo boxes get a column named with "dic_" whose Tag is the dictionary that
+                // translates its codes; others get "col_". Both are bound to the property named by the Tag.
                 if (control.GetType() == typeof(CategoryComboBox))
                 {
-                    string dicCode = (control as CategoryComboBox).Tag.ToString();
-                    columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "dic_", 0, null));
+                    string dicCode = (control as CategoryComboBox).DictType;
+                    DataGridViewColumn dicColumn = GetTextBoxColumn(headText, control.Tag.ToString(), "dic_", 0, null);
+                    dicColumn.Tag = dicCode;
+                    columns.Add(dicColumn);
                 }
                 else
                     columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "col_", 0, null));
@@ -374,7 +376,7 @@ namespace Lorsavio.UI.Forms.Common
                 realLbl = lbl as ExtendLabel;
                 // Each label that names a target must find it somewhere under the root, otherwise
                 // an exception is thrown.
-                if (realLbl.For != null)
+                if (!string.IsNullOrEmpty(realLbl.For))
                 {
                     if (GetControlByName(ctrlForFind, realLbl.For) == null)
                     {

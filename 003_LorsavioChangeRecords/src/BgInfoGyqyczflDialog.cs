@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.Dicts;
-using Lorsavio.ZzsbModel.Models;
 using Lorsavio.ZzsbModel.ViewModels;
 using System.Collections.Generic;
 using System.ComponentModel;

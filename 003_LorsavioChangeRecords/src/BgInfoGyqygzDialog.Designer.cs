@@ -5,7 +5,6 @@ using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.UI.Forms.ExtendsControls;
 using System.ComponentModel;
 using Lorsavio.ZzsbModel.ViewModels;
-using Lorsavio.BaseObjects.DataGridViewHelper;
 using Lorsavio.Dicts;
 
 namespace Lorsavio.ChangeRecords

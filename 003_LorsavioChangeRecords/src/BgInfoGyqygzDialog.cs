@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using ClassEx.WinFormFrame;
 using Lorsavio.ChangeRecords;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.DataGridViewHelper;
 using Lorsavio.UI.Forms;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.Dicts;
-using Lorsavio.ZzsbModel.DbModels.Gsgl;
 using Lorsavio.UI.Forms.ExtendsControls;
 
 namespace Lorsavio.ChangeRecords

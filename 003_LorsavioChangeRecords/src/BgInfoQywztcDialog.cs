@@ -4,10 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
-using ClassExLib;
 using Lorsavio.Dicts;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.ZzsbModel.Tables;
 
 namespace Lorsavio.ChangeRecords
 {

@@ -1,10 +1,6 @@
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.BaseObjects.MyManager;
-using Lorsavio.BaseObjects.Vmodel;
-using Lorsavio.BaseObjects.Vmodels;
-using Lorsavio.ZzsbModel.Models;
 using Lorsavio.ZzsbModel.ViewModels;
 using System.Collections.Generic;
 using System.ComponentModel;

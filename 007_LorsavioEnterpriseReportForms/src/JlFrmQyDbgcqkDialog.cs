@@ -7,7 +7,7 @@ using Lorsavio.UI.Forms.Common;
 
 namespace Lorsavio.EnterpriseReportForms
 {
-    public partial class JlFrmQyDbgcqkDialog : PerformanceListDialogBase
+    public partial class JlFrmQyDbgcqkDialog : FrmQyDbgcqkDialogBase
     {
         public JlFrmQyDbgcqkDialog()
         {

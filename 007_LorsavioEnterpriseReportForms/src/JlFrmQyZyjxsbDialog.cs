@@ -1,7 +1,6 @@
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
 using System.Windows.Forms;
-using Lorsavio.ZzsbModel.Concretes;
 using Lorsavio.BaseObjects;
 using Lorsavio.BaseObjects.BaseDialogs;
 

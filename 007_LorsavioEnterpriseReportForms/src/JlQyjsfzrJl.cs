@@ -7,7 +7,6 @@ using ClassEx;
 using ClassEx.WinFormFrame;
 using Lorsavio.UI.Forms;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.BaseObjects.BaseControls.Zzsb.Jsry;
 
 namespace Lorsavio.EnterpriseReportForms
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Lorsavio.BaseObjects.Common;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.ZzsbModel.Concretes;
 using Lorsavio.ZzsbModel.ViewModels;
 
 namespace Lorsavio.EnterpriseReportForms

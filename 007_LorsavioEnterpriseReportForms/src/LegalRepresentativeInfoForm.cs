@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseControls;
-using Lorsavio.BaseObjects.BaseServices.Tag;
 using Lorsavio.UI.Forms.ExtendsControls;
 
 namespace Lorsavio.EnterpriseReportForms

@@ -126,6 +126,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendComboBox4.Name = "extendComboBox4";
             this.extendComboBox4.Size = new System.Drawing.Size(129, 20);
             this.extendComboBox4.TabIndex = 7;
+            this.extendComboBox4.Tag = "DOCUMENT_TYPE";
             this.extendComboBox4.Title = "证件类型";
             this.extendComboBox4.ValueMember = "value";
             // 
@@ -154,6 +155,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox5.prtext = null;
             this.extendTextBox5.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox5.TabIndex = 9;
+            this.extendTextBox5.Tag = "DOCUMENT_NO";
             this.extendTextBox5.Title = "证件号码";
             this.extendTextBox5.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 
@@ -182,6 +184,7 @@ namespace Lorsavio.EngineeringSurvey
             this.txt_qyjljl_jbxx_xm.prtext = null;
             this.txt_qyjljl_jbxx_xm.Size = new System.Drawing.Size(129, 21);
             this.txt_qyjljl_jbxx_xm.TabIndex = 1;
+            this.txt_qyjljl_jbxx_xm.Tag = "NAME";
             this.txt_qyjljl_jbxx_xm.Title = "姓名";
             this.txt_qyjljl_jbxx_xm.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 
@@ -210,6 +213,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox10.prtext = null;
             this.extendTextBox10.Size = new System.Drawing.Size(47, 21);
             this.extendTextBox10.TabIndex = 5;
+            this.extendTextBox10.Tag = "AGE";
             this.extendTextBox10.Title = "年龄";
             this.extendTextBox10.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 
@@ -242,6 +246,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendComboBox6.Name = "extendComboBox6";
             this.extendComboBox6.Size = new System.Drawing.Size(41, 20);
             this.extendComboBox6.TabIndex = 3;
+            this.extendComboBox6.Tag = "GENDER";
             this.extendComboBox6.Title = "性别";
             this.extendComboBox6.ValueMember = "value";
             // 
@@ -303,7 +308,7 @@ namespace Lorsavio.EngineeringSurvey
             // 
             this.extendLabel5.AutoSize = true;
             this.extendLabel5.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel5.For = "extendTextBox8";
+            this.extendLabel5.For = "categoryComboBox2";
             this.extendLabel5.Location = new System.Drawing.Point(11, 25);
             this.extendLabel5.Name = "extendLabel5";
             this.extendLabel5.Size = new System.Drawing.Size(89, 12);
@@ -328,6 +333,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendComboBox5.Name = "extendComboBox5";
             this.extendComboBox5.Size = new System.Drawing.Size(129, 20);
             this.extendComboBox5.TabIndex = 9;
+            this.extendComboBox5.Tag = "RETIREMENT";
             this.extendComboBox5.Title = "退休/在职";
             this.extendComboBox5.ValueMember = "value";
             // 
@@ -356,6 +362,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox1.prtext = null;
             this.extendTextBox1.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox1.TabIndex = 7;
+            this.extendTextBox1.Tag = "WORK_PROFESS";
             this.extendTextBox1.Title = "从事专业";
             this.extendTextBox1.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 
@@ -372,6 +379,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox6.prtext = null;
             this.extendTextBox6.Size = new System.Drawing.Size(349, 21);
             this.extendTextBox6.TabIndex = 11;
+            this.extendTextBox6.Tag = "REMARKS";
             this.extendTextBox6.Title = "备注信息";
             this.extendTextBox6.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 
@@ -424,6 +432,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox7.prtext = null;
             this.extendTextBox7.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox7.TabIndex = 5;
+            this.extendTextBox7.Tag = "PRACTICE_SEAL";
             this.extendTextBox7.Title = "执业印章号";
             this.extendTextBox7.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 
@@ -452,6 +461,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox8.prtext = null;
             this.extendTextBox8.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox8.TabIndex = 3;
+            this.extendTextBox8.Tag = "REG_PRATICE_NO";
             this.extendTextBox8.Title = "执业注册证书号";
             this.extendTextBox8.ValidationTypes = new ClassEx.WinFormFrame.TextBoxValTypes {Age=false,CompanyCode=false,Email=false,Expresstion=null,FloatNumber=false,GszcCode=false,IdCode=false,Interger=false,MobilePhone=false,MustFillIn=false,PhoneNumber=false,PosistiveFloat=false,PosistiveInterger=false,Url=false,ZipCode=false};
             // 

@@ -9,6 +9,7 @@ namespace Lorsavio.EngineeringSurvey
         /// FrmRyxxDialogBase.
         /// </summary>
         public EngineeringStaffDialog()
+            : base("0106")
         {
             // Must run before the controls are used, since it creates and places them.
             InitializeComponent();

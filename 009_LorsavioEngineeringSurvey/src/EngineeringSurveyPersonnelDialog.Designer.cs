@@ -4,14 +4,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ClassEx;
-using ClassEx.ComFunction;
-using ClassEx.DataSource;
-using ClassEx.ComDataFile;
 using ClassEx.WinFormFrame;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects;
-using Lorsavio.BaseObjects.ExtControls;
 using Lorsavio.UI.Forms;
 
 namespace Lorsavio.EngineeringSurvey

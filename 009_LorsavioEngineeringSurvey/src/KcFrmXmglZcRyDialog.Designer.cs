@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.BaseObjects.BaseClass;
-using Lorsavio.BaseObjects.DbBase;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.BaseUsers;
 using ClassEx.WinFormFrame;
 
 namespace Lorsavio.EngineeringSurvey
@@ -18,6 +15,7 @@ namespace Lorsavio.EngineeringSurvey
         private System.ComponentModel.IContainer components = null;
 
         public KcFrmXmglZcRyDialog()
+            : base("0109")
         {
             InitializeComponent();
         }
@@ -132,7 +130,7 @@ namespace Lorsavio.EngineeringSurvey
             // 
             this.extendComboBox4.DefaultValue = null;
             this.extendComboBox4.DefaultValuePara = null;
-            this.extendComboBox4.DictType = null;
+            this.extendComboBox4.DictType = "ID";
             this.extendComboBox4.DisplayMember = "name";
             this.extendComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.extendComboBox4.FormattingEnabled = true;
@@ -145,7 +143,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendComboBox4.Size = new System.Drawing.Size(129, 20);
             this.extendComboBox4.TabIndex = 7;
             this.extendComboBox4.Tag = "DOCUMENT_TYPE";
-            this.extendComboBox4.Title = null;
+            this.extendComboBox4.Title = "证件类型";
             this.extendComboBox4.ValueMember = "value";
             // 
             // extendLabel9
@@ -174,7 +172,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox5.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox5.TabIndex = 9;
             this.extendTextBox5.Tag = "DOCUMENT_NO";
-            this.extendTextBox5.Title = null;
+            this.extendTextBox5.Title = "证件号码";
             extendTextBox5_TextBoxValTypes.Age = false;
             extendTextBox5_TextBoxValTypes.CompanyCode = false;
             extendTextBox5_TextBoxValTypes.Email = false;
@@ -218,7 +216,7 @@ namespace Lorsavio.EngineeringSurvey
             this.txt_qyjljl_jbxx_xm.Size = new System.Drawing.Size(129, 21);
             this.txt_qyjljl_jbxx_xm.TabIndex = 1;
             this.txt_qyjljl_jbxx_xm.Tag = "NAME";
-            this.txt_qyjljl_jbxx_xm.Title = null;
+            this.txt_qyjljl_jbxx_xm.Title = "姓名";
             txt_qyjljl_jbxx_xm_TextBoxValTypes.Age = false;
             txt_qyjljl_jbxx_xm_TextBoxValTypes.CompanyCode = false;
             txt_qyjljl_jbxx_xm_TextBoxValTypes.Email = false;
@@ -262,7 +260,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox10.Size = new System.Drawing.Size(44, 21);
             this.extendTextBox10.TabIndex = 5;
             this.extendTextBox10.Tag = "AGE";
-            this.extendTextBox10.Title = null;
+            this.extendTextBox10.Title = "年龄";
             extendTextBox10_TextBoxValTypes.Age = false;
             extendTextBox10_TextBoxValTypes.CompanyCode = false;
             extendTextBox10_TextBoxValTypes.Email = false;
@@ -296,7 +294,7 @@ namespace Lorsavio.EngineeringSurvey
             // 
             this.extendComboBox6.DefaultValue = null;
             this.extendComboBox6.DefaultValuePara = null;
-            this.extendComboBox6.DictType = null;
+            this.extendComboBox6.DictType = "Gender";
             this.extendComboBox6.DisplayMember = "name";
             this.extendComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.extendComboBox6.FormattingEnabled = true;
@@ -309,7 +307,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendComboBox6.Size = new System.Drawing.Size(44, 20);
             this.extendComboBox6.TabIndex = 3;
             this.extendComboBox6.Tag = "GENDER";
-            this.extendComboBox6.Title = null;
+            this.extendComboBox6.Title = "性别";
             this.extendComboBox6.ValueMember = "value";
             // 
             // extendLabel16
@@ -369,7 +367,7 @@ namespace Lorsavio.EngineeringSurvey
             // 
             this.extendLabel5.AutoSize = true;
             this.extendLabel5.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel5.For = "extendTextBox8";
+            this.extendLabel5.For = "categoryComboBox2";
             this.extendLabel5.Location = new System.Drawing.Point(6, 28);
             this.extendLabel5.Name = "extendLabel5";
             this.extendLabel5.Size = new System.Drawing.Size(89, 12);
@@ -394,7 +392,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendComboBox5.Size = new System.Drawing.Size(129, 20);
             this.extendComboBox5.TabIndex = 9;
             this.extendComboBox5.Tag = "RETIREMENT";
-            this.extendComboBox5.Title = null;
+            this.extendComboBox5.Title = "退休/在职";
             this.extendComboBox5.ValueMember = "value";
             // 
             // extendLabel11
@@ -423,7 +421,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox1.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox1.TabIndex = 7;
             this.extendTextBox1.Tag = "WORK_PROFESS";
-            this.extendTextBox1.Title = null;
+            this.extendTextBox1.Title = "从事专业";
             extendTextBox1_TextBoxValTypes.Age = false;
             extendTextBox1_TextBoxValTypes.CompanyCode = false;
             extendTextBox1_TextBoxValTypes.Email = false;
@@ -455,7 +453,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox6.Size = new System.Drawing.Size(349, 21);
             this.extendTextBox6.TabIndex = 11;
             this.extendTextBox6.Tag = "REMARKS";
-            this.extendTextBox6.Title = null;
+            this.extendTextBox6.Title = "备注信息";
             extendTextBox6_TextBoxValTypes.Age = false;
             extendTextBox6_TextBoxValTypes.CompanyCode = false;
             extendTextBox6_TextBoxValTypes.Email = false;
@@ -523,7 +521,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox3.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox3.TabIndex = 5;
             this.extendTextBox3.Tag = "PRACTICE_SEAL";
-            this.extendTextBox3.Title = null;
+            this.extendTextBox3.Title = "执业印章号";
             extendTextBox3_TextBoxValTypes.Age = false;
             extendTextBox3_TextBoxValTypes.CompanyCode = false;
             extendTextBox3_TextBoxValTypes.Email = false;
@@ -567,7 +565,7 @@ namespace Lorsavio.EngineeringSurvey
             this.extendTextBox2.Size = new System.Drawing.Size(129, 21);
             this.extendTextBox2.TabIndex = 3;
             this.extendTextBox2.Tag = "REG_PRATICE_NO";
-            this.extendTextBox2.Title = null;
+            this.extendTextBox2.Title = "执业注册证书号";
             extendTextBox2_TextBoxValTypes.Age = false;
             extendTextBox2_TextBoxValTypes.CompanyCode = false;
             extendTextBox2_TextBoxValTypes.Email = false;

@@ -5,19 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using Lorsavio.BaseDict;
-using Lorsavio.BaseBusiness;  
 using Lorsavio.UI.Forms; 
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.BaseModels;
-using Lorsavio.BaseEntity.BusinessEntity;
-using Lorsavio.BaseEntity;  
 using ClassEx.WinFormFrame;
-using Lorsavio.Server.Tool;
-using Lorsavio.Server.Tool.CriteriaCtrl;
-using Lorsavio.Zzsb.ClientModel;
 
 namespace Lorsavio.EngineeringSurvey
 {

@@ -21,5 +21,13 @@ namespace Lorsavio.EngineeringSurvey
             this.InitializeComponent();
 
         }
+
+        /// <summary>
+        /// 设置人员类型（勘察-法定代表人）
+        /// </summary>
+        public override void SetRyType()
+        {
+            ryType = "0101";
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Lorsavio.EngineeringSurvey
         /// 构造方法
         /// </summary>
         public TechStaffPanel()
-            : base(new TechStaffDialog())
+            : base(new KcFzcZdZyJsRyDialog())
         {
             InitializeComponent();
         }

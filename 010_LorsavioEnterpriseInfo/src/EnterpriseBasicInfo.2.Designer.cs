@@ -17,22 +17,22 @@ namespace Lorsavio.EnterpriseInfo{
             this.extendGroupBox13.Controls.Add(this.txtGrzbj);
             this.extendGroupBox13.Controls.Add(this.extendLabel105);
             this.extendGroupBox13.Controls.Add(this.txtLdzj);
-            this.extendGroupBox13.Controls.Add(this.extendTextBox65);
+            this.extendGroupBox13.Controls.Add(this.txtGatzbj);
             this.extendGroupBox13.Controls.Add(this.txtGjzbj);
             this.extendGroupBox13.Controls.Add(this.extendLabel118);
-            this.extendGroupBox13.Controls.Add(this.txt_fzze);
+            this.extendGroupBox13.Controls.Add(this.txtFzze);
             this.extendGroupBox13.Controls.Add(this.extendLabel117);
             this.extendGroupBox13.Controls.Add(this.CapitalTextBox);
             this.extendGroupBox13.Controls.Add(this.extendLabel104);
-            this.extendGroupBox13.Controls.Add(this.extendTextBox62);
-            this.extendGroupBox13.Controls.Add(this.extendTextBox68);
+            this.extendGroupBox13.Controls.Add(this.txtGdzj);
+            this.extendGroupBox13.Controls.Add(this.txt__zjze);
             this.extendGroupBox13.Controls.Add(this.extendLabel112);
             this.extendGroupBox13.Controls.Add(this.extendLabel110);
             this.extendGroupBox13.Controls.Add(this.extendLabel111);
             this.extendGroupBox13.Controls.Add(this.extendLabel103);
             this.extendGroupBox13.Controls.Add(this.extendLabel77);
             this.extendGroupBox13.Controls.Add(this.extendLabel115);
-            this.extendGroupBox13.Controls.Add(this.txt_zcze);
+            this.extendGroupBox13.Controls.Add(this.txtZczj);
             this.extendGroupBox13.Controls.Add(this.extendLabel109);
             this.extendGroupBox13.Controls.Add(this.extendLabel108);
             this.extendGroupBox13.Controls.Add(this.extendLabel87);
@@ -841,11 +841,11 @@ namespace Lorsavio.EnterpriseInfo{
             // 
             // extendNumericTextBox9
             // 
-            this.extendNumericTextBox9.DataType = Lorsavio.UI.Forms.ExtendsControls.ExtendDataType.双精度浮点型;
-            this.extendNumericTextBox9.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.extendNumericTextBox9.IsNotNullable = true;
-            this.extendNumericTextBox9.Location = new System.Drawing.Point(212, 234);
-            this.extendNumericTextBox9.MaxLength = 10;
+            this.txtHbjhjchjz.DataType = Lorsavio.UI.Forms.ExtendsControls.ExtendDataType.双精度浮点型;
+            this.txtHbjhjchjz.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txtHbjhjchjz.IsNotNullable = true;
+            this.txtHbjhjchjz.Location = new System.Drawing.Point(212, 234);
+            this.txtHbjhjchjz.MaxLength = 10;
         }
     }
 }

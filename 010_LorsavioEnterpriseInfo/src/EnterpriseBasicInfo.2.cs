@@ -11,6 +11,7 @@ using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.BaseObjects.Common;
 using Lorsavio.Dicts;
+using EnterpriseInfoTabType = Lorsavio.Dicts.QyJbxxTabType;
 using ClassEx;
 
 namespace Lorsavio.EnterpriseInfo
@@ -514,7 +515,7 @@ namespace Lorsavio.EnterpriseInfo
             string sldsxxk = string.Empty;
             DictItemCollection dictItems = DictService.Country.Items;
 
-            if (comb_jjlx.SelectedItem != null)
+            if (comb_jjlx.SelectedValue != null)
                 sldsxxk = comb_jjlx.SelectedValue.ToString();
 
             if (DictConst.Arrays.EntTypesGAT.Contains(sldsxxk))

@@ -2,18 +2,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.EnterpriseInfo;
-using Lorsavio.Consts;
-using Lorsavio.Eaws.BaseProject;
 using Lorsavio.UI.Forms;
 using Lorsavio.UI.Forms.ExtendsControls;
-using ClassEx.Services;
-using ClassEx.DataAccess;
 using ClassEx.WinFormFrame;
 using Lorsavio.Dicts;
-using Lorsavio.Dicts.Bizs;
 namespace Lorsavio.EnterpriseInfo
 {
-    public partial class EnterpriseBasicInfo : Lorsavio.UI.Forms.ExtendsControls.ExtendUserControl, IDoSave, IInitData
+    public partial class EnterpriseBasicInfo : Lorsavio.UI.Forms.ExtendsControls.ExtendUserControl, IDoSave, Lorsavio.UI.Forms.ExtendsControls.IInitData
     {
         #region Component Designer generated code
         /// <summary>
@@ -746,7 +741,7 @@ namespace Lorsavio.EnterpriseInfo
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Size = new System.Drawing.Size(829, 706);
             this.tabPage2.TabIndex = 2;
-            this.tabPage2.Tag = EnterpriseInfoTabType.质量安全情况;
+            this.tabPage2.Tag = QyJbxxTabType.质量安全情况;
             this.tabPage2.Text = "质量安全情况";
             this.tabPage2.UseVisualStyleBackColor = true;
             this.txtZljccswghzsxzdlrs.DataType = ExtendDataType.文本;
@@ -935,11 +930,11 @@ namespace Lorsavio.EnterpriseInfo
             this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_zjzw);
             this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_ldzf);
             this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_zczw);
-            this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_sjzw);
-            this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_zgxl);
-            this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_xm);
-            this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_zzmm);
-            this.tabPage10.Controls.Add(this.txtQyzyzhryjsfzg_yblb);
+            this.tabPage10.Controls.Add(this.extendTextBox24);
+            this.tabPage10.Controls.Add(this.extendTextBox28);
+            this.tabPage10.Controls.Add(this.extendTextBox21);
+            this.tabPage10.Controls.Add(this.extendTextBox25);
+            this.tabPage10.Controls.Add(this.extendTextBox22);
             this.tabPage10.Controls.Add(this.extendLabel56);
             this.tabPage10.Controls.Add(this.extendLabel53);
             this.tabPage10.Controls.Add(this.extendLabel55);
@@ -954,7 +949,7 @@ namespace Lorsavio.EnterpriseInfo
             this.tabPage10.Padding = new System.Windows.Forms.Padding(0, 20, 0, 0);
             this.tabPage10.Size = new System.Drawing.Size(829, 706);
             this.tabPage10.TabIndex = 10;
-            this.tabPage10.Tag = EnterpriseInfoTabType.企业主要人员;
+            this.tabPage10.Tag = QyJbxxTabType.企业主要人员;
             this.tabPage10.Text = "企业主要人员";
             this.tabPage10.UseVisualStyleBackColor = true;
             this.txtQyzyzhryjsfzg_zycn.DataType = ExtendDataType.文本;

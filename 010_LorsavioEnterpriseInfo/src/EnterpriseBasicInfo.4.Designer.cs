@@ -15,11 +15,11 @@ namespace Lorsavio.EnterpriseInfo
             // 
             // extendTextBox26
             // 
-            this.extendTextBox26.prtext = null;
-            this.extendTextBox26.Size = new System.Drawing.Size(191, 21);
-            this.extendTextBox26.TabIndex = 4;
-            this.extendTextBox26.Tag = "DWMANA_REP_DUTY";
-            this.extendTextBox26.Title = null;
+            this.txtQyzyzhryjsfzg_zczw.prtext = null;
+            this.txtQyzyzhryjsfzg_zczw.Size = new System.Drawing.Size(191, 21);
+            this.txtQyzyzhryjsfzg_zczw.TabIndex = 4;
+            this.txtQyzyzhryjsfzg_zczw.Tag = "DWMANA_REP_DUTY";
+            this.txtQyzyzhryjsfzg_zczw.Title = null;
             TextBoxValTypes textBoxValTypes49 = new TextBoxValTypes();
             textBoxValTypes49.Age = false;
             textBoxValTypes49.CompanyCode = false;
@@ -36,7 +36,7 @@ namespace Lorsavio.EnterpriseInfo
             textBoxValTypes49.PosistiveInterger = false;
             textBoxValTypes49.Url = false;
             textBoxValTypes49.ZipCode = false;
-            this.extendTextBox26.ValidationTypes = textBoxValTypes49;
+            this.txtQyzyzhryjsfzg_zczw.ValidationTypes = textBoxValTypes49;
             // 
             // extendTextBox24
             // 
@@ -308,7 +308,7 @@ namespace Lorsavio.EnterpriseInfo
             this.tpage_lxfs.Name = "tpage_lxfs";
             this.tpage_lxfs.Size = new System.Drawing.Size(829, 706);
             this.tpage_lxfs.TabIndex = 0;
-            this.tpage_lxfs.Tag = Lorsavio.Dicts.EnterpriseInfoTabType.Lxfs;
+            this.tpage_lxfs.Tag = Lorsavio.Dicts.QyJbxxTabType.Lxfs;
             this.tpage_lxfs.Text = "联系方式";
             this.tpage_lxfs.UseVisualStyleBackColor = true;
             // 
@@ -827,7 +827,7 @@ namespace Lorsavio.EnterpriseInfo
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Size = new System.Drawing.Size(829, 706);
             this.tabPage1.TabIndex = 1;
-            this.tabPage1.Tag = Lorsavio.Dicts.EnterpriseInfoTabType.Yyzz;
+            this.tabPage1.Tag = Lorsavio.Dicts.QyJbxxTabType.Yyzz;
             this.tabPage1.Text = "营业执照";
             this.tabPage1.UseVisualStyleBackColor = true;
             this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);

@@ -2,13 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.UI.Forms.ExtendsControls.Controls;
-using Lorsavio.ZzsbModel.Models;
 using Lorsavio.ZzsbModel.ViewModels;
-using Lorsavio.ZzsbCommon;
 using Lorsavio.ZzsbModel;
-using Lorsavio.Common;
-using Lorsavio.BaseObjects.BaseForms;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.UI.Forms.Common;
 using Lorsavio.BaseObjects;
@@ -78,10 +73,10 @@ namespace Lorsavio.EnterpriseInfo
         protected TabPage tabPage3;
         protected TabPage tabPage2;
         protected TabPage tabPage10;
-        private ExtendTextBox extendTextBox30;
-        private ExtendTextBox extendTextBox29;
-        private ExtendTextBox extendTextBox27;
-        private ExtendTextBox extendTextBox26;
+        private ExtendTextBox txtQyzyzhryjsfzg_zycn;
+        private ExtendTextBox txtQyzyzhryjsfzg_zjzw;
+        private ExtendTextBox txtQyzyzhryjsfzg_ldzf;
+        private ExtendTextBox txtQyzyzhryjsfzg_zczw;
         private ExtendTextBox extendTextBox24;
         private ExtendTextBox extendTextBox28;
         private ExtendTextBox extendTextBox21;
@@ -135,7 +130,7 @@ namespace Lorsavio.EnterpriseInfo
         /// each row a delete action. btn_addZjgc adds a row built from the investor combo, the
         /// investor-name box and the contribution-ratio box in the same group.
         /// </summary>
-        private ExtendDataGridView Gdv_GdFqr;
+        private ExtendDataGridView ShareholderDataGridView;
         private DataGridViewTextBoxColumn Column1;
         private DataGridViewTextBoxColumn Column2;
         private DataGridViewTextBoxColumn Column3;
@@ -145,10 +140,10 @@ namespace Lorsavio.EnterpriseInfo
         private CategoryComboBox Comb_GdFqr;
         private ExtendLabel extendLabel14;
         private ExtendButton btn_addZjgc;
-        private ExtendTextBox txt_zjzbl;
+        private ExtendTextBox InvestmentRatioTextBox;
         private ExtendLabel extendLabel27;
         private ExtendLabel extendLabel28;
-        private ExtendTextBox txt_gdfqr;
+        private ExtendTextBox ShareholderTextBox;
         private ExtendLabel extendLabel43;
         private ExtendGroupBox extendGroupBox7;
         private ExtendTextBox extendTextBox19;
@@ -263,22 +258,22 @@ namespace Lorsavio.EnterpriseInfo
         private ExtendLabel extendLabel87;
         private ExtendLabel extendLabel137;
         private ExtendLabel extendLabel118;
-        private ExtendTextBox extendTextBox68;
+        private ExtendTextBox txt__zjze;
         private ExtendLabel extendLabel115;
         /// <summary>
         /// Numeric boxes for the capital breakdown. They use ExtendNumericTextBox rather than plain
         /// text boxes, so these fields hold numbers.
         /// </summary>
-        private TypeConvertDemo.ExtendNumericTextBox txtWszbj;
+        private TypeConvertDemo.ExtendNumericTextBox ForeignCapitalTextBox;
         private TypeConvertDemo.ExtendNumericTextBox txtGrzbj;
         private TypeConvertDemo.ExtendNumericTextBox txtLdzj;
-        private TypeConvertDemo.ExtendNumericTextBox txt_fzze;
-        private TypeConvertDemo.ExtendNumericTextBox txtZbj;
+        private TypeConvertDemo.ExtendNumericTextBox txtFzze;
+        private TypeConvertDemo.ExtendNumericTextBox CapitalTextBox;
         private TypeConvertDemo.ExtendNumericTextBox txtFrzbj;
         private TypeConvertDemo.ExtendNumericTextBox txtGjzbj;
-        private ExtendTextBox extendTextBox62;
-        private TypeConvertDemo.ExtendNumericTextBox txt_zcze;
-        private ExtendTextBox extendTextBox65;
+        private ExtendTextBox txtGdzj;
+        private TypeConvertDemo.ExtendNumericTextBox txtZczj;
+        private ExtendTextBox txtGatzbj;
         private ExtendLabel extendLabel119;
         private ExtendLabel extendLabel125;
         private ExtendTextBox extendTextBox50;
@@ -309,10 +304,10 @@ namespace Lorsavio.EnterpriseInfo
         private ExtendLabel extendLabel70;
         private ExtendLabel extendLabel69;
         private ExtendTextBox extendTextBox37;
-        private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox3;
+        private TypeConvertDemo.ExtendNumericTextBox txtSsg;
         private ExtendLabel extendLabel93;
         private ExtendLabel extendLabel95;
-        private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox4;
+        private TypeConvertDemo.ExtendNumericTextBox txtQyzsr;
         private ExtendLabel extendLabel128;
         private ExtendLabel extendLabel129;
         private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox6;
@@ -322,15 +317,15 @@ namespace Lorsavio.EnterpriseInfo
         private ExtendLabel extendLabel107;
         private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox8;
         private ExtendLabel extendLabel127;
-        private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox9;
-        private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox10;
+        private TypeConvertDemo.ExtendNumericTextBox txtHbjhjchjz;
+        private TypeConvertDemo.ExtendNumericTextBox txtGdzczjtxss;
         private ExtendLabel extendLabel99;
         private ExtendLabel extendLabel100;
         private ExtendLabel extendLabel101;
-        private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox7;
+        private TypeConvertDemo.ExtendNumericTextBox txtJzyzjz;
         private ExtendLabel extendLabel98;
         private ExtendLabel extendLabel97;
-        private TypeConvertDemo.ExtendNumericTextBox extendNumericTextBox5;
+        private TypeConvertDemo.ExtendNumericTextBox txtJzyzjzz;
         private ExtendLabel extendLabel96;
         private ExtendLabel extendLabel135;
         private ExtendLabel extendLabel136;
@@ -387,10 +382,10 @@ namespace Lorsavio.EnterpriseInfo
         private ExtendLabel extendLabel163;
         private ExtendLabel extendLabel162;
         private ExtendLabel extendLabel46;
-        private ExtendTextBox extendTextBox66;
-        private ExtendTextBox extendTextBox64;
-        private ExtendTextBox extendTextBox63;
-        private ExtendTextBox extendTextBox10;
+        private ExtendTextBox txtZljccswghzsxzdlrs;
+        private ExtendTextBox txtZljccswghzsswrs;
+        private ExtendTextBox txtZljccsjgqyffshgzyckd;
+        private ExtendTextBox txtZljccsjgqyffshgzyckl;
         private ExtendLabel extendLabel176;
         private ExtendLabel extendLabel177;
         private ExtendLabel extendLabel178;
@@ -412,7 +407,7 @@ namespace Lorsavio.EnterpriseInfo
         /// field values goes through it, so a control left unbound here will neither show nor save
         /// data.
         /// </summary>
-        private Lorsavio.UI.Forms.Common.FormBindProxy sBc;
+        private Lorsavio.UI.Forms.Common.FormBindProxy BindProxy;
 
 
         #endregion

@@ -684,7 +684,7 @@ namespace Lorsavio.EnterpriseInfo
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage4.Size = new System.Drawing.Size(829, 706);
             this.tabPage4.TabIndex = 11;
-            this.tabPage4.Tag = Lorsavio.Dicts.EnterpriseInfoTabType.QyCyry;
+            this.tabPage4.Tag = Lorsavio.Dicts.QyJbxxTabType.QyCyry;
             this.tabPage4.Text = "企业从业人员";
             this.tabPage4.UseVisualStyleBackColor = true;
 

@@ -3,7 +3,6 @@ using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Common;
 using System;
 using System.Windows.Forms;
-using ZzsbModel;
 
 namespace Lorsavio.EnterpriseInfo
 {

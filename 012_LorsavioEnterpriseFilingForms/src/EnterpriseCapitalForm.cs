@@ -6,9 +6,6 @@ using Lorsavio.UI.Forms;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.UI.Forms.ExtendsControls.DataGridExCols;
-using ZzsbModel.BaseInfo;
-using ZzsbModel.BaseInfo.Qy;
 namespace Lorsavio.EnterpriseFilingForms {
 /// <summary>
 /// 代理企业基本情况，包括基本信息，经营情况，注册人员情况等

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects;
 using Lorsavio.BaseObjects.BaseControls;
-using Lorsavio.BaseObjects.BaseClass;
 
 namespace Lorsavio.EnterpriseFilingForms
 {
@@ -19,6 +18,7 @@ namespace Lorsavio.EnterpriseFilingForms
         {
             InitializeComponent();
             InitPage();
+            SetPopUpDlg(new Lorsavio.DebugGrid.MachineryEquipmentDialog());
         }
 
         private void InitPage()

@@ -15,7 +15,7 @@ namespace Lorsavio.EnterpriseFilingForms
     /// 营业场所与管理规章制度
     /// </summary>
     [ToolboxItem(false)]
-    public partial class ManagementRulesControl : ExtendUserControl, IDoSave, IInitData
+    public partial class ManagementRulesControl : ExtendUserControl, IDoSave, Lorsavio.UI.Forms.ExtendsControls.IInitData
     {
         public ManagementRulesControl()
         {

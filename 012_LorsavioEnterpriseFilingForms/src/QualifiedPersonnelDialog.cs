@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ZzsbModel;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.UI.Forms.ExtendsControls;
 

@@ -10,7 +10,7 @@ using Lorsavio.BaseObjects.BaseControls;
 
 namespace Lorsavio.EnterpriseFilingForms
 {
-    public class SeniorTitleStaffForm : EnterprisePersonnelBase
+    public class SeniorTitleStaffForm : QyRyqkBase
     {
         private System.ComponentModel.IContainer components;
 

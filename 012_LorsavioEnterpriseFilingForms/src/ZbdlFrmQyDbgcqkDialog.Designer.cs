@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.Common;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.PropertyModel;
 using Lorsavio.UI.Forms.ExtendsControls;
 namespace Lorsavio.EnterpriseFilingForms
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.Common;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.PropertyModel;
 
 namespace Lorsavio.EnterpriseFilingForms
 {

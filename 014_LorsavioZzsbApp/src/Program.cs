@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using System.Diagnostics;
 using System.Reflection;
-using ClassExLib3;
 
 using Lorsavio.UI.Forms;
 using Lorsavio.ZzsbApp.Common;
@@ -70,10 +69,10 @@ namespace Lorsavio.ZzsbApp
             return b;
         }
 
-        static Lorsavio.ZzsbModel.ServiceProxy2.VersionInfoType GetVersion()
+        static Lorsavio.ZzsbModel.ServiceProxy3.VersionInfoType GetVersion()
         {
 
-            Lorsavio.ZzsbModel.ServiceProxy2.QyVersionWebService _service = new ZzsbModel.ServiceProxy2.QyVersionWebService();
+            Lorsavio.ZzsbModel.ServiceProxy3.QyVersionWebService2 _service = new ZzsbModel.ServiceProxy3.QyVersionWebService2();
             return _service.checkVersionQY();
         }
 

@@ -8,7 +8,7 @@ using ExtendsControls = Lorsavio.UI.Forms.ExtendsControls;
 
 namespace Lorsavio.DebugGrid
 {
-	public partial class EnterpriseBasicInfoControl : ExtendsControls.ExtendUserControl ,IDoSave,IInitData
+	public partial class EnterpriseBasicInfoControl : ExtendsControls.ExtendUserControl ,IDoSave,Lorsavio.UI.Forms.ExtendsControls.IInitData
     {
         #region 窗体设计器生成的代码
 

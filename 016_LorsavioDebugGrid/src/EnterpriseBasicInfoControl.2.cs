@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using ClassEx;
-using ClassEx.DataAccess.Linq;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.Dicts;
-using Lorsavio.Entities;
 using Lorsavio.UI.Forms.Common;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
@@ -362,9 +360,9 @@ namespace Lorsavio.DebugGrid
         {
             string value = String.Empty;
             var collection = DictService.Country.Items;
-            // SelectedItem is checked first so that SelectedValue is never called through ToString
-            // while it is null.
-            if (comb_jjlx.SelectedItem != null) value = comb_jjlx.SelectedValue.ToString();
+            // SelectedValue is checked first so that ToString is never called on it while it is
+            // null (the blank first item has no value).
+            if (comb_jjlx.SelectedValue != null) value = comb_jjlx.SelectedValue.ToString();
             // Hong Kong, Macao and Taiwan investment types may only pick shareholder countries
             // among these four regions.
             if (Array.IndexOf(DictConst.Arrays.EntTypesGAT, value) != -1)

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace Lorsavio.DebugGrid
 {
-    public partial class EnterpriseBasicInfoControl : ExtendUserControl, IDoSave, IInitData
+    public partial class EnterpriseBasicInfoControl : ExtendUserControl, IDoSave, Lorsavio.UI.Forms.ExtendsControls.IInitData
     {
         private void InitializeComponentPart5()
         {

@@ -1,14 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorsavio.BaseImplements;
 using Lorsavio.BaseObjects.BaseControls;
-using Lorsavio.Common;
 using Lorsavio.Dicts;
-using Lorsavio.DebugGrid.Properties;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
-using Lorsavio.ZzsbView;
-using Lorsavio.ZzsbView.Dicts;
 
 namespace Lorsavio.DebugGrid
 {

@@ -3,18 +3,14 @@ using System.ComponentModel.Design.Serialization;
 using System.Drawing.Design;
 using Lorsavio.Dicts;
 using ClassEx;
-using ParserLib;
 using Lorsavio.BaseObjects;
 using ClassEx.WinFormFrame;
-using Lorsavio.BaseFrame;
-using Lorsavio.SystemMange;
 using System.Drawing;
-using Lorsavio.ReportRun.ReportObject;
 using Lorsavio.UI.Forms.ExtendsControls;
 
 namespace Lorsavio.DebugGrid
 {
-    public partial class EnterpriseBasicInfoControl : ExtendUserControl, IDoSave, IInitData
+    public partial class EnterpriseBasicInfoControl : ExtendUserControl, IDoSave, Lorsavio.UI.Forms.ExtendsControls.IInitData
     {
         /// <summary>
         /// Lays out the capital, safety-licence, key-staff and contact tabs; capital figures are

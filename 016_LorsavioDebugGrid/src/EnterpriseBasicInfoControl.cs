@@ -12,8 +12,6 @@ using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.ZzsbModel;
 using Lorsavio.ZzsbModel.ViewModels;
 
-using Lorsavio.UI.Forms.CCWin.SkinControl;
-using Lorsavio.UI.Forms.CCWin;
 using TypeConvertDemo;
 namespace Lorsavio.DebugGrid {
     [ToolboxItem(false)]

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.BaseForms;
 
 namespace Lorsavio.DebugGrid
 {

@@ -6,7 +6,7 @@ using Lorsavio.ZzsbModel.ViewModels;
 
 namespace Lorsavio.DebugGrid
 {
-    public partial class SgJsgr : PersonnelListControlBase
+    public partial class SgJsgr : QyRyqkBase
     {
         public SgJsgr()
             : base(new SgJsgrDialog())

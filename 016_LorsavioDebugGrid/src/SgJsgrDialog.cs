@@ -1,11 +1,6 @@
 using Lorsavio.BaseObjects.BaseDialogs;
 using System.Windows.Forms;
-using Lorsavio.BaseObjects.BaseModels;
-using ClassEx.WinFormFrame.Control;
-using Lorsavio.BaseObjects.BaseApplication;
-using Lorsavio.BaseObjects.BaseUtils;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.UI.Forms.ExtendsControls.ExtendDataGridView;
 
 namespace Lorsavio.DebugGrid
 {

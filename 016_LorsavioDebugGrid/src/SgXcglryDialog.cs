@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.Zzsb.Model;
 
 namespace Lorsavio.DebugGrid
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.ZzsbModel.Bll;
 using Lorsavio.ZzsbModel.ViewModels;
 
 namespace Lorsavio.DebugGrid
@@ -18,7 +17,7 @@ namespace Lorsavio.DebugGrid
 		{
 			InitializeComponent();
 			// This dialog is what opens for entering or editing an item.
-			SetPopUpDlg(new SgZyjssbDialog());
+			SetPopUpDlg(new MachineryEquipmentDialog());
 		}
 
 		protected override void SetDgv()

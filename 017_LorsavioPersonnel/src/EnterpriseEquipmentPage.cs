@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lorsavio.UI.Utility;
-using Lorsavio.UI.Chart;
-using Lorsavio.UI.Trees;
 using Lorsavio.UI.Forms;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects.BaseDialogs;

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Lorsavio.UI.Utility;
-using Lorsavio.UI.Chart;
-using Lorsavio.UI.Trees;
 using Lorsavio.UI.Forms;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.ZzsbModel.ViewModels;

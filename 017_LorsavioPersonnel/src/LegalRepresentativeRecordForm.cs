@@ -1,13 +1,9 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorsavio.BaseObjects.BaseControlRess;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.BaseObjects.TrasaltionProxy;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.UI.Forms.ProxyDataValidate;
-using Lorsavio.ZzsbModel.SearchArguments;
 
 
 namespace Lorsavio.Personnel
@@ -22,6 +18,14 @@ namespace Lorsavio.Personnel
             // Adds the post (职务) and title (职称) boxes into the inherited extendGroupBox1, which
             // the base constructor has already built.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// 设置人员类型（设计-法定代表人）
+        /// </summary>
+        public override void SetRyType()
+        {
+            ryType = "0201";
         }
 
         protected override void Dispose(bool disposing)

@@ -4,7 +4,7 @@ using Lorsavio.ZzsbModel.ViewModels;
 
 namespace Lorsavio.Personnel
 {
-    public class PersonnelRegistrationControl : StaffStatusBase
+    public class PersonnelRegistrationControl : QyRyqkBase
     {
         private System.ComponentModel.IContainer components;
 

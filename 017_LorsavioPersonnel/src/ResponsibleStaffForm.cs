@@ -2,17 +2,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorsavio.BaseObjects.BaseControlRess;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.BaseObjects.TrasaltionProxy;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.UI.Forms.ProxyDataValidate;
-using Lorsavio.ZzsbModel.SearchArguments;
 
 namespace Lorsavio.Personnel
 {
-    public class ResponsibleStaffForm : StaffStatusBase
+    public class ResponsibleStaffForm : QyRyqkBase
     {
         private System.ComponentModel.IContainer components;
 

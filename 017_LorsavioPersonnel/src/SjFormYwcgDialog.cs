@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseControls;
-using Lorsavio.BaseObjects.BaseControlRess;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.BaseObjects.BaseDataAccess;
 using Lorsavio.ZzsbModel;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.UI.Forms.ProxyDataValidate;
-using Lorsavio.ZzsbModel.SearchArguments;
 using Lorsavio.BaseObjects.BaseDialogs;
 
 namespace Lorsavio.Personnel

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseDialogs;
-using Lorsavio.BaseObjects.BaseFrames;
-using Lorsavio.BaseObjects.BaseModels;
-using Lorsavio.BaseObjects.MsgBox;
 using Lorsavio.UI.Forms.ExtendsControls;
 
 using ClassEx.WinFormFrame;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ClassEx.WinFormFrame;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.BaseObjects.ExtendsControls;
 using Lorsavio.UI.Forms.ExtendsControls;
 using ExtendTextBox = Lorsavio.UI.Forms.ExtendsControls.ExtendTextBox;
 

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lorsavio.UI.Utility;
-using Lorsavio.UI.Chart;
-using Lorsavio.UI.Trees;
 using Lorsavio.UI.Forms;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.BaseObjects.BaseDialogs;
@@ -16,14 +13,14 @@ namespace Lorsavio.Personnel
     /// <summary>
     /// 工程勘察设计注册人员
     /// </summary>
-    public partial class SurveyDesignRegistrationPage : StaffStatusBase
+    public partial class SurveyDesignRegistrationPage : QyRyqkBase
     {
         /// <summary>
         /// The dialog goes to the base constructor, so it exists before InitializeComponent runs
         /// here.
         /// </summary>
         public SurveyDesignRegistrationPage()
-            : base(new SurveyDesignRegistrationDialog())
+            : base(new SjFrmKcsjZcRyDialog())
         {
             InitializeComponent();
         }

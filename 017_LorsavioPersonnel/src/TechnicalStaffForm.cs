@@ -1,16 +1,12 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorsavio.BaseObjects.BaseControlRess;
 using Lorsavio.BaseObjects.BaseControls;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.BaseObjects.TrasaltionProxy;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.UI.Forms.ProxyDataValidate;
-using Lorsavio.ZzsbModel.SearchArguments;
 namespace Lorsavio.Personnel
 {
-    public class TechnicalStaffForm : StaffStatusBase
+    public class TechnicalStaffForm : QyRyqkBase
     {
         private System.ComponentModel.IContainer components;
 
@@ -22,9 +18,6 @@ namespace Lorsavio.Personnel
             : base(new SjFrmJsggRyDialog())
         {
             InitializeComponent();
-
-            // Each click shows a new dialog instance, separate from the one handed to the base.
-            btn_addRyxx.Click += (o, e) => new SjFrmJsggRyDialog().ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

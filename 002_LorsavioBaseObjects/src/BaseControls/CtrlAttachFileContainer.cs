@@ -8,7 +8,6 @@ using Lorsavio.ZzsbModel;
 using System.Collections;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.XMLInterface;
-using qyZzsb;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Properties;
 using Lorsavio.UI.Forms.Common;
@@ -40,7 +39,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             {
                 return null;
             }
-            return XmlHelper.GetAttachmentFileContent(attachmentFile.GUID);
+            return qyZzsb.XmlHelper.GetAttachmentFileContent(attachmentFile.GUID);
         }
         /// <summary>
         /// Items that are not AttachmentFile are skipped; an empty or null list leaves the panel as
@@ -58,7 +57,7 @@ namespace Lorsavio.BaseObjects.BaseControls
                 AttachmentFile attachmentFile = o as AttachmentFile;
                 if (attachmentFile != null)
                 {
-                    attachmentFiles.Add(o.ToDevEntity(typeof(VM_AttachmentFile)) as VM_AttachmentFile);
+                    attachmentFiles.Add(EntityConvert.ToDevEntity(o, typeof(VM_AttachmentFile)) as VM_AttachmentFile);
                 }
             }
             this.showAttachmentFileList(attachmentFiles);

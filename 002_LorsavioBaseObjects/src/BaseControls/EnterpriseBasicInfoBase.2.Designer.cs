@@ -2,7 +2,7 @@ using Lorsavio.UI.Forms.ExtendsControls;
 using TypeConvertDemo;
 namespace Lorsavio.BaseObjects.BaseControls
 {
-    partial class EnterpriseBasicInfoBase
+    partial class QyJbqkBase
     {
         #region 组件设计器生成的代码
 
@@ -53,7 +53,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             this.certificateTab = new System.Windows.Forms.TabPage();
-            this.attachmentsControl = new AttachmentControl();
+            this.attachmentsControl = new CtrlFjzl();
             this.tabPage6 = new System.Windows.Forms.TabPage();
             this.extendGroupBox25 = new Lorsavio.UI.Forms.ExtendsControls.ExtendGroupBox();
             this.extendTextBox133 = new Lorsavio.UI.Forms.ExtendsControls.ExtendTextBox();
@@ -183,7 +183,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.extendLabel24 = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
             this.extendTextBox17 = new Lorsavio.UI.Forms.ExtendsControls.ExtendTextBox();
             this.extendLabel26 = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
-            this.mainTabControl = new Lorsavio.UI.Forms.ExtendsControls.ExtendTabControl();
+            this.tbc_qyJbxx = new Lorsavio.UI.Forms.ExtendsControls.ExtendTabControl();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -206,7 +206,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.extendGroupBox2.SuspendLayout();
             this.extendGroupBox4.SuspendLayout();
             this.extendGroupBox5.SuspendLayout();
-            this.mainTabControl.SuspendLayout();
+            this.tbc_qyJbxx.SuspendLayout();
             this.SuspendLayout();
             // 
             // certificateTab
@@ -2567,25 +2567,25 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.extendLabel26.TabIndex = 4;
             this.extendLabel26.Text = "企业名称";
             // 
-            // mainTabControl
+            // tbc_qyJbxx
             // 
-            this.mainTabControl.Controls.Add(this.tabPage1);
-            this.mainTabControl.Controls.Add(this.tpage_lxfs);
-            this.mainTabControl.Controls.Add(this.tabPage10);
-            this.mainTabControl.Controls.Add(this.tabPage8);
-            this.mainTabControl.Controls.Add(this.tabPage2);
-            this.mainTabControl.Controls.Add(this.tabPage3);
-            this.mainTabControl.Controls.Add(this.tabPage4);
-            this.mainTabControl.Controls.Add(this.tabPage5);
-            this.mainTabControl.Controls.Add(this.tabPage6);
-            this.mainTabControl.Controls.Add(this.certificateTab);
-            this.mainTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.mainTabControl.Location = new System.Drawing.Point(0, 0);
-            this.mainTabControl.Name = "tbc_qyJbxx";
-            this.mainTabControl.SelectedIndex = 0;
-            this.mainTabControl.Size = new System.Drawing.Size(837, 732);
-            this.mainTabControl.TabIndex = 0;
-            this.mainTabControl.SelectedIndexChanged += new System.EventHandler(this.tbc_qyJbxx_SelectedIndexChanged);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage1);
+            this.tbc_qyJbxx.Controls.Add(this.tpage_lxfs);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage10);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage8);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage2);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage3);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage4);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage5);
+            this.tbc_qyJbxx.Controls.Add(this.tabPage6);
+            this.tbc_qyJbxx.Controls.Add(this.certificateTab);
+            this.tbc_qyJbxx.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbc_qyJbxx.Location = new System.Drawing.Point(0, 0);
+            this.tbc_qyJbxx.Name = "tbc_qyJbxx";
+            this.tbc_qyJbxx.SelectedIndex = 0;
+            this.tbc_qyJbxx.Size = new System.Drawing.Size(837, 732);
+            this.tbc_qyJbxx.TabIndex = 0;
+            this.tbc_qyJbxx.SelectedIndexChanged += new System.EventHandler(this.tbc_qyJbxx_SelectedIndexChanged);
             // 
             // dataGridViewTextBoxColumn1
             // 
@@ -2628,11 +2628,11 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
             this.dataGridViewTextBoxColumn4.Width = 118;
             // 
-            // EnterpriseBasicInfoBase
+            // QyJbqkBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.mainTabControl);
+            this.Controls.Add(this.tbc_qyJbxx);
             this.Name = "QyJbqkBase";
             this.Size = new System.Drawing.Size(837, 732);
             this.certificateTab.ResumeLayout(false);
@@ -2665,11 +2665,11 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.extendGroupBox4.PerformLayout();
             this.extendGroupBox5.ResumeLayout(false);
             this.extendGroupBox5.PerformLayout();
-            this.mainTabControl.ResumeLayout(false);
+            this.tbc_qyJbxx.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion
-        public  ExtendTabControl mainTabControl;
+        public  ExtendTabControl tbc_qyJbxx;
         public CategoryComboBox cmb_provice;
         private ExtendLabel extendLabel4;
         public CategoryComboBox cmb_city;
@@ -2775,7 +2775,7 @@ namespace Lorsavio.BaseObjects.BaseControls
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
         public System.Windows.Forms.TabPage certificateTab;
-        public AttachmentControl attachmentsControl;
+        public CtrlFjzl attachmentsControl;
         public System.Windows.Forms.TabPage tabPage6;
         private ExtendGroupBox extendGroupBox25;
         public System.Windows.Forms.TabPage tabPage5;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 using ClassEx;
@@ -13,10 +14,10 @@ using Lorsavio.ZzsbModel.ViewModels;
 
 namespace Lorsavio.BaseObjects.BaseControls
 {
-    public partial class EnterpriseBasicInfoBase : ExtendUserControl, IDoSave, IInitData
+    public partial class QyJbqkBase : ExtendUserControl, IDoSave, IInitData
     {
         #region 构造器
-        public EnterpriseBasicInfoBase()
+        public QyJbqkBase()
         {
                 DicTabs_Datas = new Dictionary<TabPage, ViewModelBase>();
                 illegalrecs = new List<VM_QyIllegalRec>();
@@ -43,11 +44,11 @@ namespace Lorsavio.BaseObjects.BaseControls
                 // Only the tab types returned for this application's SbType, Zzdl and IsTj stay on
                 // the control. Every later switch reads the QyJbxxTabType stored in each page's
                 // Tag, so every page must carry one.
-                foreach (TabPage tabPage in mainTabControl.TabPages)
+                foreach (TabPage tabPage in tbc_qyJbxx.TabPages)
                 {
                     QyJbxxTabType _type = (QyJbxxTabType)tabPage.Tag;
                     if (!tabTypes.Contains(_type))
-                        mainTabControl.TabPages.Remove(tabPage);
+                        tbc_qyJbxx.TabPages.Remove(tabPage);
                     else
                         tabPage.BackColor = System.Drawing.SystemColors.Control;
                 }
@@ -59,8 +60,8 @@ namespace Lorsavio.BaseObjects.BaseControls
 
             // In read-only mode the certificate tab is removed from the control, not just
             // disabled. A later save cannot select it.
-            if (mainTabControl.TabPages.Contains(certificateTab))
-                mainTabControl.TabPages.Remove(certificateTab);
+            if (tbc_qyJbxx.TabPages.Contains(certificateTab))
+                tbc_qyJbxx.TabPages.Remove(certificateTab);
 
             // The delete column is hidden by its name, so the grid must keep the column name
             // "col_del".
@@ -71,7 +72,7 @@ namespace Lorsavio.BaseObjects.BaseControls
         }
         public virtual void InitData()
         {
-                foreach (TabPage tabPage in mainTabControl.TabPages)
+                foreach (TabPage tabPage in tbc_qyJbxx.TabPages)
                 {
                     QyJbxxTabType _type = (QyJbxxTabType)tabPage.Tag;
 
@@ -162,7 +163,7 @@ namespace Lorsavio.BaseObjects.BaseControls
         public override bool DoSave()
         {
                 bool suc = false;
-                TabPage tpage = mainTabControl.SelectedTab;
+                TabPage tpage = tbc_qyJbxx.SelectedTab;
                 if (tpage == null || qyZzsb == null) return suc;
                 QyJbxxTabType _type = (QyJbxxTabType)tpage.Tag;
                 switch (_type)
@@ -286,7 +287,7 @@ namespace Lorsavio.BaseObjects.BaseControls
 
             // This reads SelectedTab.Tag directly, so it needs a selected tab with a QyJbxxTabType
             // tag.
-            QyJbxxTabType _type = (QyJbxxTabType)mainTabControl.SelectedTab.Tag;
+            QyJbxxTabType _type = (QyJbxxTabType)tbc_qyJbxx.SelectedTab.Tag;
             if (_type == QyJbxxTabType.Zjwj)
             {
                 msg = "证明文件内容已经发生改变，是否保存?";
@@ -440,7 +441,7 @@ namespace Lorsavio.BaseObjects.BaseControls
 
         private void tbc_qyJbxx_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-                TabPage tpage = mainTabControl.SelectedTab;
+                TabPage tpage = tbc_qyJbxx.SelectedTab;
                 if (tpage == null || qyZzsb == null) return;
 
                 QyJbxxTabType _type = (QyJbxxTabType)tpage.Tag;
@@ -510,7 +511,7 @@ namespace Lorsavio.BaseObjects.BaseControls
         {
             string jjlx = string.Empty;
             var dis = DictService.Country.Items;
-            if (comb_jjlx.SelectedItem != null)
+            if (comb_jjlx.SelectedValue != null)
                 jjlx = comb_jjlx.SelectedValue.ToString();
             // For the types in EntTypesGAT the country list is narrowed to the four named regions.
             // For all other types it offers every country.

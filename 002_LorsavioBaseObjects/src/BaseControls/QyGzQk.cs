@@ -13,7 +13,7 @@ namespace Lorsavio.BaseObjects.BaseControls
         bool _isDataChanged = false;
 
         private IContainer components = null;
-        private AttachmentControl ctrlFjzl1;
+        private CtrlFjzl ctrlFjzl1;
 
         public QyGzQk()
         {
@@ -109,7 +109,7 @@ namespace Lorsavio.BaseObjects.BaseControls
 
         private void InitializeComponent()
         {
-            this.ctrlFjzl1 = new AttachmentControl();
+            this.ctrlFjzl1 = new CtrlFjzl();
             this.SuspendLayout();
             // 
             // ctrlFjzl1

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Common;
-using Lorsavio.BaseObjects.QyDialogs;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.ZzsbModel.QyZzsbService;

@@ -4,9 +4,7 @@ using Lorsavio.UI.Forms.Common;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.BaseObjects.Common;
 using Lorsavio.BaseObjects.BaseDialogs;
-using ClassExLib.StringEx;
-using LorsavioFormsLibrary.Common;
-using Lorsavio.Dicts.DictService;
+using static Lorsavio.Dicts.DictService;
 
 namespace Lorsavio.BaseObjects.BaseControls
 {
@@ -126,6 +124,8 @@ namespace Lorsavio.BaseObjects.BaseControls
         public QyZzChangeBase()
         {
             InitializeComponent();
+            // 材料树直接创建本页面，变更内容用 ZzChangeDialogBase 录入
+            SetPopUpDlg(new ZzChangeDialogBase());
             // Printing opens a modal print form on the same declaration.
             btn_print.Click += new EventHandler(btn_print_Click);
         }

@@ -8,7 +8,6 @@ using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
 using System.ComponentModel;
 using Lorsavio.BaseObjects.BaseDialogs;
-using ClassExLib35.Strings;
 using Lorsavio.Dicts;
 
 namespace Lorsavio.BaseObjects.BaseControls

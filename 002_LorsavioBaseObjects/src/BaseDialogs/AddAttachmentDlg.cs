@@ -10,7 +10,6 @@ using Lorsavio.UI.Forms;
 using Lorsavio.BaseObjects.Properties;
 using System.Drawing.Imaging;
 using Lorsavio.UI.Forms.ExtendsControls;
-using LorsavioFormsLibrary.Verification;
 
 namespace Lorsavio.BaseObjects.BaseDialogs
 {

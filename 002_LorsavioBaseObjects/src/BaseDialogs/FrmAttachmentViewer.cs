@@ -5,8 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Lorsavio.BaseObjects.XmlOp;
-using Lorsavio.Dicts.DictService;
+using Lorsavio.Dicts;
 using Lorsavio.UI.Forms.Common;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel;
@@ -78,51 +77,51 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             // InitTree, and PersonType is passed to GetRys for the staff loaders. The same
             // PersonType may appear under several keys, for example 0404 and 0405. Hashtable.Add
             // throws on a duplicate key, so each type name may be listed only once.
-            MapHash.Add("Lorsavio.JlQySbForms.JlQyJbqk", new DataParameter() { OperatorName = "QyLicenseOperator" });
-            MapHash.Add("Lorsavio.JlQySbForms.JlQyFddbrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0501" });
-            MapHash.Add("Lorsavio.JlQySbForms.JlQyjsfzrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0502" });
+            MapHash.Add("Lorsavio.EnterpriseReportForms.EnterpriseBasicInfoForm", new DataParameter() { OperatorName = "QyLicenseOperator" });
+            MapHash.Add("Lorsavio.EnterpriseReportForms.LegalRepresentativeInfoForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0501" });
+            MapHash.Add("Lorsavio.EnterpriseReportForms.JlQyjsfzrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0502" });
             MapHash.Add("Lorsavio.JlQySbForms.JlQyfzrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0503" });
-            MapHash.Add("Lorsavio.JlQySbForms.JlZczyRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0504" });
-            MapHash.Add("Lorsavio.JlQySbForms.JlQyDbgcqk", new DataParameter() { OperatorName = "DbgcOperator" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlQyJbqk", new DataParameter() { OperatorName = "QyLicenseOperator" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlQyDbgcqk", new DataParameter() { OperatorName = "DbgcOperator" });
+            MapHash.Add("Lorsavio.EnterpriseReportForms.JlZczyRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0504" });
+            MapHash.Add("Lorsavio.EnterpriseReportForms.JlQyDbgcqk", new DataParameter() { OperatorName = "DbgcOperator" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.EnterpriseCapitalForm", new DataParameter() { OperatorName = "QyLicenseOperator" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.ZbdlQyDbgcqk", new DataParameter() { OperatorName = "DbgcOperator" });
             MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlQyjj", new DataParameter() { OperatorName = "QyResumeOperator" });
 
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlQyFddbrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0301" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlQyjsfzrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0302" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlZyzczgRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0303" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlZyjszcRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0304" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlJsjjzjRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0305" });
-            MapHash.Add("Lorsavio.ZbdlQySbForms.ZbdlQyGlgzzd", new DataParameter() { OperatorName = "ManaRulesOperator" });
-            MapHash.Add("Lorsavio.Kc.KcQyJbqk", new DataParameter() { OperatorName = "QyLicenseOperator" });
-            MapHash.Add("Lorsavio.Kc.KcQyFddbrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0101" });
-            MapHash.Add("Lorsavio.Kc.KcQyjsfzrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0102" });
-            MapHash.Add("Lorsavio.Kc.KcKcsjZcRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0104" });
-            MapHash.Add("Lorsavio.Kc.KcFzcZdZyJsRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0107" });
-            MapHash.Add("Lorsavio.Kc.KcFzcFzdZyJsRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0108" });
-            MapHash.Add("Lorsavio.Kc.KcQyDbgcqk", new DataParameter() { OperatorName = "DbgcOperator" });
-            MapHash.Add("Lorsavio.Kc.KcQyYwcg", new DataParameter() { OperatorName = "YwcgOperator" });
-            MapHash.Add("Lorsavio.Kc.KcQyjj", new DataParameter() { OperatorName = "QyResumeOperator" });
-            MapHash.Add("Lorsavio.Sj.SjQyJbqk", new DataParameter() { OperatorName = "QyLicenseOperator" });
-            MapHash.Add("Lorsavio.Sj.SjQyFddbrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0201" });
-            MapHash.Add("Lorsavio.Sj.SjQyjsfzrJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0202" });
-            MapHash.Add("Lorsavio.Sj.SjKcsjZcRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0207" });
-            MapHash.Add("Lorsavio.Sj.SjFzczdRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0205" });
-            MapHash.Add("Lorsavio.Sj.SjFzcfzdRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0206" });
-            MapHash.Add("Lorsavio.Sj.SjQyDbgcqk", new DataParameter() { OperatorName = "DbgcOperator" });
-            MapHash.Add("Lorsavio.Sj.SjXmglZcRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0209" });
-            MapHash.Add("Lorsavio.Sj.SjKcsjZyjsRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0208" });
-            MapHash.Add("Lorsavio.Sj.SjQyYwcg", new DataParameter() { OperatorName = "YwcgOperator" });
-            MapHash.Add("Lorsavio.Sg.SgQyJbqk", new DataParameter() { OperatorName = "QyLicenseOperator" });
-            MapHash.Add("Lorsavio.Sg.SgJsFzr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0404" });
-            MapHash.Add("Lorsavio.Sg.SgZcjzs", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0405" });
-            MapHash.Add("Lorsavio.Sg.SgZjzcry", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0406" });
-            MapHash.Add("Lorsavio.Sg.SgXcglry", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0407" });
-            MapHash.Add("Lorsavio.Sg.SgJsgr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0408" });
-            MapHash.Add("Lorsavio.Sg.SgDbgc", new DataParameter() { OperatorName = "DbgcOperator" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.LegalRepresentativeForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0301" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.ResponsiblePersonResumeForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0302" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.ZbdlZyzczgRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0303" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.SeniorTitleStaffForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0304" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.ZbdlJsjjzjRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0305" });
+            MapHash.Add("Lorsavio.EnterpriseFilingForms.ManagementRulesControl", new DataParameter() { OperatorName = "ManaRulesOperator" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.EnterpriseBasicInfoForm", new DataParameter() { OperatorName = "QyLicenseOperator" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.LegalRepresentativeRecordForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0101" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.TechnicalLeaderRecordForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0102" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.RegisteredStaffPanel", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0104" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.TechStaffPanel", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0107" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.NonLeadingTechStaffPanel", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0108" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.PerformanceRecordForm", new DataParameter() { OperatorName = "DbgcOperator" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.EnterpriseAchievementPanel", new DataParameter() { OperatorName = "YwcgOperator" });
+            MapHash.Add("Lorsavio.EngineeringSurvey.ProjectInfoForm", new DataParameter() { OperatorName = "QyResumeOperator" });
+            MapHash.Add("Lorsavio.Personnel.DesignCompanyProfile", new DataParameter() { OperatorName = "QyLicenseOperator" });
+            MapHash.Add("Lorsavio.Personnel.LegalRepresentativeRecordForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0201" });
+            MapHash.Add("Lorsavio.Personnel.TechLeaderPage", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0202" });
+            MapHash.Add("Lorsavio.Personnel.SurveyDesignRegistrationPage", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0207" });
+            MapHash.Add("Lorsavio.Personnel.LeadingNonRegisteredStaffPage", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0205" });
+            MapHash.Add("Lorsavio.Personnel.ResponsibleStaffForm", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0206" });
+            MapHash.Add("Lorsavio.Personnel.ProjectPerformancePage", new DataParameter() { OperatorName = "DbgcOperator" });
+            MapHash.Add("Lorsavio.Personnel.PersonnelRegistrationControl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0209" });
+            MapHash.Add("Lorsavio.Personnel.EngineeringStaffPage", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0208" });
+            MapHash.Add("Lorsavio.Personnel.BusinessResultsPage", new DataParameter() { OperatorName = "YwcgOperator" });
+            MapHash.Add("Lorsavio.DebugGrid.EnterpriseBasicInfoControl", new DataParameter() { OperatorName = "QyLicenseOperator" });
+            MapHash.Add("Lorsavio.DebugGrid.SgJsFzr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0404" });
+            MapHash.Add("Lorsavio.DebugGrid.SgZcjzs", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0405" });
+            MapHash.Add("Lorsavio.DebugGrid.SgZjzcry", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0406" });
+            MapHash.Add("Lorsavio.DebugGrid.SgXcglry", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0407" });
+            MapHash.Add("Lorsavio.DebugGrid.SgJsgr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0408" });
+            MapHash.Add("Lorsavio.DebugGrid.SgDbgc", new DataParameter() { OperatorName = "DbgcOperator" });
 
-            MapHash.Add("Lorsavio.Quanovo.QuanovoQyJbqk", new DataParameter() { OperatorName = "QyLicenseOperator" });
-            MapHash.Add("Lorsavio.Quanovo.QuanovoJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0402" });
+            MapHash.Add("Lorsavio.EnterpriseInfo.EnterpriseBasicInfo", new DataParameter() { OperatorName = "QyLicenseOperator" });
+            MapHash.Add("Lorsavio.EnterpriseInfo.QuanovoJl", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0402" });
             MapHash.Add("Lorsavio.Quanovo.QuanovoJsFzr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0404" });
             MapHash.Add("Lorsavio.Quanovo.QuanovoCwfzr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0409" });
             MapHash.Add("Lorsavio.Quanovo.QuanovoJyfzr", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0410" });
@@ -133,7 +132,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             MapHash.Add("Lorsavio.Quanovo.QuanovoKcsjZcRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0207" });
             MapHash.Add("Lorsavio.Quanovo.QuanovoFzczdRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0205" });
             MapHash.Add("Lorsavio.Quanovo.QuanovoFzcfzdRy", new DataParameter() { OperatorName = "RyInfoOperator", PersonType = "0206" });
-            MapHash.Add("Lorsavio.Quanovo.QuanovoDbgc", new DataParameter() { OperatorName = "DbgcOperator" });
+            MapHash.Add("Lorsavio.EnterpriseInfo.QuanovoDbgc", new DataParameter() { OperatorName = "DbgcOperator" });
 
             // GzQkOperator loads through GetGzqk, which takes no argument, so the PersonType set
             // here is not read by InitTree.
@@ -327,7 +326,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                 TreeNode tempNode = new TreeNode();
                 tempNode.ImageIndex = 2;
                 tempNode.SelectedImageIndex = 2;
-                tempNode.Text = AttachType.GetNameByValue(item.ATTCHTYPEID.ToString());
+                tempNode.Text = DictService.AttachType.GetNameByValue(item.ATTCHTYPEID.ToString());
                 // The Tag must be a List<VM_AttachmentFile> for trv_tree_AfterSelect to show it. A
                 // null AttachmentFiles leaves a node that shows nothing when selected.
                 tempNode.Tag = item.AttachmentFiles;
@@ -379,14 +378,15 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                     {
                         // A new GUID name per click keeps several open PDFs from overwriting each
                         // other's temporary files.
-                        pdfFilePath = Path.GetTempPath() + "\\" + Guid.NewGuid() + ".pdf";
+                        pdfFilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
                         File.WriteAllBytes(pdfFilePath, GetImage(attachmentFile.GUID));
                         try
                         {
                             // Process.Start can return null when the file is handed to a viewer
                             // that is already running. In that case no Exited handler is attached
                             // and the temporary file is not deleted here.
-                            var process = Process.Start(pdfFilePath);
+                            // Mono 6 no longer hands a document to the desktop's handler, so on Unix xdg-open is asked directly.
+                            var process = Environment.OSVersion.Platform == PlatformID.Unix ? Process.Start("xdg-open", "\"" + pdfFilePath + "\"") : Process.Start(pdfFilePath);
 
                             if (process != null)
                             {
@@ -640,7 +640,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             // 
             // imglist
             // 
-            this.imglist.ImageStream = ((ImageListStreamer)(resources.GetObject("imglist.ImageStream")));
+            this.imglist.Images.AddRange(new Image[] { (Image)resources.GetObject("tree_1.png"), (Image)resources.GetObject("tree_2.png"), (Image)resources.GetObject("StateFirst.gif") });
             this.imglist.TransparentColor = Color.Transparent;
             this.imglist.Images.SetKeyName(0, "tree_1.png");
             this.imglist.Images.SetKeyName(1, "tree_2.png");

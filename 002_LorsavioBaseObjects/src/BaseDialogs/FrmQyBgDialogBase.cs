@@ -1,4 +1,3 @@
-using Lorsavio.BaseObjects.BaseDataExtral;
 using Lorsavio.Dicts;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
@@ -8,8 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using XmlInterface;
-using XmlMgr;
 
 namespace Lorsavio.BaseObjects.BaseDialogs
 {

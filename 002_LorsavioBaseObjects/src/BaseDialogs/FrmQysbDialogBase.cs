@@ -5,10 +5,8 @@ namespace Lorsavio.BaseObjects.BaseDialogs
     using System.Windows.Forms;
 
     using Lorsavio.BaseObjects.BaseControls;
-    using Lorsavio.BaseObjects.Helpers;
     using Lorsavio.UI.Forms;
     using Lorsavio.ZzsbModel.ViewModels;
-    using Lorsavio.ZzsbModel.ViewModels.Enums;
 
     /// <summary>
     /// 抽象，企业设备对话框。

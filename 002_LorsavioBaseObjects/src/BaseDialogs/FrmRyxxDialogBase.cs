@@ -1,12 +1,5 @@
-using Lorsavio.BaseObjects.Elements;
-using Lorsavio.BaseObjects.IOC;
-using Lorsavio.UI.Forms.BaseFormUI.FormClass;
-using Lorsavio.UI.Forms.BaseFormUI.UI;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.UI.Forms.FormActions;
 using Lorsavio.ZzsbModel;
-using Lorsavio.ZzsbModel.Constants;
-using Lorsavio.ZzsbModel.DataBind;
 using Lorsavio.ZzsbModel.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -14,8 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Lorsavio.ZzsbModel.QyZzsbService;
-using Lorsavio.ZzsbModel.ZzsbInfoService;
-using Lorsavio.ZzsbModel.Util;
 using Lorsavio.BaseObjects.BaseControls;
 
 namespace Lorsavio.BaseObjects.BaseDialogs

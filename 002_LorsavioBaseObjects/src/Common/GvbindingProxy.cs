@@ -8,7 +8,7 @@ using ClassEx.Object;
 using ClassEx.WinFormControl;
 using Lorsavio.UI.Forms.Common;
 using Lorsavio.Dicts;
-using Lorsavio.Dicts.DictConst;
+using static Lorsavio.Dicts.DictConst;
 namespace Lorsavio.BaseObjects.Common
 {
     public partial class GvBindingProxy<T> where T : ViewModelBase,new()
@@ -102,7 +102,7 @@ namespace Lorsavio.BaseObjects.Common
         /// "1:名称={1}({2})". A sourceIndex absent from columnIndexesForShow has no effect; a
         /// duplicate shown index makes Dictionary.Add throw.
         /// </summary>
-        public void SetDgv(List<int> columnIndexesForShow, List<int> lengths,List<string> formattStrings)//formatString <columnIndex:1,2,3=>"工种名称：{1} 公司：{3} 级别：{2}">
+        public void SetDgv(List<int> columnIndexesForShow, List<int> lengths,List<string> formattStrings = null)//formatString <columnIndex:1,2,3=>"工种名称：{1} 公司：{3} 级别：{2}">
         {
             //初使化列
 
@@ -242,6 +242,48 @@ namespace Lorsavio.BaseObjects.Common
                 SetValues(dlg, editIndex);
             };
             return dlg;
+        }
+        /// <summary>
+        /// Shows the dialog and takes its record into the list when it closes with OK: editIndex -1
+        /// appends, any other index replaces that row. OnCheckUniq is asked against every other row
+        /// first; a clash shows its message and the record is not taken.
+        /// </summary>
+        private void recevieDataFromDlg(PopUpDlg dlg, int editIndex)
+        {
+            if (dlg.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            T data = dlg.GetData() as T;
+            if (data == null)
+            {
+                return;
+            }
+            if (OnCheckUniq != null)
+            {
+                for (int i = 0; i < _datas.Count; i++)
+                {
+                    string errorMsg = string.Empty;
+                    if (i != editIndex && !OnCheckUniq(data, _datas[i], ref errorMsg))
+                    {
+                        Messager.ShowInfoMsg(string.Format("此记录和表中的第{0}条记录冲突：{1}", i + 1, errorMsg));
+                        return;
+                    }
+                }
+            }
+            if (editIndex == -1)
+            {
+                _datas.Add(data);
+            }
+            else
+            {
+                _datas[editIndex] = data;
+            }
+            if (OnDataReceived != null)
+            {
+                OnDataReceived(dlg);
+            }
+            freshDgv();
         }
         private void SetValues(PopUpDlg dlg, int editIndex)
         {

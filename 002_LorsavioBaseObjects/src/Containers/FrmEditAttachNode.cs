@@ -6,8 +6,6 @@ using ClassEx.WinFormControl;
 using ClassEx.WinFormFrame;
 using Lorsavio.Dicts;
 using Lorsavio.ZzsbModel.ReDeclare;
-using Lorsavio.ZzsbModel.ReDeclare.GcyjModel;
-using Lorsavio.ZzsbModel.ReDeclare.RyModel;
 
 namespace Lorsavio.BaseObjects.Containers
 {

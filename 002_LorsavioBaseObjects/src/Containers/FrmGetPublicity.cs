@@ -91,8 +91,9 @@ namespace Lorsavio.BaseObjects.Containers
             _publicityResult.PublicityResults = publicityResults;
 
             // Hides rather than closes, leaving the form and its state for the caller to read or
-            // show again.
+            // show again. Mono ends ShowDialog only on a DialogResult, not on Hide.
             Hide();
+            DialogResult = DialogResult.OK;
         }
 
 

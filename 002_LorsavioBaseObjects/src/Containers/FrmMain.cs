@@ -18,7 +18,7 @@ namespace Lorsavio.BaseObjects.Containers
         }
 
         #region 需重写的接口
-        protected virtual IFrmMainPanel MainPanel
+        public virtual IFrmMainPanel MainPanel
         {
             get { return _mainPanel; }
             // Replacing the panel clears pnlWork, so only one review panel is hosted at a time;

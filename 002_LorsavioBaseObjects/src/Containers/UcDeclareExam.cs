@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lorsavio.ZzsbModel.MainManager;
 using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.ZzsbModel.XmlHelper;
 

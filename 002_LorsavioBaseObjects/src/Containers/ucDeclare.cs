@@ -94,7 +94,7 @@ namespace Lorsavio.BaseObjects.Containers
             // 
             // imglist
             // 
-            this.imglist.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imglist.ImageStream")));
+            this.imglist.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("tree_1.png"), (System.Drawing.Image)resources.GetObject("tree_2.png") });
             this.imglist.TransparentColor = System.Drawing.Color.Transparent;
             this.imglist.Images.SetKeyName(0, "tree_1.png");
             this.imglist.Images.SetKeyName(1, "tree_2.png");
@@ -166,29 +166,29 @@ namespace Lorsavio.BaseObjects.Containers
                     //实例化对象
                     if (mn.ConstructType.Equals(string.Empty) || mn.ConstructValue.Equals(string.Empty))
                     {
-                        // Only for SbType "2" and assembly "Bg": the type name gets a suffix
+                        // Only for SbType "2" and assembly "Lorsavio.ChangeRecords": the type name gets a suffix
                         // picked by Lx, and the page is constructed with Zzdl as its argument.
-                        if ((!_isMyTypeName)&&(qyZzsb.SbType=="2")&&(mn.MyAssemblyName == "Bg"))
+                        if ((!_isMyTypeName)&&(qyZzsb.SbType=="2")&&(mn.MyAssemblyName == "Lorsavio.ChangeRecords"))
                         {
                             switch (qyZzsb.Lx)
                             {
                                 case "1":
-                                    mn.MyTypeName += "Hb";
+                                    mn.MyTypeName += "MergerChangeListForm";
                                     break;
                                 case "2":
-                                    mn.MyTypeName += "Qzzgsjzz";
+                                    mn.MyTypeName += "TaxChangeListForm";
                                     break;
                                 case "3":
-                                    mn.MyTypeName += "Gyqygz";
+                                    mn.MyTypeName += "ReformChangeListForm";
                                     break;
                                 case "4":
-                                    mn.MyTypeName += "Gyqyczfl";
+                                    mn.MyTypeName += "SplitChangeListForm";
                                     break;
                                 case "5":
-                                    mn.MyTypeName += "Qywztc";
+                                    mn.MyTypeName += "EnterpriseChangeListForm";
                                     break;
                                 case "6":
-                                    mn.MyTypeName += "Qyksbg";
+                                    mn.MyTypeName += "DeclarationChangeListForm";
                                     break;
                             }
                             _isMyTypeName=true;

@@ -5,7 +5,7 @@ using ClassEx.WinFormControl;
 using ClassEx.WinFormFrame;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel;
-using Lorsavio.ZzsbModel.Extensions;
+using Lorsavio.ZzsbModel.Services;
 using Lorsavio.ZzsbModel.ReDeclare;
 using Lorsavio.ZzsbModel.ServiceProxy;
 using Lorsavio.ZzsbModel.ViewModels;
@@ -89,8 +89,8 @@ namespace Lorsavio.BaseObjects.Containers
             InitializeComponent();
             Dock = DockStyle.Fill;
             btnAddNotice.Click += new EventHandler(btnAddNotice_Click);
-            dgvItems.InitDgv("cfg_ReDeclare_dgvItem.xml");
-            dgvAttach.InitDgv("cfg_ReDeclare_dgvAttach.xml");
+            DgvExtender.InitDgv(dgvItems, "cfg_ReDeclare_dgvItem.xml");
+            DgvExtender.InitDgv(dgvAttach, "cfg_ReDeclare_dgvAttach.xml");
             InitDgvEvents();
             trvCswjs.BeforeSelect += new TreeViewCancelEventHandler(trvCswjs_BeforeSelect);
             trvCswjs.NodeMouseClick += new TreeNodeMouseClickEventHandler(trvCswjs_NodeMouseClick);
@@ -454,7 +454,7 @@ namespace Lorsavio.BaseObjects.Containers
             trvCswjs.Focus();
             // BindingIndexOption.Last puts the grid on the last row, which is where a newly added
             // file lands.
-            _adapterAttach.Bind((List<AttachmentFile>)selectedNode.Tag, BindingIndexOption.Last);
+            _adapterAttach.Bind((List<AttachmentFile>)selectedNode.Tag, BindingIndexOption.LastRow);
         }
 
 

@@ -10,7 +10,6 @@ using Microsoft.Reporting.WinForms;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.ZzsbModel;
 using Lorsavio.Dicts;
-using Lorsavio.ZzsbModel.ServiceFactory;
 
 namespace Lorsavio.BaseObjects.Reports
 {
@@ -76,7 +75,7 @@ namespace Lorsavio.BaseObjects.Reports
             this.rptv_view.LocalReport.DataSources.Add(reportDataSource4);
             this.rptv_view.LocalReport.DataSources.Add(reportDataSource5);
             this.rptv_view.LocalReport.DataSources.Add(reportDataSource6);
-            this.rptv_view.LocalReport.ReportEmbeddedResource = "Lorsavio.ZzsbApp.Reports.KcReport.rdlc";
+            this.rptv_view.LocalReport.ReportEmbeddedResource = "Lorsavio.BaseObjects.Reports.KcReport.rdlc";
             this.rptv_view.Location = new System.Drawing.Point(0, 0);
 
             this.rptv_view.Name = "rptv_view";
@@ -358,12 +357,12 @@ namespace Lorsavio.BaseObjects.Reports
         {
 
             var xmlHelper = zzsb.XmlHelper;
-            // Filled through the out parameter of GetQyLicense, which is evaluated before arqyList
+            // Filled through the ref parameter of GetQyLicense, which is evaluated before arqyList
             // is passed as the next argument, so ToRptQyqk receives the filled list.
             List<VM_LicFundCompose> arqyList = new List<VM_LicFundCompose>();//工商执照、组成成份列表组件
             var lst = VMConvertor.ToRptQyqk(xmlHelper.GetCurrentZzsbList(),
                 xmlHelper.GetAppliedZzsbList(), xmlHelper.GetSbxxInfo(),
-                xmlHelper.GetQyLicense(out arqyList), arqyList,
+                xmlHelper.GetQyLicense(ref arqyList), arqyList,
                 xmlHelper.GetQyContactInfo(), xmlHelper.GetQyMainPerson(),
                 xmlHelper.GetQyPractioner(), xmlHelper.GetQyQuality(),
                 xmlHelper.GetQyProductMana(), zzsb.QySubOrdinat,

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Lorsavio.UI.Forms;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.ViewModels;
-using Lorsavio.ZzsbModel.EntityExs;
-using Lorsavio.BaseObjects.Views.Frms;
 
 namespace Lorsavio.BaseObjects.RyDialogs
 {

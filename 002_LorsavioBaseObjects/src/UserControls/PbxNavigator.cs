@@ -6,9 +6,6 @@ using System.Windows.Forms;
 
 namespace Lorsavio.BaseObjects.UserControls
 {
-    public delegate void PnlAttachIndexChanged(object sender,PnlAttachScroolEventArgs ps);
-
-    public delegate byte[] PnlAttachGetImageHandler(string imageId);
 
     /// <summary>
     /// Shows one image at a time from a list of "id;extension" entries, replacing its child control

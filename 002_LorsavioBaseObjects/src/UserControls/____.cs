@@ -42,7 +42,7 @@ namespace Lorsavio.BaseObjects.UserControls
                 if (_image.IsPdf)
                 {
                     // A PDF cannot be drawn, so a fixed marker image is shown centred instead.
-                    base.Image = UcRes.pdf;
+                    base.Image = Properties.Resources.pdf;
                     this.SizeMode = PictureBoxSizeMode.CenterImage;
                 }
                 else
@@ -70,7 +70,7 @@ namespace Lorsavio.BaseObjects.UserControls
 
             this.SizeMode = PictureBoxSizeMode.Zoom;
             this.Cursor = Cursors.Hand;
-            this.InitialImage = UcRes.waiting;
+            this.InitialImage = Properties.Resources.waiting;
         }
 
         /// <summary>
@@ -100,13 +100,14 @@ namespace Lorsavio.BaseObjects.UserControls
             {
                 // A new GUID per click keeps earlier temp copies from being overwritten while they
                 // may still be open.
-                string fileName = System.IO.Path.GetTempPath() + @"\" + Guid.NewGuid().ToString() + ".pdf";
+                string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString() + ".pdf");
                 System.IO.File.WriteAllBytes(fileName, _image.Content);
 
                 try
                 {
                     //打开文件
-                    var process = System.Diagnostics.Process.Start(fileName);
+                    // Mono 6 no longer hands a document to the desktop's handler, so on Unix xdg-open is asked directly.
+                    var process = Environment.OSVersion.Platform == PlatformID.Unix ? System.Diagnostics.Process.Start("xdg-open", "\"" + fileName + "\"") : System.Diagnostics.Process.Start(fileName);
                     if (process != null)
                         process.Exited += (a, b) => { System.IO.File.Delete(fileName); };
                 }

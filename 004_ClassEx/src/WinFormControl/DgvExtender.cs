@@ -156,6 +156,20 @@ namespace ClassEx.WinFormControl
 
 
         /// <summary>
+        /// 链接列显示列文本的DataGridView的事件处理程序（Mono 复制单元格时丢失 UseColumnTextForLinkValue，行中链接无文字）
+        /// </summary>
+        /// <param name="sender">事件发送者</param>
+        /// <param name="e">事件参数</param>
+        public static void LinkColumnTextHnd(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewLinkColumn column = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewLinkColumn : null;
+            if (column != null && column.UseColumnTextForLinkValue)
+            {
+                e.Value = column.Text;
+            }
+        }
+
+        /// <summary>
         /// 单击单元格，下拉或进入编辑模式的DataGridView的事件处理程序
         /// </summary>
         /// <param name="sender">事件发送者</param>
@@ -311,6 +325,15 @@ namespace ClassEx.WinFormControl
            // columns.
            dgv.Columns.Clear();
            dgv.Columns.AddRange(MapedDgvColumns);
+           for (int i = 0; i < dgv.Columns.Count; i++)
+           {
+               if (dgv.Columns[i] is DataGridViewLinkColumn)
+               {
+                   ((DataGridViewLinkColumn)dgv.Columns[i]).Text = Columns[i].Text;
+                   ((DataGridViewLinkColumn)dgv.Columns[i]).UseColumnTextForLinkValue = true;
+               }
+           }
+           dgv.CellFormatting += DgvExtender.LinkColumnTextHnd;
        }
 
 
@@ -397,8 +420,7 @@ namespace ClassEx.WinFormControl
                    break;
                case "Link":
                    column = new DataGridViewLinkColumn();
-                   ((DataGridViewLinkColumn)column).Text = Text;
-                   ((DataGridViewLinkColumn)column).UseColumnTextForLinkValue = true;
+                   // 链接文字 Text 与 UseColumnTextForLinkValue 在列加入表格后由 DgvConfig.InitDgv 设置（Mono 中列不属于表格时设置会出错）
                    // A delete link with no name gets "del", so handlers can find it by that name.
                    if(string.IsNullOrEmpty(Name)&&Text=="删除")
                    {

@@ -200,6 +200,13 @@ namespace ClassEx.WinFormFrame
             // Edit goes before the last designed column, and Delete goes right after it.
             dgv.Columns.Insert(columCount - 1, tmpEditButton);
             dgv.Columns.Insert(columCount, tmpDeleteButton);
+            // Mono 中链接列只有属于某个表格时才能设置 Text 和 UseColumnTextForLinkValue，故在插入后设置；链接文字同列头
+            foreach (DataGridViewLinkColumn link in new[] { tmpEditButton, tmpDeleteButton })
+            {
+                link.Text = link.HeaderText;
+                link.UseColumnTextForLinkValue = true;
+            }
+            dgv.CellFormatting += ClassEx.WinFormControl.DgvExtender.LinkColumnTextHnd;
             //自动调整行高
             dgv.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             //设置单元格内文本换行显示
@@ -227,19 +234,16 @@ namespace ClassEx.WinFormFrame
                 case 1:
                     link.HeaderText = "修改/查看";
                     link.Name = "Oper_Edit";
-                    link.Text = "修改/查看";
                     link.ToolTipText = "修改/查看";
                     link.Width = 150;
                     break;
                 case 2:
                     link.HeaderText = "删除";
                     link.Name = "Oper_Delete";
-                    link.Text = "删除";
                     link.ToolTipText = "删除";
                     break;
             }
 
-            link.UseColumnTextForLinkValue = true;
             link.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             link.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
 

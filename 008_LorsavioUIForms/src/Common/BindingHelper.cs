@@ -116,6 +116,18 @@ namespace Lorsavio.UI.Forms.Common
                 else
                     columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "col_", 0, null));
             }
+            // The last two columns are the row operations the grid proxies look up by name. A link
+            // column takes its text only while it belongs to a grid (Mono), hence the holder grid.
+            DataGridView holder = new DataGridView();
+            foreach (string[] oper in new[] { new[] { "Oper_Edit", "修改/查看" }, new[] { "Oper_Delete", "删除" } })
+            {
+                DataGridViewLinkColumn link = new DataGridViewLinkColumn { Name = oper[0], HeaderText = oper[1] };
+                holder.Columns.Add(link);
+                link.Text = oper[1];
+                link.UseColumnTextForLinkValue = true;
+                holder.Columns.Remove(link);
+                columns.Add(link);
+            }
             return columns.ToArray();
         }
 

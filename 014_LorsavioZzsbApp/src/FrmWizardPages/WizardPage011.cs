@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 using ClassEx;
@@ -8,12 +9,8 @@ using Lorsavio.UI.Forms.Common;
 using Lorsavio.UI.Forms.Wizard;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.Dicts;
-using Lorsavio.Dicts.Collections;
-using Lorsavio.Dicts.Elements;
 
 using Lorsavio.ZzsbApp.Common;
-using Lorsavio.ZzsbApp.BLL;
-using Lorsavio.ZzsbApp.ExControls;
 using Lorsavio.ZzsbModel;
 using Lorsavio.ZzsbModel.ViewModels;
 
@@ -872,6 +869,14 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
             // loaded. It relies on the static certCmb having been assigned before the handler
             // runs.
             this.isForeignHandeler += this.IsForeigCompOrNot;
+        }
+
+        /// <summary>
+        /// 开始验证：根据经济性质刷新可申请的资质类别
+        /// </summary>
+        public void StartValidate()
+        {
+            IsForeigCompOrNot();
         }
 
         public virtual void IsForeigCompOrNot()

@@ -9,9 +9,6 @@ using Lorsavio.ZzsbApp.Common;
 using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.Dicts;
 using System.Collections.Generic;
-using Lorsavio.Framework.Common.Objects;
-using BaseObjects;
-using ZzsbApplication;
 
 namespace Lorsavio.ZzsbApp.FrmWizardPages
 {
@@ -43,7 +40,7 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
         private Lorsavio.BaseObjects.BaseControls.CtrlZzDisplay ctrlZz;
 
         public string _zzdl = string.Empty;
-        private QyZzsb _qyZzsb = new QyZzsb();
+        private QyZzsb _qyZzsb;
         public static ComboBox _cmbZzdl = new ComboBox();
         public static string _item = string.Empty;
 
@@ -707,6 +704,14 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
             // attaches it again.
             this.isForeignHandeler += new WizardSwitchHandler(IsForeigCompOrNot);
         }
+        /// <summary>
+        /// 开始验证：刷新可申请的资质类别
+        /// </summary>
+        public void StartValidate()
+        {
+            IsForeigCompOrNot();
+        }
+
         public virtual void IsForeigCompOrNot()
         {
             _cmbZzdl.DisplayMember = "Name";

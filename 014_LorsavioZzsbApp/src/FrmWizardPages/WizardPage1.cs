@@ -6,8 +6,7 @@ using System.Windows.Forms;
 
 using Lorsavio.UI.Forms.Wizard;
 using Lorsavio.Dicts;
-using Lorsavio.Dicts.sys;
-using Lorsavio.Dicts.DictConst;
+using static Lorsavio.Dicts.DictConst;
 using Lorsavio.ZzsbApp.Common;
 
 namespace Lorsavio.ZzsbApp.FrmWizardPages

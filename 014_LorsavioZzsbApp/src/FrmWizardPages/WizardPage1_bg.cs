@@ -4,17 +4,11 @@ using System.ComponentModel;
 
 using System.Windows.Forms;
 using System.Xml.XPath;
-using ClassExLib3;
 using Lorsavio.ZzsbModel.XmlHelper;
 using Lorsavio.UI.Forms.Wizard;
-using Lorsavio.Web;
 using Lorsavio.ZzsbApp.Common;
-using Lorsavio.ZzsbApp.DA.zzsy;
-using Lorsavio.ZzsbApp.DA.qutsnet.ent;
 using Lorsavio.ZzsbApp.Properties;
-using Lorsavio.ZzsbApp.DA.zzsy.qy;
 using Lorsavio.Dicts;
-using Lorsavio.ZzsbModel.Attributes;
 
 namespace Lorsavio.ZzsbApp.FrmWizardPages
 {

@@ -9,18 +9,12 @@ using System.Windows.Forms;
 using System.Windows.Forms.ComponentModel;
 using System.Windows.Forms.Design;
 
-using Lorsavio.BaseObjects.BaseForms;
-using Lorsavio.BaseObjects.BaseBusiness;
-using Lorsavio.Controls;
 using Lorsavio.Dicts;
-using Lorsavio.ValidateInfo;
 using Lorsavio.ValidateLibrary;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.ZzsbApp.Common;
 
-using BCr.Controls;
-using BCr.BarCode;
 #endregion
 
 namespace Lorsavio.ZzsbApp.FrmWizardPages {

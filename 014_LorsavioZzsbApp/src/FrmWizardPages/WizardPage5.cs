@@ -5,12 +5,9 @@ using System.Windows.Forms;
 
 using Lorsavio.ZzsbApp.Common;
 using Lorsavio.UI.Forms.Wizard;
-using Lorsavio.ZzsbApp.DA.SqlHelper1.Factory;
-using ClassExLib3;
 using Lorsavio.Dicts;
 using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.XmlHelper;
-using Lorsavio.ZzsbModel.BaseObjects.EntLicense;
 using Lorsavio.ZzsbModel.QyZzsbService;
 
 namespace Lorsavio.ZzsbApp.FrmWizardPages

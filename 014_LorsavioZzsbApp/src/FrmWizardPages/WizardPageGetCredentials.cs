@@ -5,7 +5,6 @@ using Lorsavio.UI.Forms.Wizard;
 using Lorsavio.ZzsbApp.Common;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.ZzsbModel.Dao;
 using Lorsavio.UI.Forms.Common;
 
 namespace Lorsavio.ZzsbApp.FrmWizardPages

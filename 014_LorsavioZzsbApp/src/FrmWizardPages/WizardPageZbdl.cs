@@ -3,11 +3,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Lorsavio.BaseObjects.BaseForms;
-using Lorsavio.BaseObjects.BaseBusiness;
-using Lorsavio.Controls;
 using Lorsavio.Dicts;
-using Lorsavio.ValidateInfo;
 using Lorsavio.ValidateLibrary;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.ZzsbModel.QyZzsbService;

@@ -58,6 +58,7 @@ namespace Lorsavio.BaseObjects.Common
             {
                 _dgv.Columns.Clear();
                 _dgv.Columns.AddRange(popUpdlg.bindingProxy.MapDgvColumns());
+                ShowOperText();
             }
             _dgv.CellFormatting += new DataGridViewCellFormattingEventHandler(dgvCellFormatting);
             _dgv.CellContentClick += new DataGridViewCellEventHandler(dgvCellClick);
@@ -130,6 +131,7 @@ namespace Lorsavio.BaseObjects.Common
             }
             _dgv.Columns.Add(setColumnLength(clms[clms.Length - 2], 100, true));
             _dgv.Columns.Add(setColumnLength(clms[clms.Length - 1], 60, true));
+            ShowOperText();
             // Empty fill column that absorbs the remaining width.
             _dgv.Columns.Add(new DataGridViewTextBoxColumn 
             { 
@@ -407,6 +409,22 @@ namespace Lorsavio.BaseObjects.Common
         /// For Fill columns the width acts as both the fill weight and the minimum, so the grid
         /// never shrinks them below it.
         /// </summary>
+        /// <summary>
+        /// 操作列（修改/查看、删除）以列标题为链接文字；链接列的文字只能在它属于表格之后设置。
+        /// </summary>
+        private void ShowOperText()
+        {
+            foreach (DataGridViewColumn clm in _dgv.Columns)
+            {
+                DataGridViewLinkColumn link = clm as DataGridViewLinkColumn;
+                if (link != null && clm.Name.StartsWith("Oper_"))
+                {
+                    link.Text = link.HeaderText;
+                    link.UseColumnTextForLinkValue = true;
+                }
+            }
+        }
+
         private DataGridViewColumn setColumnLength(DataGridViewColumn columnForSet, int length, bool IsAbsoluteWidth)
         {
             columnForSet.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -104,9 +104,9 @@ namespace Lorsavio.UI.Forms.Common
                 headText = "";
                 headText = getTitle(control);
 
-                // Category combo boxes get a column named with "dic_" whose Tag is the dictionary that
-                // translates its codes; others get "col_". Both are bound to the property named by the Tag.
-                if (control.GetType() == typeof(CategoryComboBox))
+                // Category combo boxes with a dictionary get a column named with "dic_" whose Tag is the
+                // dictionary that translates its codes; others get "col_". Both are bound to the property named by the Tag.
+                if (control.GetType() == typeof(CategoryComboBox) && !string.IsNullOrEmpty((control as CategoryComboBox).DictType))
                 {
                     string dicCode = (control as CategoryComboBox).DictType;
                     DataGridViewColumn dicColumn = GetTextBoxColumn(headText, control.Tag.ToString(), "dic_", 0, null);
@@ -116,18 +116,9 @@ namespace Lorsavio.UI.Forms.Common
                 else
                     columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "col_", 0, null));
             }
-            // The last two columns are the row operations the grid proxies look up by name. A link
-            // column takes its text only while it belongs to a grid (Mono), hence the holder grid.
-            DataGridView holder = new DataGridView();
-            foreach (string[] oper in new[] { new[] { "Oper_Edit", "修改/查看" }, new[] { "Oper_Delete", "删除" } })
-            {
-                DataGridViewLinkColumn link = new DataGridViewLinkColumn { Name = oper[0], HeaderText = oper[1] };
-                holder.Columns.Add(link);
-                link.Text = oper[1];
-                link.UseColumnTextForLinkValue = true;
-                holder.Columns.Remove(link);
-                columns.Add(link);
-            }
+            // The last two columns are the row operations the grid proxies look up by name.
+            columns.Add(new DataGridViewLinkColumn { Name = "Oper_Edit", HeaderText = "修改/查看" });
+            columns.Add(new DataGridViewLinkColumn { Name = "Oper_Delete", HeaderText = "删除" });
             return columns.ToArray();
         }
 

@@ -590,7 +590,7 @@ namespace Lorsavio.EnterpriseInfo
             this.extendGroupBox5.TabIndex = 0;
             this.extendGroupBox5.TabStop = false;
             this.extendGroupBox5.Text = "基本信息";
-            this.extendTextBox15.DataType = Lorsavio.UI.Forms.ExtendsControls.ExtendDataType.Number;
+            this.extendTextBox15.DataType = Lorsavio.UI.Forms.ExtendsControls.ExtendDataType.BizOrgCode;
             this.extendTextBox15.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.extendTextBox15.IsNotNullable = true;
             this.extendTextBox15.Location = new System.Drawing.Point(117, 13);

@@ -64,8 +64,9 @@ namespace Lorsavio.BaseObjects.Common
 
         private void cmb_provice_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            // Index 0 is the blank row, so clearing the province also clears both lower pickers.
-            if (_catProv.SelectedIndex == 0) {
+            // Index 0 is the blank row (and -1 no row), so clearing the province also clears both
+            // lower pickers.
+            if (_catProv.SelectedIndex <= 0) {
                 _catCity.DataSource = null;
                 _catArea.DataSource = null;
                 return;

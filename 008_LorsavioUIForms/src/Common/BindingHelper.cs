@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -356,7 +357,9 @@ namespace Lorsavio.UI.Forms.Common
         protected List<Control> GetBindedControls(Control rootControl)
         {
             List<Control> contrList = new List<Control>();
-            foreach (Control ctr in rootControl.Controls)
+            // In tab order: the grid column indexes of the pages and the province → city → district
+            // cascade follow it.
+            foreach (Control ctr in rootControl.Controls.Cast<Control>().OrderBy(c => c.TabIndex))
             {
                 if (ctr.Controls.Count == 0)
                 {
@@ -395,7 +398,9 @@ namespace Lorsavio.UI.Forms.Common
         {
             List<Control> contrList = new List<Control>();
 
-            foreach (Control ctr in rootControl.Controls)
+            // In tab order: the grid column indexes of the pages and the province → city → district
+            // cascade follow it.
+            foreach (Control ctr in rootControl.Controls.Cast<Control>().OrderBy(c => c.TabIndex))
             {
                 if (ctr.Controls.Count == 0)
                 {

@@ -27,6 +27,24 @@ namespace Lorsavio.UI.Forms.ExtendsControls
         }
 
         /// <summary>
+        /// Link columns that show the column's text show it again on rows bound from a data source
+        /// (Mono drops it from such rows).
+        /// </summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            foreach (DataGridViewColumn column in Columns)
+            {
+                DataGridViewLinkColumn link = column as DataGridViewLinkColumn;
+                if (link != null && link.UseColumnTextForLinkValue)
+                {
+                    link.UseColumnTextForLinkValue = false;
+                    link.UseColumnTextForLinkValue = true;
+                }
+            }
+        }
+
+        /// <summary>
         /// Draws the 1-based row number right-aligned in the row header. The header width is
         /// reduced by 4 pixels to leave a margin.
         /// </summary>

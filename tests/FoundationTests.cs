@@ -80,6 +80,7 @@ namespace Lorsavio.Tests
             QyLicence lic = info.Company.QyLicence;
             lic.CorpName = "某某建筑设计有限公司";
             lic.LicRegistCode = "91110105MA00000001";
+            lic.OrganizeCode = "91110105MA00000001";
             lic.LegalPerson = "李四";
             lic.LegDocType = "1";
             lic.LegDocNumber = "11010519491231002X";

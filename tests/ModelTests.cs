@@ -166,11 +166,12 @@ namespace Lorsavio.Tests
         {
             string current = "1.2.3.4";
             var shown = new List<string>();
+            var openBefore = Application.OpenForms.Cast<Form>().ToList();
             // the optional update asks Yes/No and the forced one tells OK; answer "No" to each box as it opens
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Except(openBefore).ToList())
                 {
                     shown.Add(f.Text);
                     f.DialogResult = DialogResult.No;

@@ -57,12 +57,38 @@ namespace Lorsavio.Tests
         [Fact]
         public void VersionCheck_AgainstTheStandIn_GoesOnForTheSameVersionAndEndsForANewerCompatibleOne()
         {
-            // (the test host's second AppDomain loses its app settings once System.Web.Services starts, so the test
-            // hands the proxy the address the program reads from VersionServiceUrl)
-            string url = ConfigurationManager.AppSettings["VersionServiceUrl"];
-            Lorsavio.ZzsbModel.ServiceProxy3.GetVersionInfoHandler ask = () => new QyVersionWebService2 { Url = url }.checkVersionQY();
+            // Once System.Web.Services starts, Mono's configuration in a second AppDomain (as the test host's) no longer
+            // reads the app settings: the check runs in an AppDomain of its own, so the other tests keep theirs.
+            AppDomain domain = AppDomain.CreateDomain("version check", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                VersionCheck check = (VersionCheck)domain.CreateInstanceAndUnwrap(typeof(VersionCheck).Assembly.FullName, typeof(VersionCheck).FullName);
+
+                _server.SetVersion("1.0.0.0", "1.0.0.0");
+                Assert.Equal("False, 0 messages", check.Run("1.0.0.0"));
+
+                _server.SetVersion("1.1.0.0", "1.1.0.0");
+                Assert.Equal("True, 1 messages", check.Run("1.0.0.0"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Program.UpdateVersion's check, answering each message box with OK; returns the decision and how many boxes opened.
+    /// </summary>
+    public class VersionCheck : MarshalByRefObject
+    {
+        // the address the program reads from VersionServiceUrl, read before the proxy starts System.Web.Services
+        private static readonly string VersionServiceUrl = ConfigurationManager.AppSettings["VersionServiceUrl"];
+
+        public string Run(string currentVersion)
+        {
+            string url = VersionServiceUrl;
             int boxes = 0;
-            // the forced update tells its message with OK: close each box as it opens
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
@@ -75,13 +101,8 @@ namespace Lorsavio.Tests
             timer.Start();
             try
             {
-                _server.SetVersion("1.0.0.0", "1.0.0.0");
-                Assert.False(VersionUpdateHelper.UpdateNew("1.0.0.0", ask, true, true));
-                Assert.Equal(0, boxes);
-
-                _server.SetVersion("1.1.0.0", "1.1.0.0");
-                Assert.True(VersionUpdateHelper.UpdateNew("1.0.0.0", ask, true, true));
-                Assert.Equal(1, boxes);
+                bool end = VersionUpdateHelper.UpdateNew(currentVersion, () => new QyVersionWebService2 { Url = url }.checkVersionQY(), true, true);
+                return end + ", " + boxes + " messages";
             }
             finally
             {

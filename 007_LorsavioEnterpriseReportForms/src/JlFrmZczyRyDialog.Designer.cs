@@ -62,6 +62,7 @@ namespace Lorsavio.EnterpriseReportForms
             this.extendGroupBox1.Controls.Add(this.extendLabel9);
             this.extendGroupBox1.Controls.Add(this.extendLabel10);
             this.extendGroupBox1.Size = new System.Drawing.Size(466, 81);
+            this.extendGroupBox1.TabIndex = 0;
             // 
             // txt_qyjljl_jbxx_xm
             // 

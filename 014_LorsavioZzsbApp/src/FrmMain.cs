@@ -24,6 +24,19 @@ namespace Lorsavio.ZzsbApp
         #region 属性
 
         /// <summary>
+        /// 工作区面板（申报或陈述），放入面板后即可保存
+        /// </summary>
+        public override IFrmMainPanel MainPanel
+        {
+            get { return base.MainPanel; }
+            set
+            {
+                base.MainPanel = value;
+                saveToolStripMenuItem.Enabled = true;
+            }
+        }
+
+        /// <summary>
         /// 最近一次生成数据包时的验证结果
         /// </summary>
         public string ErrorMessage { get; set; }
@@ -35,12 +48,13 @@ namespace Lorsavio.ZzsbApp
         void FrmMain_Load(object sender, EventArgs e)
         {
             // 基类的Load已设置_sbMenuItems，此处加入申报文件打开后才可用的菜单
-            _sbMenuItems = new ToolStripMenuItem[] { miWachAttachs, saveToolStripMenuItem, miData };
+            _sbMenuItems = new ToolStripMenuItem[] { miWachAttachs, miData };
             foreach (var item in _sbMenuItems)
                 item.Enabled = false;
-            // 打开陈述（公示意见）数据文件后可用的菜单：保存、生成陈述数据包
-            _csMenuItems = new ToolStripMenuItem[] { saveToolStripMenuItem, miCsData };
+            // 打开陈述（公示意见）数据文件后才可用的菜单；“保存”两者都可用，随工作区面板启用
+            _csMenuItems = new ToolStripMenuItem[] { miCsData };
             miCsData.Enabled = false;
+            saveToolStripMenuItem.Enabled = false;
         }
 
         //新建资质申请
@@ -101,6 +115,7 @@ namespace Lorsavio.ZzsbApp
                 item.Enabled = false;
             foreach (var item in _csMenuItems)
                 item.Enabled = false;
+            saveToolStripMenuItem.Enabled = false;
             ErrorMessage = string.Empty;
             ckyzjgToolStripMenuItem.Enabled = false;
             ckyzjgToolStripMenuItem.Visible = false;
@@ -120,8 +135,7 @@ namespace Lorsavio.ZzsbApp
         protected override void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string content = Properties.Resources.about
-                             + "\r\n\r\n版本：" + ProjectInfo.AssemblyVersion
-                             + "\r\n" + ProjectInfo.AssemblyCopyright;
+                             + "\r\n\r\n版本：" + ProjectInfo.AssemblyVersion;
             MessageBox.Show(this, content, "关于" + ProjectInfo.AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 

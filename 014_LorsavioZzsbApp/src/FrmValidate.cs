@@ -47,14 +47,14 @@ namespace Lorsavio.ZzsbApp
             this.txtMessage.ReadOnly = true;
             this.txtMessage.ScrollBars = ScrollBars.Both;
             this.txtMessage.Size = new Size(560, 350);
-            this.txtMessage.TabIndex = 0;
+            this.txtMessage.TabIndex = 1;
             this.txtMessage.WordWrap = false;
             this.btnClose.Anchor = AnchorStyles.Right | AnchorStyles.Bottom;
             this.btnClose.DialogResult = DialogResult.Cancel;
             this.btnClose.Location = new Point(497, 370);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(75, 23);
-            this.btnClose.TabIndex = 1;
+            this.btnClose.TabIndex = 0;
             this.btnClose.Text = "关闭";
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new EventHandler(this.btnClose_Click);

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyTitle("资质申报软件")]
 [assembly: AssemblyDescription("企业资质申报")]
 [assembly: AssemblyProduct("资质申报软件")]
-[assembly: AssemblyCopyright("")]
 [assembly: ComVisible(false)]
 
 // 程序集的版本信息，版本检查与版本服务返回的版本号比较

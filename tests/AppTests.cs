@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Lorsavio.BaseObjects.Containers;
+using Lorsavio.UI.Forms.Wizard;
+using Lorsavio.ZzsbApp;
+using Lorsavio.ZzsbApp.Common;
+using Lorsavio.ZzsbApp.FrmWizardPages;
+using Lorsavio.ZzsbModel.QyZzsbService;
+using Lorsavio.ZzsbModel.Settings;
+using Lorsavio.ZzsbModel.ViewModels;
+using Xunit;
+using FrmMain = Lorsavio.ZzsbApp.FrmMain;
+
+namespace Lorsavio.Tests
+{
+    /// <summary>
+    /// 014 Lorsavio.ZzsbApp: the application wizard, the data package export from FrmMain, the options dialog.
+    /// </summary>
+    public class AppTests
+    {
+        private static string TempFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+        }
+
+        /// <summary>
+        /// While the action runs, answers each modal window as a person would: a message box or FrmValidate is read
+        /// and closed (Yes/OK), a save dialog gets the next of the given file names. Returns the texts read.
+        /// </summary>
+        private static List<string> Answering(Action action, params string[] saveAs)
+        {
+            var texts = new List<string>();
+            var files = new Queue<string>(saveAs);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                // the progress dialog of the export closes itself when its work is done
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.GetType().Name != "ProcessDialog").ToList())
+                {
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (owner != null && owner.GetValue(f) is FileDialog)
+                    {
+                        // Mono's file dialog: type the name into its file name box and press its Save button
+                        FileDialog dlg = (FileDialog)owner.GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = files.Dequeue();
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+                        continue;
+                    }
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(text != null ? (string)text.GetValue(f) : string.Join("", f.Controls.OfType<TextBox>().Select(t => t.Text)));
+                    f.DialogResult = DialogResult.Yes;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); }
+            return texts;
+        }
+
+        private static Control Find(Control root, string nameOrTag)
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c.Name == nameOrTag || nameOrTag.Equals(c.Tag)) return c;
+                Control found = Find(c, nameOrTag);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        private static void Set(Control root, string nameOrTag, object value)
+        {
+            Control c = Find(root, nameOrTag);
+            Assert.True(c != null, nameOrTag + " not on the page");
+            if (c is ComboBox) ((ComboBox)c).SelectedValue = value;
+            else if (c is CheckBox) ((CheckBox)c).Checked = (bool)value;
+            else c.Text = (string)value;
+        }
+
+        private static WizardPage Next(FrmWizard wizard)
+        {
+            ((Button)Find(wizard, "buttonNext")).PerformClick();
+            Application.DoEvents();
+            return wizard.PageChain.GetCurrentPage();
+        }
+
+        [Fact]
+        public void Wizard_FromFirstPageToSave_WritesADeclarationThatOpens()
+        {
+            string zzb = TempFile(".zzb");
+            var wizard = new FrmWizard { SbType = "1" };
+            List<string> texts = Answering(() =>
+            {
+                wizard.Show();
+                Application.DoEvents();
+                WizardPage page = wizard.PageChain.GetCurrentPage();
+                Assert.IsType<WizardPage01>(page);
+
+                // the licence left empty: the wizard names the missing fields and stays on the first page
+                Assert.Same(page, Next(wizard));
+
+                Set(page, "BIZ_ORG_CODE", "91320100MA1XXXXX1Y");
+                Set(page, "COM_NAME", "南京向导测试有限公司");
+                Set(page, "REG_ZIPCODE", "210000");
+                Set(page, "REG_ADR_PROVINCE", "110000");
+                Set(page, "REG_ADR_COUNTY", "110101");
+                Set(page, "REG_ADR_ETC", "测试路1号");
+                Set(page, "REG_ADR_INPUT", "北京市东城区测试路1号");
+                Set(page, "LEG_REP", "张三");
+                Set(page, "LEG_DOC_NUM", "11010519491231002X");
+                Set(page, "REGI_CAP", "1000");
+                Set(page, "REG_CAP", "800");
+                Set(page, "REAL_CAP", "1000");
+                Set(page, "CERTIFICATE_ORG", "南京市市场监督管理局");
+                page = Next(wizard);
+
+                Assert.IsType<WizardPage011>(page);
+                Set(page, "COM_TYPE", "159");
+                Set(page, "MANAGE_MAIN", "工程设计");
+                page = Next(wizard);
+
+                Assert.IsType<WizardPage02>(page);
+                page = Next(wizard);
+
+                Assert.IsType<WizardPage1>(page);
+                Set(page, "cmbZzdl", "2");
+                page = Next(wizard);
+
+                Assert.IsType<WizardPageSj>(page);
+                ((Button)Find(page, "btn_add")).PerformClick();
+                page = Next(wizard);
+
+                Assert.IsType<WizardPage3>(page);
+                Set(page, "chk_zzsbCertain", true);
+                page = Next(wizard);
+
+                Assert.IsType<WizardPage5>(page);
+                Set(page, "chk_certain", true);
+                page = Next(wizard);
+
+                Assert.IsType<WizardPageGetCredentials>(page);
+                Set(page, "WayValue", "1");
+                Set(page, "ContactPerson", "王五");
+                Set(page, "ContactPhone", "025-12345678");
+                Set(page, "CellPhone", "13800138000");
+                Set(page, "Postalcode", "210000");
+                Set(page, "Address", "南京市玄武区测试路1号");
+                Next(wizard);
+            }, zzb);
+
+            Assert.Contains(texts, t => t.Contains("企业名称不能为空"));
+            Assert.Equal(DialogResult.OK, wizard.DialogResult);
+            QyZzsb qy = QyZzsb.CreateQyZzsb(zzb);
+            Assert.Equal("2", qy.Zzdl);
+            Assert.Equal("南京向导测试有限公司", qy.QyLicense.COM_NAME);
+            Assert.Equal("张三", qy.QyLicense.LEG_REP);
+            Assert.Single(qy.ZzsbInfoList);
+            Assert.Equal("王五", qy.CredentailWay.ContactPerson);
+        }
+
+        [Fact]
+        public void FrmData_ExportsAPackageOnlyWhenTheDeclarationValidates()
+        {
+            string zzb = TempFile(".zzb");
+            string zbb = TempFile(".zbb");
+            QyZzsb qy = QyZzsb.GetZzsb("1", "2", false, string.Empty);
+            qy.XmlPath = zzb;
+            qy.QyLicense.COM_NAME = "南京导出测试有限公司";
+            qy.QyLicense.BIZ_REG_CODE = "320100000000001";
+            qy.QyLicense.BIZ_ORG_CODE = "91320100MA1XXXXX1Y";
+            qy.QyLicense.LEG_REP = "张三";
+            qy.QyLicense.LEG_DOC_TYPE = "1";
+            qy.QyLicense.LEG_DOC_NUM = "11010519491231002X";
+            qy.ZzsbInfoList.Add(new VM_ZzsbInfo { ZZDL_CODE = "2", ZZXL_CODE = "102010", ZZXL_NAME = "煤炭行业", ZZDJ_CODE = "0189", ZZDJ_NAME = "乙级", SQSX_CODE = "01", SQSX_NAME = "首次申请" });
+            qy.CredentailWay = new VM_GetCredentialsWay { WayValue = "1", ContactPhone = "025-12345678" };
+            qy.InsertNewSbxx();
+
+            var frmMain = new FrmMain();
+            frmMain.MainPanel = new ucDeclare();
+            frmMain.MainPanel.Init(qy);
+            ApplicationInfo.qyZzsb = qy;
+
+            // no contact person: validation fails, the result is kept on FrmMain and its menu item shows
+            var frmData = new FrmData(frmMain);
+            List<string> texts = Answering(() =>
+            {
+                frmData.Show();
+                ((Button)Find(frmData, "btnExport")).PerformClick();
+            });
+            Assert.Contains("联系人", frmMain.ErrorMessage);
+            Assert.Contains(texts, t => t.Contains("联系人"));
+            Assert.True(frmMain.ckyzjgToolStripMenuItem.Enabled);
+            Assert.False(File.Exists(zbb));
+            frmData.Close();
+
+            qy.CredentailWay.ContactPerson = "王五";
+            qy.InsertNewSbxx();
+            frmData = new FrmData(frmMain);
+            Answering(() =>
+            {
+                frmData.Show();
+                ((Button)Find(frmData, "btnExport")).PerformClick();
+            }, zbb);
+
+            Assert.True(frmData.DialogResult == DialogResult.OK, frmMain.ErrorMessage);
+            Assert.False(frmMain.ckyzjgToolStripMenuItem.Enabled);
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(zbb))
+            using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry("sbData.xml"))))
+            {
+                string sbData = reader.ReadToEnd();
+                Assert.Contains("南京导出测试有限公司", sbData);
+                Assert.Contains("11010519491231002X", sbData);
+            }
+        }
+
+        [Fact]
+        public void FrmOption_SavesADefaultThatTheWizardApplies()
+        {
+            var appValues = new AppValues();
+            string saved = appValues.GetValue("币种");
+            try
+            {
+                var option = new FrmOption();
+                Answering(() =>
+                {
+                    option.Show();
+                    Set(option, "cboMoneyUnit", "3");
+                    ((Button)Find(option, "btnSubmitte")).PerformClick();
+                });
+                Assert.Equal("3", appValues.GetValue("币种"));
+
+                // the wizard's first page takes the currency default from the options when it starts
+                var wizard = new FrmWizard();
+                wizard.Show();
+                Application.DoEvents();
+                Assert.Equal("3", ((ComboBox)Find(wizard, "REGI_CAP_TYPE")).SelectedValue);
+                wizard.Close();
+            }
+            finally
+            {
+                appValues.SetValue("币种", saved);
+            }
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Lorsavio.BaseObjects.BaseControls;
+using Lorsavio.EnterpriseFilingForms;
+using Lorsavio.ZzsbModel.QyZzsbService;
+using Lorsavio.ZzsbModel.ViewModels;
+using Xunit;
+
+namespace Lorsavio.Tests
+{
+    /// <summary>
+    /// 012 (tender agency, Zzdl "3"): the capital page's own totals and capital check, records added through the
+    /// staff, project and equipment dialogs, and the management rules with their proof document.
+    /// </summary>
+    public class TenderAgencyTests
+    {
+        /// <summary>A tender-agency declaration whose licence carries capital and legal representative, as the wizard's first page fills it.</summary>
+        static DeclarationDriver TenderAgency()
+        {
+            var d = new DeclarationDriver("3", new VM_ZzsbInfo
+            {
+                ZZDL_CODE = "3", ZZXL_CODE = "10301", ZZXL_NAME = "工程招标代理", ZZLB_CODE = "1030100088", ZZLB_NAME = "工程招标代理",
+                ZZDJ_CODE = "0188", ZZDJ_NAME = "甲级", SQSX_CODE = "01", SQSX_NAME = "首次申请"
+            });
+            QyZzsb qy = d.Saved;
+            VM_QyLicense licence = qy.QyLicense;
+            licence.REG_CAP = 1000;
+            licence.REAL_CAP = 800;
+            licence.LEG_REP = "王五";
+            licence.LEG_DOC_TYPE = "1";
+            licence.LEG_DOC_NUM = "320102197501011234";
+            qy.XmlHelper.InsertNewQyLicense(licence, qy.LicFundCompose);
+            qy.SaveAll();
+            d.Reopen();
+            return d;
+        }
+
+        [Fact]
+        public void CapitalPage_ComputesItsTotals_AndChecksCapitalAgainstItsParts()
+        {
+            using (var d = TenderAgency())
+            {
+                var page = (EnterpriseCapitalForm)d.Open("jbqk");
+                Func<string, Control> field = name => page.Controls.Find(name, true).Single();
+                field("txt_zcze").Text = "500";
+                field("txt_fzze").Text = "200";
+                field("txtLrze").Text = "120";
+                field("txtSds").Text = "30";
+
+                Assert.Equal("300", field("txt_jzc").Text);
+                Assert.Equal("40.00", field("txt_zcfzl").Text);
+                Assert.Equal("90", field("txt_jlr").Text);
+                Assert.Equal("11.25", field("txt_zbsyl").Text);
+
+                ((TabControl)field("tbc_qyJbxx")).SelectedTab = (TabPage)field("tabPage3");
+                field("txtGjzbj").Text = "500";
+                field("txtFrzbj").Text = "300";
+                field("txtGrzbj").Text = "100";
+                Assert.Equal("1000", field("txtZbj").Text);
+                Assert.False(page.ValidateData());
+                Assert.Contains(d.Messages, m => m.Contains("\"资本金\"应该等于"));
+
+                field("txtWszbj").Text = "100";
+                Assert.True(page.ValidateData());
+            }
+        }
+
+        [Fact]
+        public void StaffProjectAndEquipment_AddedThroughTheirDialogs_AreInTheDeclaration()
+        {
+            using (var d = TenderAgency())
+            {
+                d.Add("zcry", dlg => SupervisionTests.Fill(dlg, "注册人员甲"));
+                d.Add("zcry2", dlg => SupervisionTests.Fill(dlg, "职称人员乙"));
+                d.Add("jjzj", dlg => SupervisionTests.Fill(dlg, "技术经济专家丙"));
+                d.Add("yj", dlg => SupervisionTests.Fill(dlg, "南京地铁招标代理"));
+                d.Add("sb", dlg => SupervisionTests.Fill(dlg, "复印机"));
+
+                QyZzsb saved = d.Saved;
+                Assert.Equal("注册人员甲", saved.XmlHelper.GetRys("0303").Single().NAME);
+                Assert.Equal("职称人员乙", saved.XmlHelper.GetRys("0304").Single().NAME);
+                Assert.Equal("技术经济专家丙", saved.XmlHelper.GetRys("0305").Single().NAME);
+                Assert.Equal("南京地铁招标代理", saved.XmlHelper.GetDbgcs().Single().P_NAME);
+                Assert.Equal("复印机", saved.XmlHelper.GetEquips().Single().NAME);
+            }
+        }
+
+        [Fact]
+        public void ManagementRulesWithAProofDocument_AreInTheDeclarationAfterReopening()
+        {
+            byte[] content = Encoding.UTF8.GetBytes("管理规章制度扫描件");
+            using (var d = TenderAgency())
+            {
+                var page = (ManagementRulesControl)d.Open("gzzd");
+                page.Controls.Find("txt_rules", true).Single().Text = "第一条 本机构实行项目负责人制度。";
+                var proofs = (CtrlFjzl)page.Controls.Find("ctrlFjzl", true).Single();
+                proofs.AddAttachmentFile(proofs.AttachmentList.First(), new VM_AttachmentFile
+                {
+                    GUID = Guid.NewGuid().ToString(), FILE_NAME = "管理制度.pdf", CATEGORY = "PDF",
+                    CONTENT = content, FILE_SIZE = content.Length, CREATE_TIME = DateTime.Now
+                });
+                Assert.True(page.DoSave());
+
+                QyZzsb saved = d.Saved;
+                VM_ManaRules rules = saved.XmlHelper.GetRule();
+                Assert.Equal("第一条 本机构实行项目负责人制度。", rules.CONTENT);
+                VM_AttachmentFile file = rules.Attachments.SelectMany(a => a.AttachmentFiles).Single();
+                Assert.Equal("管理制度.pdf", file.FILE_NAME);
+                Assert.Equal(content, saved.XmlHelper.GetAttachmentFileContent(file.GUID));
+            }
+        }
+    }
+}

@@ -24,24 +24,8 @@ namespace Lorsavio.UI.Forms.ExtendsControls
             this.AutoGenerateColumns = false;
             this.AllowUserToAddRows = false;
             this.RowPostPaint += new DataGridViewRowPostPaintEventHandler(gdv_jlqkList_RowPostPaint);
-        }
-
-        /// <summary>
-        /// Link columns that show the column's text show it again on rows bound from a data source
-        /// (Mono drops it from such rows).
-        /// </summary>
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
-        {
-            base.OnDataBindingComplete(e);
-            foreach (DataGridViewColumn column in Columns)
-            {
-                DataGridViewLinkColumn link = column as DataGridViewLinkColumn;
-                if (link != null && link.UseColumnTextForLinkValue)
-                {
-                    link.UseColumnTextForLinkValue = false;
-                    link.UseColumnTextForLinkValue = true;
-                }
-            }
+            // Link columns show the column's text also on rows bound from a data source (Mono drops it there).
+            this.CellFormatting += ClassEx.WinFormControl.DgvExtender.LinkColumnTextHnd;
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Lorsavio.Tests
 
         public readonly string Zzb = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zzb");
         public readonly List<string> Messages = new List<string>();
-        public readonly List<string> Dialogs = new List<string>();
+        public readonly List<PopUpDlg> Dialogs = new List<PopUpDlg>();
         readonly Timer timer = new Timer { Interval = 50 };
         Declare declare;
         Form host;
@@ -58,9 +58,9 @@ namespace Lorsavio.Tests
                         .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
                     f.DialogResult = DialogResult.No;
                 }
-                else if (fill != null && !Dialogs.Contains(dlg.GetHashCode().ToString()))
+                else if (fill != null && !Dialogs.Contains(dlg))
                 {
-                    Dialogs.Add(dlg.GetHashCode().ToString());
+                    Dialogs.Add(dlg); // by reference: a hash code may come again for a later dialog
                     fill(dlg);
                     Button save = dlg.Controls.Find("extendButton1", true).Concat(dlg.Controls.Find("btnSave", true))
                         .Concat(dlg.Controls.Find("btn_save", true)).OfType<Button>().First();

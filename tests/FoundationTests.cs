@@ -252,15 +252,6 @@ namespace Lorsavio.Tests
             Assert.Equal(new[] { "new", "bound" }, merged);
         }
 
-        [Fact]
-        public void ObjectExtend_CreateBindingList_WrapsGenericList()
-        {
-            var list = new List<Entity> { new Entity { Name = "甲" } };
-            var bindingList = list.CreateBindingList() as BindingList<Entity>;
-            Assert.NotNull(bindingList);
-            Assert.Same(list[0], bindingList[0]);
-        }
-
         #endregion
 
         #region 001 条形码

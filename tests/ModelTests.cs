@@ -8,10 +8,8 @@ using Lorsavio.Dicts;
 using Lorsavio.XMLInterface;
 using Lorsavio.ZzsbModel;
 using Lorsavio.ZzsbModel.QyZzsbService;
-using Lorsavio.ZzsbModel.ServiceProxy;
 using Lorsavio.ZzsbModel.ViewModels;
 using Xunit;
-using VersionInfoType = Lorsavio.ZzsbModel.ServiceProxy3.VersionInfoType;
 
 namespace Lorsavio.Tests
 {
@@ -159,47 +157,6 @@ namespace Lorsavio.Tests
             TreeNode page = root.Nodes.Cast<TreeNode>().First(n => ((Lorsavio.ZzsbModel.XmlHelper.MyNode)n.Tag).MyAssemblyName == pageAssembly);
             var appliedZz = new List<VM_ZzsbInfo> { new VM_ZzsbInfo { ZZXL_NAME = "", ZZDJ_NAME = "", SQSX_NAME = "首次申请" } };
             Assert.Contains(AttachManager.GetAttachs(sbType, zzdl, lx, page.Text, appliedZz), a => a.ATTCHTYPEID != 0);
-        }
-
-        [Fact]
-        public void VersionUpdate_DecidesFromTheServerVersion()
-        {
-            string current = "1.2.3.4";
-            var shown = new List<string>();
-            var openBefore = Application.OpenForms.Cast<Form>().ToList();
-            // the optional update asks Yes/No and the forced one tells OK; answer "No" to each box as it opens
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Except(openBefore).ToList())
-                {
-                    shown.Add(f.Text);
-                    f.DialogResult = DialogResult.No;
-                }
-            };
-            timer.Start();
-            try
-            {
-                // same version: nothing to do, no question asked
-                Assert.False(VersionUpdateHelper.UpdateNew(current, () => new VersionInfoType { CurrentVersion = current, CompatibleVersion = current, Url = "" }, false, true));
-                Assert.Empty(shown);
-
-                // newer but still compatible: the user is asked and declines
-                Assert.False(VersionUpdateHelper.UpdateNew(current, () => new VersionInfoType { CurrentVersion = "1.2.4.0", CompatibleVersion = "1.2.0.0", Url = "" }, false, true));
-                Assert.Single(shown);
-
-                // the compatible version is newer than this one: the update is forced
-                Assert.True(VersionUpdateHelper.UpdateNew(current, () => new VersionInfoType { CurrentVersion = "1.3.0.0", CompatibleVersion = "1.3.0.0", Url = "" }, false, true));
-                Assert.Equal(2, shown.Count);
-
-                // no answer from the server: no update, and without mustConnected nobody is told
-                Assert.False(VersionUpdateHelper.UpdateNew(current, () => { throw new System.Net.WebException("unreachable"); }, false, true));
-                Assert.Equal(2, shown.Count);
-            }
-            finally
-            {
-                timer.Stop();
-            }
         }
     }
 }

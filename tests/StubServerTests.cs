@@ -4,10 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Configuration;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
-using Lorsavio.ZzsbModel.ServiceProxy;
-using Lorsavio.ZzsbModel.ServiceProxy3;
 using Xunit;
 
 namespace Lorsavio.Tests
@@ -54,60 +51,65 @@ namespace Lorsavio.Tests
             _server = server;
         }
 
-        [Fact]
-        public void VersionCheck_AgainstTheStandIn_GoesOnForTheSameVersionAndEndsForANewerCompatibleOne()
+        /// <summary>
+        /// Starts the program's Main in a process of its own (see ProgramStartHost) and returns the forms it showed.
+        /// </summary>
+        private static string StartProgram()
         {
-            // Once System.Web.Services starts, Mono's configuration in a second AppDomain (as the test host's) no longer
-            // reads the app settings: the check runs in an AppDomain of its own, so the other tests keep theirs.
-            AppDomain domain = AppDomain.CreateDomain("version check", null, AppDomain.CurrentDomain.SetupInformation);
-            try
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lorsavio.Tests.exe");
+            using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
             {
-                VersionCheck check = (VersionCheck)domain.CreateInstanceAndUnwrap(typeof(VersionCheck).Assembly.FullName, typeof(VersionCheck).FullName);
-
-                _server.SetVersion("1.0.0.0", "1.0.0.0");
-                Assert.Equal("False, 0 messages", check.Run("1.0.0.0"));
-
-                _server.SetVersion("1.1.0.0", "1.1.0.0");
-                Assert.Equal("True, 1 messages", check.Run("1.0.0.0"));
+                string shown = program.StandardOutput.ReadToEnd().Trim().Replace(Environment.NewLine, ", ");
+                program.WaitForExit();
+                return shown;
             }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+        }
+
+        [Fact]
+        public void ProgramStart_AsksTheVersionServiceOfItsSetting_GoesOnUnlessTheUpdateIsForced()
+        {
+            // the program's version is its entry assembly's, here the test host's
+            Version version = typeof(ProgramStartHost).Assembly.GetName().Version;
+
+            _server.SetVersion(version.ToString(), version.ToString());
+            Assert.Equal("FrmMain", StartProgram());
+
+            // a newer version this one is compatible with: asked, not taken, and the program goes on
+            string newer = new Version(version.Major, version.Minor + 1, 0, 0).ToString();
+            _server.SetVersion(newer, version.ToString());
+            Assert.Equal("MessageBoxForm, FrmMain", StartProgram());
+
+            // a newer version this one is not compatible with: the update is told and the start ends
+            _server.SetVersion(newer, newer);
+            Assert.Equal("MessageBoxForm", StartProgram());
         }
     }
 
     /// <summary>
-    /// Program.UpdateVersion's check, answering each message box with OK; returns the decision and how many boxes opened.
+    /// The test assembly run as a program: calls the program's Main in this process's own AppDomain, which reads the app
+    /// settings (Mono's configuration stops reading them in a second AppDomain once System.Web.Services starts) and has
+    /// this assembly as its entry assembly. Each form that opens is named on standard output and closed: a message box
+    /// with OK, the main window by ending the program.
     /// </summary>
-    public class VersionCheck : MarshalByRefObject
+    public static class ProgramStartHost
     {
-        // the address the program reads from VersionServiceUrl, read before the proxy starts System.Web.Services
-        private static readonly string VersionServiceUrl = ConfigurationManager.AppSettings["VersionServiceUrl"];
-
-        public string Run(string currentVersion)
+        [STAThread]
+        public static void Main()
         {
-            string url = VersionServiceUrl;
-            int boxes = 0;
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                 {
-                    boxes++;
-                    f.DialogResult = DialogResult.OK;
+                    Console.WriteLine(f.GetType().Name);
+                    if (f.Modal)
+                        f.DialogResult = DialogResult.OK;
+                    else
+                        Application.Exit();
                 }
             };
             timer.Start();
-            try
-            {
-                bool end = VersionUpdateHelper.UpdateNew(currentVersion, () => new QyVersionWebService2 { Url = url }.checkVersionQY(), true, true);
-                return end + ", " + boxes + " messages";
-            }
-            finally
-            {
-                timer.Stop();
-            }
+            typeof(Lorsavio.ZzsbApp.FrmMain).Assembly.EntryPoint.Invoke(null, null);
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ClassEx.WinFormFrame;
 using Lorsavio.UI.Forms.Common;
 using Lorsavio.UI.Forms.ExtendsControls;
-using Lorsavio.UI.Forms.Wizard;
 using Lorsavio.ZzsbModel.ViewModels;
 using TypeConvertDemo;
 using Xunit;
@@ -13,114 +12,10 @@ using Xunit;
 namespace Lorsavio.Tests
 {
     /// <summary>
-    /// 008 Lorsavio.UI.Forms: the wizard framework, FormBindProxy and FormValidator.
+    /// 008 Lorsavio.UI.Forms: FormBindProxy and FormValidator (014's FrmWizard drives the wizard framework in AppTests).
     /// </summary>
     public class UiFormsTests
     {
-        #region wizard
-
-        private class TestPage : WizardPage
-        {
-            public bool SaveResult = true;
-            public int LeftForward;
-
-            public TestPage(WizardFormBase parent, string title) : base(parent) { Title = title; isForeignHandeler += () => LeftForward++; }
-
-            public TestPage(WizardFormBase parent, WizardPageType type, string title) : base(parent, type) { Title = title; isForeignHandeler += () => LeftForward++; }
-
-            public override bool SaveData() { return SaveResult; }
-        }
-
-        /// <summary>
-        /// A three-page wizard whose buttons are wired the way 014's FrmWizard wires them.
-        /// </summary>
-        private class TestWizard : WizardFormBase
-        {
-            public readonly TestPage P1, P2, P3;
-
-            public TestWizard()
-            {
-                P1 = new TestPage(this, WizardPageType.BeginPage, "第一步");
-                P2 = new TestPage(this, "第二步");
-                P3 = new TestPage(this, WizardPageType.SavePage, "第三步");
-                P2.ButtonStateNext &= ~WizardButtonState.Enabled;
-                P1.AddNextPage(P2);
-                P2.AddNextPage(P3);
-                foreach (TestPage p in new[] { P1, P2, P3 })
-                    p.WizardPageActivated += (s, e) =>
-                    {
-                        PaintTitle();
-                        buttonBack.Enabled = e.ActivatedPage.WizardPageType != WizardPageType.BeginPage;
-                        buttonNext.Text = e.ActivatedPage.WizardPageType == WizardPageType.SavePage ? "完成(&F)" : "下一步(&N) >";
-                    };
-                buttonNext.Click += (s, e) =>
-                {
-                    WizardPage current = PageChain.GetCurrentPage();
-                    if (!current.SaveData()) return;
-                    if (current.WizardPageType == WizardPageType.SavePage)
-                    {
-                        DialogResult = DialogResult.OK;
-                        Close();
-                        return;
-                    }
-                    Raise_WizardPageChangeEvent(new WizardPageChangeArgs(PageChain.GoNext(current.GetNextPage()), WizardStepType.NextStep));
-                };
-                buttonBack.Click += (s, e) => Raise_WizardPageChangeEvent(new WizardPageChangeArgs(PageChain.GoBack(), WizardStepType.PrevStep));
-                Load += (s, e) => StartWizard();
-            }
-
-            public Button Next { get { return buttonNext; } }
-            public Button Back { get { return buttonBack; } }
-            public string TitleText { get { return labelTitle.Text; } }
-            public Control Shown { get { return pagePanel.Controls.Cast<Control>().Single(); } }
-        }
-
-        [Fact]
-        public void Wizard_MovesForwardAndBack_NextFollowsPageState_SavePageDecidesResult()
-        {
-            using (TestWizard w = new TestWizard())
-            {
-                w.Show();
-                Assert.Same(w.P1, w.Shown);
-                Assert.Equal("第一步", w.TitleText);
-                Assert.False(w.Back.Enabled);
-
-                w.Next.PerformClick();
-                Assert.Same(w.P2, w.Shown);
-                Assert.Equal(1, w.P1.LeftForward);
-                // Page 2 starts with Next disabled, so a click does nothing.
-                Assert.False(w.Next.Enabled);
-                w.Next.PerformClick();
-                Assert.Same(w.P2, w.Shown);
-
-                w.P2.ButtonStateNext |= WizardButtonState.Enabled;
-                w.UpdateWizardForm(w.P2);
-                Assert.True(w.Next.Enabled);
-                w.Back.PerformClick();
-                Assert.Same(w.P1, w.Shown);
-                w.Next.PerformClick();
-                w.Next.PerformClick();
-                Assert.Same(w.P3, w.Shown);
-                Assert.Equal("第三步", w.TitleText);
-                Assert.Equal("完成(&F)", w.Next.Text);
-
-                // A failed save keeps the wizard open on the save page.
-                w.P3.SaveResult = false;
-                w.Next.PerformClick();
-                Assert.Same(w.P3, w.Shown);
-                Assert.Equal(DialogResult.None, w.DialogResult);
-                w.Back.PerformClick();
-                Assert.Same(w.P2, w.Shown);
-                w.Next.PerformClick();
-
-                w.P3.SaveResult = true;
-                w.Next.PerformClick();
-                Assert.Equal(DialogResult.OK, w.DialogResult);
-            }
-        }
-
-        #endregion
-
         #region FormBindProxy
 
         public class TestVm : ViewModelBase

@@ -38,8 +38,11 @@ namespace Lorsavio.ZzsbApp
             foreach (Process p in lpd)
             {
                 // Matching is by lower-cased substring of the process name, so any process whose
-                // name contains either fragment triggers the prompt, once per matching process.
-                if (p.ProcessName.ToLower().Contains("360safe") || p.ProcessName.ToLower().Contains("360tray"))
+                // name contains either fragment triggers the prompt, once per matching process; a process
+                // that has ended since the list was taken has no name to read and is skipped.
+                string name;
+                try { name = p.ProcessName.ToLower(); } catch (InvalidOperationException) { continue; }
+                if (name.Contains("360safe") || name.Contains("360tray"))
                 {
                     bool x = ClassEx.Info.Confirm("系统检测疑到似360安全卫士正在您的电脑上运行，360安全卫士可能造成数据包损坏。建议关闭360安全卫士后再使用本软件！是否继续运行资质申报软件(可能会造成数据包损坏！)？");
                     if (!x)

@@ -406,10 +406,6 @@ namespace Lorsavio.BaseObjects.Common
             }
         }
         /// <summary>
-        /// For Fill columns the width acts as both the fill weight and the minimum, so the grid
-        /// never shrinks them below it.
-        /// </summary>
-        /// <summary>
         /// 操作列（修改/查看、删除）以列标题为链接文字；链接列的文字只能在它属于表格之后设置。
         /// </summary>
         private void ShowOperText()
@@ -425,6 +421,10 @@ namespace Lorsavio.BaseObjects.Common
             }
         }
 
+        /// <summary>
+        /// For Fill columns the width acts as both the fill weight and the minimum, so the grid
+        /// never shrinks them below it.
+        /// </summary>
         private DataGridViewColumn setColumnLength(DataGridViewColumn columnForSet, int length, bool IsAbsoluteWidth)
         {
             columnForSet.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -22,7 +22,7 @@ namespace Lorsavio.ZzsbModel.ServiceProxy {
         
         /// <remarks/>
         public DataWebServiceImplService() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["DataServiceUrl"];
+            this.Url = "http://203.0.113.23/mis/service/dataWebService";
         }
         
         /// <remarks/>

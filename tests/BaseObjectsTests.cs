@@ -163,32 +163,35 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
-        public void AttachmentControl_FileAddedOnPage_IsKeptByDeclarationAfterReopening()
+        public void AttachmentControl_ImageAddedOnPage_IsViewedAndKeptByDeclarationAfterReopening()
         {
             string zzb = TempFile(".zzb");
             NewDeclaration("1", zzb);
-            byte[] content = Encoding.UTF8.GetBytes("改制批准文件");
+            byte[] content = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg==");
             var form = new Form();
             var declare = new Declare { Dock = DockStyle.Fill };
             form.Controls.Add(declare);
             form.Show();
-            AnsweringMessageBoxes(() =>
+            var boxes = AnsweringMessageBoxes(() =>
             {
                 declare.Init(QyZzsb.CreateQyZzsb(zzb));
                 CtrlFjzl fjzl = (CtrlFjzl)declare.Open("gzqk").Controls.Find("ctrlFjzl1", true).Single();
                 VM_Attachment type = fjzl.AttachmentList.Single();
                 fjzl.AddAttachmentFile(type, new VM_AttachmentFile
                 {
-                    GUID = Guid.NewGuid().ToString(), FILE_NAME = "批准文件.pdf", CATEGORY = "PDF",
+                    GUID = Guid.NewGuid().ToString(), FILE_NAME = "批准文件.png", CATEGORY = "PNG",
                     CONTENT = content, FILE_SIZE = content.Length, CREATE_TIME = DateTime.Now
                 });
+                ((Button)fjzl.Controls.Find("btn_view", true).Single()).PerformClick();
                 declare.ExeCommand("save2");
             });
             form.Dispose();
+            // 查看 opened the image viewer, which the message-box answerer closed.
+            Assert.Contains("图片查看器", boxes);
 
             QyZzsb reopened = QyZzsb.CreateQyZzsb(zzb);
             VM_AttachmentFile file = reopened.XmlHelper.GetGzqk().Attachments.Single().AttachmentFiles.Single();
-            Assert.Equal("批准文件.pdf", file.FILE_NAME);
+            Assert.Equal("批准文件.png", file.FILE_NAME);
             Assert.Equal(content, reopened.XmlHelper.GetAttachmentFileContent(file.GUID));
         }
     }

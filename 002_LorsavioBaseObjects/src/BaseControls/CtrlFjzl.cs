@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using ClassEx;
@@ -199,7 +198,7 @@ namespace Lorsavio.BaseObjects.BaseControls
                 File.WriteAllBytes(pdfFile, content);
                 try
                 {
-                    Process.Start(pdfFile);
+                    FrmAttachmentViewer.OpenPdf(pdfFile);
                 }
                 catch (Exception ex)
                 {

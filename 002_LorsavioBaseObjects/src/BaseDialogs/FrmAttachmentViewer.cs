@@ -334,6 +334,15 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             }
         }
 
+        /// <summary>
+        /// Opens a PDF file in the system viewer. Mono 6 no longer hands a document to the desktop's handler, so on Unix
+        /// xdg-open is asked directly.
+        /// </summary>
+        internal static Process OpenPdf(string pdfFile)
+        {
+            return Environment.OSVersion.Platform == PlatformID.Unix ? Process.Start("xdg-open", "\"" + pdfFile + "\"") : Process.Start(pdfFile);
+        }
+
         #region 事件处理方法
 
         /// <summary>
@@ -385,8 +394,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                             // Process.Start can return null when the file is handed to a viewer
                             // that is already running. In that case no Exited handler is attached
                             // and the temporary file is not deleted here.
-                            // Mono 6 no longer hands a document to the desktop's handler, so on Unix xdg-open is asked directly.
-                            var process = Environment.OSVersion.Platform == PlatformID.Unix ? Process.Start("xdg-open", "\"" + pdfFilePath + "\"") : Process.Start(pdfFilePath);
+                            var process = OpenPdf(pdfFilePath);
 
                             if (process != null)
                             {

@@ -183,7 +183,7 @@ namespace Lorsavio.BaseObjects.BaseControls
                 if (attachmentFile != null)
                 {
                     // Writes the PDF under the temp folder using the stored file name and opens it
-                    // with the shell's default handler.
+                    // in the system viewer.
                     if (validExtensions.Contains(attachmentFile.CATEGORY))
                     {
                         // Only the last opened path is kept, so the exit handler deletes the most
@@ -192,7 +192,7 @@ namespace Lorsavio.BaseObjects.BaseControls
                         File.WriteAllBytes(pdfFilePath, GetImageContent(attachmentFile));
                         try
                         {
-                            System.Diagnostics.Process proc = System.Diagnostics.Process.Start(pdfFilePath);
+                            System.Diagnostics.Process proc = Lorsavio.BaseObjects.BaseDialogs.FrmAttachmentViewer.OpenPdf(pdfFilePath);
                             if (proc != null)
                             {
                                 // Exited fires only when EnableRaisingEvents is set before the

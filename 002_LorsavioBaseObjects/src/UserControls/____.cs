@@ -106,8 +106,7 @@ namespace Lorsavio.BaseObjects.UserControls
                 try
                 {
                     //打开文件
-                    // Mono 6 no longer hands a document to the desktop's handler, so on Unix xdg-open is asked directly.
-                    var process = Environment.OSVersion.Platform == PlatformID.Unix ? System.Diagnostics.Process.Start("xdg-open", "\"" + fileName + "\"") : System.Diagnostics.Process.Start(fileName);
+                    var process = Lorsavio.BaseObjects.BaseDialogs.FrmAttachmentViewer.OpenPdf(fileName);
                     if (process != null)
                         process.Exited += (a, b) => { System.IO.File.Delete(fileName); };
                 }

@@ -30,6 +30,35 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void BasicInfoPage_LicenceRegion_IsFilledFromTheSavedDistrictAndFollowsItsProvinceAlone()
+        {
+            string zzb = DeclarationPages.NewDeclaration(false);
+            QyZzsb qy = QyZzsb.CreateQyZzsb(zzb);
+            qy.QyLicense.REG_ADR_PROVINCE = "110000";   // 北京市: its districts hang on the province
+            qy.QyLicense.REG_ADR_COUNTY = "110108";     // 海淀区
+            qy.InsertNewQyLicense(null);
+            qy.QyContactInfo.COT_ADR_PROVINCE = "320000";
+            qy.QyContactInfo.COT_ADR_CITY = "320100";
+            qy.QyContactInfo.COT_ADR_COUNTY = "320102";
+            qy.InsertNewQyContactInfo(null);
+
+            var declare = DeclarationPages.Open(zzb, true);
+            var page = Assert.IsType<EnterpriseBasicInfoControl>(declare.Open("jbqk"));
+            var licenceCity = (ComboBox)DeclarationPages.Tagged(page, "REG_ADR_CITY");
+            var licenceArea = (ComboBox)DeclarationPages.Tagged(page, "REG_ADR_COUNTY");
+            Assert.Equal("海淀区", licenceArea.Text);
+
+            ((ComboBox)DeclarationPages.Tagged(page, "REG_ADR_PROVINCE")).SelectedValue = "320000";
+            string[] cities = licenceCity.Items.Cast<System.Data.DataRowView>().Select(r => r["Name"].ToString()).ToArray();
+            string contactArea = DeclarationPages.Tagged(page, "COT_ADR_COUNTY").Text;
+            declare.FindForm().Close();
+
+            Assert.Contains("南京市", cities);
+            Assert.Null(licenceArea.DataSource);
+            Assert.Equal("玄武区", contactArea);
+        }
+
+        [Fact]
         public void ListPages_RecordsAddedThroughTheirDialogs_AreInTheDeclarationAfterReopening()
         {
             string zzb = DeclarationPages.NewDeclaration(false);

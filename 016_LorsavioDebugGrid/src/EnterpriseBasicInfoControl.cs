@@ -35,11 +35,11 @@ namespace Lorsavio.DebugGrid {
             shareholderGrid.RowPostPaint -= new DataGridViewRowPostPaintEventHandler(shareholderGrid.gdv_jlqkList_RowPostPaint);
 
 
-            UIHelper helper = new UIHelper();
-            // Two separate province, city and area cascades are wired up, each filling its own
-            // text box. Picking a province in one set does not affect the other set.
-            helper.SetProvince(cmb_provice_yyzz, cmb_city_yyzz, cmb_area_yyzz, extendTextBox9);
-            helper.SetProvince(cmb_provice, cmb_city, cmb_area, extendTextBox3);
+            // Two separate province, city and area cascades are wired up, each through its own
+            // UIHelper and filling its own text box. Picking a province in one set does not affect
+            // the other set.
+            new UIHelper().SetProvince(cmb_provice_yyzz, cmb_city_yyzz, cmb_area_yyzz, extendTextBox9);
+            new UIHelper().SetProvince(cmb_provice, cmb_city, cmb_area, extendTextBox3);
         }
 
 

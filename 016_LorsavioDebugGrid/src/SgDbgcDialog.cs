@@ -15,12 +15,11 @@ namespace Lorsavio.DebugGrid
         public SgDbgcDialog()
         {
             InitializeComponent();
-            UIHelper uIHelper = new UIHelper();
             // Pairs the start-address province, city and district boxes with their detail text
             // box.
-            uIHelper.SetProvince(this.cmb_provice, this.cmb_city, this.cmb_area, this.textBox6);
-            // Same pairing for the route's end address.
-            uIHelper.SetProvince(this.categoryComboBox1, this.categoryComboBox2, this.categoryComboBox3, this.extendTextBox8);
+            new UIHelper().SetProvince(this.cmb_provice, this.cmb_city, this.cmb_area, this.textBox6);
+            // Same pairing for the route's end address, through a UIHelper of its own.
+            new UIHelper().SetProvince(this.categoryComboBox1, this.categoryComboBox2, this.categoryComboBox3, this.extendTextBox8);
             
             txtOtherContractWay.WmPaint();
         }

@@ -166,7 +166,6 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             // 
             // FrmRyxxDialogBase
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(628, 485);
             this.Controls.Add(this.extendButton1);

@@ -5,11 +5,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.Containers;
+using Lorsavio.BaseObjects.Reports;
 using Lorsavio.UI.Forms.Wizard;
 using Lorsavio.ZzsbApp;
 using Lorsavio.ZzsbApp.Common;
 using Lorsavio.ZzsbApp.FrmWizardPages;
 using Lorsavio.ZzsbModel.QyZzsbService;
+using Lorsavio.ZzsbModel.ReDeclare;
 using Lorsavio.ZzsbModel.Settings;
 using Lorsavio.ZzsbModel.ViewModels;
 using Xunit;
@@ -215,6 +217,61 @@ namespace Lorsavio.Tests
                 string sbData = reader.ReadToEnd();
                 Assert.Contains("南京导出测试有限公司", sbData);
                 Assert.Contains("11010519491231002X", sbData);
+            }
+        }
+
+        [Fact]
+        public void FrmMain_Print_ShowsThePrintWindowOfTheOpenDeclaration_AndIsOffForAStatement()
+        {
+            string zzb = TempFile(".zzb");
+            QyZzsb qy = QyZzsb.GetZzsb("1", "5", false, string.Empty);
+            qy.XmlPath = zzb;
+            qy.QyLicense.COM_NAME = "南京打印测试监理有限公司";
+            qy.InsertNewSbxx();
+            string statement = TempFile(".zzb");
+            new PublicityResult
+            {
+                MaterialCode = Guid.NewGuid().ToString(), EnterpriseName = "南京打印测试监理有限公司", Version = "1.0",
+                PublicityResults = new List<PublicityResults> { new PublicityResults { ZzdlName = "工程监理", Reason = "同意", AttachmentFiles = new List<AttachmentFile>() } }
+            }.SaveAsZip(statement);
+            var frmMain = new FrmMain();
+            frmMain.Show();
+            ToolStrip toolStrip = frmMain.Controls.OfType<ToolStrip>().Single(t => !(t is MenuStrip) && !(t is StatusStrip));
+            ToolStripItem print = toolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "打印");
+            // File → 打开 through its toolbar button and the open dialog
+            Answering(() => toolStrip.Items["openToolStripButton"].PerformClick(), zzb);
+
+            // the print window shows modally: it is read and closed
+            Form shown = null;
+            bool showsTheDeclaration = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible);
+                if (f == null) return;
+                shown = f;
+                showsTheDeclaration = All(f).OfType<Label>().Any(l => l.Text == "南京打印测试监理有限公司");
+                f.Close();
+            };
+            timer.Start();
+            try { print.PerformClick(); }
+            finally { timer.Stop(); }
+            Answering(() => toolStrip.Items["openToolStripButton"].PerformClick(), statement);
+            bool printAfterStatement = print.Enabled;
+            frmMain.Dispose();
+
+            Assert.IsType<FrmPrint>(shown);
+            Assert.Equal("打印", shown.Text);
+            Assert.True(showsTheDeclaration);
+            Assert.False(printAfterStatement);
+        }
+
+        private static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
             }
         }
 

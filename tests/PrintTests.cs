@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using Lorsavio.BaseObjects.BaseDialogs;
 using Lorsavio.BaseObjects.Reports;
@@ -21,6 +22,16 @@ namespace Lorsavio.Tests
         {
             public PrintProbe(QyZzsb qyZzsb) : base(qyZzsb) { }
             public LocalReport Report { get { return rptv_view.LocalReport; } }
+            public ReportViewer Viewer { get { return rptv_view; } }
+        }
+
+        private static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
         }
 
         private static QyZzsb NewDeclaration(string zzdl, bool isTj, string companyName)
@@ -79,6 +90,43 @@ namespace Lorsavio.Tests
             Assert.Equal(guid, report.GetParameters().Single(p => p.Name == "BarCode").Values.Single());
             var barCode = ((IEnumerable<rptBarCode>)Source(report, "barCode")).Single();
             Assert.Equal(BarCode.zCode39.GetCodeBytes(guid), barCode.Code);
+        }
+
+        [Fact]
+        public void SupervisionForm_ShowsTheRegisteredCapitalAndThePractitionersRegistration()
+        {
+            using (var d = new DeclarationDriver("5", new VM_ZzsbInfo
+            {
+                ZZDL_CODE = "5", ZZXL_CODE = "10511", ZZXL_NAME = "专业资质", ZZLB_CODE = "1051100088", ZZLB_NAME = "房屋建筑工程",
+                ZZDJ_CODE = "0188", ZZDJ_NAME = "甲级", SQSX_CODE = "01", SQSX_NAME = "首次申请"
+            }))
+            {
+                d.Add("zcry", dlg =>
+                {
+                    SupervisionTests.Fill(dlg, "赵六");
+                    dlg.Controls.Find("txt_zclb", true).Single().Text = "注册监理工程师";
+                    dlg.Controls.Find("txt_zczsh", true).Single().Text = "JL32000123";
+                });
+                QyZzsb qy = d.Saved;
+                // the wizard's licence page: 注册资本 and 净资产
+                qy.QyLicense.REGI_CAP = 5000;
+                qy.QyLicense.REG_CAP = 3000;
+                qy.InsertNewQyLicense(null);
+                var frm = new PrintProbe(qy);
+
+                frm.LoadReport();
+
+                // the laid-out report: the value beside its caption, the practitioner's row under the column titles
+                List<Label> labels = All(frm.Viewer).OfType<Label>().ToList();
+                Label caption = labels.Single(l => l.Text == "注册资本：");
+                Assert.Equal("5000", labels.Where(l => l.Parent == caption.Parent && l.Top == caption.Top && l.Left > caption.Left).OrderBy(l => l.Left).First().Text);
+                DataGridView grid = All(frm.Viewer).OfType<DataGridView>().Single(g => g.Columns.Cast<DataGridViewColumn>().Any(c => c.HeaderText == "注册类别"));
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+                Func<string, object> cell = title => row.Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == title).Index].Value;
+                Assert.Equal("赵六", cell("姓名"));
+                Assert.Equal("注册监理工程师", cell("注册类别"));
+                Assert.Equal("JL32000123", cell("注册证书编号"));
+            }
         }
 
         [Fact]

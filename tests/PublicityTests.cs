@@ -148,6 +148,42 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void ReDeclareItems_EmptyCellShowsThePlaceholder_TheItemKeepsItsEmptyValue()
+        {
+            // an item of a comprehensive qualification, which has no specialty
+            string zzb = TempFile(".zzb");
+            var publicity = new PublicityResult
+            {
+                MaterialCode = KnownCode, EnterpriseName = "南京测试监理有限公司", Version = "1.0",
+                PublicityResults = new List<PublicityResults>
+                {
+                    new PublicityResults
+                    {
+                        ZzdlName = "工程监理", ZzxlName = "综合资质", ZzlbName = string.Empty, ZzdjName = "综合", SqsxName = "升级",
+                        Reason = "注册监理工程师人数不足", AttachmentFiles = new List<AttachmentFile>()
+                    }
+                }
+            };
+            Assert.True(publicity.SaveAsZip(zzb));
+            var form = new Form { Width = 1000, Height = 700 };
+            var panel = new ucReDeclare();
+            form.Controls.Add(panel);
+            form.Show();
+            panel.Init(zzb);
+
+            var grid = (DataGridView)Named(panel, "dgvItems");
+            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "专业类别");
+            object shown = grid.Rows[0].Cells[column.Index].FormattedValue;
+            object link = grid.Rows[0].Cells["add"].FormattedValue;
+            form.Dispose();
+
+            Assert.Equal("----", shown);
+            // a link cell keeps its link text
+            Assert.Equal("添加陈述文件", link);
+            Assert.Equal(string.Empty, panel.PublicityResult.PublicityResults.Single().ZzlbName);
+        }
+
+        [Fact]
         public void GetPublicity_KnownCodeFillsTheStatementFromTheService_UnknownCodeShowsTheServiceError()
         {
             var known = new PublicityResult();

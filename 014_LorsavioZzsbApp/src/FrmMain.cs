@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Lorsavio.BaseObjects.Containers;
+using Lorsavio.BaseObjects.Reports;
 using Lorsavio.UI.Forms.Common;
 using Lorsavio.ZzsbApp.Common;
 using Lorsavio.ZzsbApp.FrmWizardPages;
@@ -131,6 +132,14 @@ namespace Lorsavio.ZzsbApp
             }
         }
 
+        //打印
+        protected override void printToolStripButton_Click(object sender, EventArgs e)
+        {
+            FrmPrint frmPrint = new FrmPrint(qyZzsb);
+            frmPrint.LoadReport();
+            frmPrint.ShowDialog(this);
+        }
+
         //关于
         protected override void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -173,6 +182,7 @@ namespace Lorsavio.ZzsbApp
             foreach (var item in _sbMenuItems)
                 item.Enabled = true;
             closeToolStripMenuItem.Enabled = true;
+            printToolStripButton.Enabled = true;
         }
 
         #endregion

@@ -127,7 +127,8 @@ namespace Lorsavio.BaseObjects.Containers
                     // AcceptFileExt to get a read-only review.
                     this.MainPanel.ReadOnly = (AcceptFileExt.ToLower() == "zbb");
                     closeToolStripMenuItem.Enabled = true;
-                    printToolStripButton.Enabled = true;
+                    // Only a declaration has an application form to print; a publicity result has none.
+                    printToolStripButton.Enabled = !(this.MainPanel is ucReDeclare);
                 }
                 else
                     Lorsavio.UI.Forms.Common.Messager.ShowErrMsg(string.Format("{0}不是有效的资质审查数据文件，或文件已经损坏！" , fileName));
@@ -271,7 +272,7 @@ namespace Lorsavio.BaseObjects.Containers
         private ToolStripStatusLabel toolStripStatusLabel;
         protected StatusStrip statusStrip;
         protected ToolStripStatusLabel lblMaterialCode;
-        private ToolStripButton printToolStripButton;
+        protected ToolStripButton printToolStripButton;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripStatusLabel FillLabel;
         protected ToolStripStatusLabel toolStripStatusLabelProjectNum;

@@ -837,18 +837,18 @@ namespace ClassEx.WinFormControl
 
             CellFormatting(key, (o, e) =>
                                     {
-                                        // Null and empty cell values are both replaced. Writing
-                                        // Cell.Value inside CellFormatting changes the stored
-                                        // value, not just what is shown.
-                                        if (e.Cell.Value == null)
+                                        // A null or empty value is shown as the replacement
+                                        // through the formatting event's value; the cell's
+                                        // stored value stays as it is.
+                                        if (e.FormattingArgs.Value == null)
                                         {
-                                            e.Cell.Value = replacement;
+                                            e.FormattingArgs.Value = replacement;
                                             return;
                                         }
 
-                                        if (string.IsNullOrEmpty(e.Cell.Value.ToString()))
+                                        if (string.IsNullOrEmpty(e.FormattingArgs.Value.ToString()))
                                         {
-                                            e.Cell.Value = replacement;
+                                            e.FormattingArgs.Value = replacement;
                                         }
                                     });
 
@@ -959,6 +959,7 @@ namespace ClassEx.WinFormControl
 
                 _dgv = dgv;
                 Data = data;
+                FormattingArgs = arg;
             }
 
             public DataGridViewRow Row
@@ -986,6 +987,8 @@ namespace ClassEx.WinFormControl
             }
 
             public object Data { get; set; }
+
+            public DataGridViewCellFormattingEventArgs FormattingArgs { get; private set; }
 
             public T PeerCell<T>(int columnIndex) where T : DataGridViewCell
             {

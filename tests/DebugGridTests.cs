@@ -1,8 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Lorsavio.DebugGrid;
+using Lorsavio.Dicts;
 using Lorsavio.ZzsbModel.QyZzsbService;
+using Lorsavio.ZzsbModel.ViewModels;
 using Xunit;
 
 namespace Lorsavio.Tests
@@ -58,6 +61,24 @@ namespace Lorsavio.Tests
             }
             Assert.Equal("钱七", reopened.XmlHelper.GetEquips().Single().NAME);
             Assert.Equal("南京地铁五号线", reopened.XmlHelper.GetDbgcs().Single().P_NAME);
+        }
+
+        [Fact]
+        public void SeniorTitleStaffGrid_ShowsEducationAndTitleByName()
+        {
+            string zzb = DeclarationPages.NewDeclaration(false);
+            var declare = DeclarationPages.Open(zzb, false);
+            Control page = declare.Open("zjzcry");
+            DeclarationPages.Answering(() => DeclarationPages.Click(page, "btn_addRyxx"), DialogResult.OK,
+                new Dictionary<string, string> { { "NAME", "钱七" }, { "DOCUMENT_NO", "320102198001011234" } });
+            var grid = (DataGridView)DeclarationPages.Named(page, "dgv_ryList");
+            Func<string, object> shown = property => grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == property).Index].FormattedValue;
+            object education = shown("EDU"), title = shown("TITLES");
+            declare.FindForm().Close();
+
+            VM_RyInfo staff = QyZzsb.CreateQyZzsb(zzb).XmlHelper.GetRys("0406").Single();
+            Assert.Equal(DictService.Education.GetNameByValue(staff.EDU), education);
+            Assert.Equal(DictService.Title.GetNameByValue(staff.TITLES), title);
         }
     }
 }

@@ -88,6 +88,25 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void ProjectAddedThroughItsDialog_ShowsItsRegionByName()
+        {
+            using (var d = Supervision())
+            {
+                d.Add("yj", dlg =>
+                {
+                    Fill(dlg, "北京南站监理");
+                    ((ComboBox)dlg.Controls.Find("cmb_provice", true).Single()).SelectedValue = "110000";
+                    ((ComboBox)dlg.Controls.Find("cmb_area", true).Single()).SelectedValue = "110108";
+                });
+
+                var grid = (DataGridView)d.Open("yj").Controls.Find("dgv_DbgcQk", true).Single();
+                Func<string, object> shown = property => grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == property).Index].FormattedValue;
+                Assert.Equal("北京市", shown("P_AD_PROV"));
+                Assert.Equal("海淀区", shown("P_AD_DIST"));
+            }
+        }
+
+        [Fact]
         public void PractitionerWithoutDocumentNumber_IsRefusedAndAddsNothing()
         {
             using (var d = Supervision())

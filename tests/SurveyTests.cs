@@ -233,6 +233,19 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void StaffGrid_ShowsTheApplicationItemByName()
+        {
+            using (var d = Survey())
+            {
+                d.Add("zcry", dlg => DeclarationDriver.FillAll(dlg, "周九"));
+
+                var grid = (DataGridView)d.Open("zcry").Controls.Find("dgv_ryList", true).Single();
+                DataGridViewColumn item = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "SqContentCode");
+                Assert.Equal("工程勘察专业类岩土工程甲级", grid.Rows[0].Cells[item.Index].FormattedValue);
+            }
+        }
+
+        [Fact]
         public void StaffDialogWithARequiredFieldEmpty_IsRefusedAndAddsNothing()
         {
             using (var d = Survey())

@@ -88,6 +88,28 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void EquipmentAddedThroughItsDialog_ShowsEachValueUnderTheHeaderThatNamesIt()
+        {
+            using (var d = TenderAgency())
+            {
+                d.Add("sb", dlg =>
+                {
+                    SupervisionTests.Fill(dlg, "复印机");
+                    dlg.Controls.Find("txt_xhgg", true).Single().Text = "IR-2520";
+                    dlg.Controls.Find("extendTextBox1", true).Single().Text = "日本";
+                    ((DateTimePicker)dlg.Controls.Find("extendDateTimePicker1", true).Single()).Value = new DateTime(2019, 5, 20);
+                });
+
+                var grid = (DataGridView)d.Open("sb").Controls.Find("dgv_zyjxList", true).Single();
+                Func<string, object> under = header => grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == header).Index].FormattedValue;
+                Assert.Equal("复印机", under("设备及仪器名称"));
+                Assert.Equal("IR-2520", under("型号"));
+                Assert.Equal("日本", under("产地"));
+                Assert.Equal("2019-05-20", under("出厂日期"));
+            }
+        }
+
+        [Fact]
         public void ManagementRulesWithAProofDocument_AreInTheDeclarationAfterReopening()
         {
             byte[] content = Encoding.UTF8.GetBytes("管理规章制度扫描件");

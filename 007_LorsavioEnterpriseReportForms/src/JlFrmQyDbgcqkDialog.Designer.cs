@@ -353,7 +353,7 @@ namespace Lorsavio.EnterpriseReportForms
             // 
             this.categoryComboBox3.DefaultValue = null;
             this.categoryComboBox3.DefaultValuePara = null;
-            this.categoryComboBox3.DictType = null;
+            this.categoryComboBox3.DictType = "Province";
             this.categoryComboBox3.DisplayMember = "Name";
             this.categoryComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox3.FormattingEnabled = true;
@@ -374,7 +374,7 @@ namespace Lorsavio.EnterpriseReportForms
             // 
             this.categoryComboBox2.DefaultValue = null;
             this.categoryComboBox2.DefaultValuePara = null;
-            this.categoryComboBox2.DictType = null;
+            this.categoryComboBox2.DictType = "Province";
             this.categoryComboBox2.DisplayMember = "Name";
             this.categoryComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox2.FormattingEnabled = true;
@@ -395,7 +395,7 @@ namespace Lorsavio.EnterpriseReportForms
             // 
             this.cmb_area.DefaultValue = null;
             this.cmb_area.DefaultValuePara = null;
-            this.cmb_area.DictType = null;
+            this.cmb_area.DictType = "Province";
             this.cmb_area.DisplayMember = "Name";
             this.cmb_area.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_area.FormattingEnabled = true;
@@ -416,7 +416,7 @@ namespace Lorsavio.EnterpriseReportForms
             // 
             this.cmb_city.DefaultValue = null;
             this.cmb_city.DefaultValuePara = null;
-            this.cmb_city.DictType = null;
+            this.cmb_city.DictType = "Province";
             this.cmb_city.DisplayMember = "Name";
             this.cmb_city.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_city.FormattingEnabled = true;
@@ -460,7 +460,7 @@ namespace Lorsavio.EnterpriseReportForms
             // 
             this.categoryComboBox1.DefaultValue = null;
             this.categoryComboBox1.DefaultValuePara = null;
-            this.categoryComboBox1.DictType = null;
+            this.categoryComboBox1.DictType = "Province";
             this.categoryComboBox1.DisplayMember = "Name";
             this.categoryComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox1.FormattingEnabled = true;
@@ -492,7 +492,7 @@ namespace Lorsavio.EnterpriseReportForms
             // 
             this.cmb_provice.DefaultValue = null;
             this.cmb_provice.DefaultValuePara = null;
-            this.cmb_provice.DictType = null;
+            this.cmb_provice.DictType = "Province";
             this.cmb_provice.DisplayMember = "Name";
             this.cmb_provice.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_provice.FormattingEnabled = true;

@@ -219,7 +219,7 @@ namespace Lorsavio.EnterpriseFilingForms
             // 
             this.cmb_area.DefaultValue = null;
             this.cmb_area.DefaultValuePara = null;
-            this.cmb_area.DictType = null;
+            this.cmb_area.DictType = "Province";
             this.cmb_area.DisplayMember = "Name";
             this.cmb_area.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_area.FormattingEnabled = true;
@@ -249,7 +249,7 @@ namespace Lorsavio.EnterpriseFilingForms
             // 
             this.cmb_city.DefaultValue = null;
             this.cmb_city.DefaultValuePara = null;
-            this.cmb_city.DictType = null;
+            this.cmb_city.DictType = "Province";
             this.cmb_city.DisplayMember = "Name";
             this.cmb_city.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_city.FormattingEnabled = true;
@@ -279,7 +279,7 @@ namespace Lorsavio.EnterpriseFilingForms
             // 
             this.cmb_provice.DefaultValue = null;
             this.cmb_provice.DefaultValuePara = null;
-            this.cmb_provice.DictType = null;
+            this.cmb_provice.DictType = "Province";
             this.cmb_provice.DisplayMember = "Name";
             this.cmb_provice.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_provice.FormattingEnabled = true;

@@ -338,7 +338,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel4.AutoSize = true;
             this.extendLabel4.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel4.For = "extendTextBox1";
+            this.extendLabel4.For = "";
             this.extendLabel4.Location = new System.Drawing.Point(325, 83);
             this.extendLabel4.Name = "extendLabel4";
             this.extendLabel4.Size = new System.Drawing.Size(29, 12);
@@ -383,7 +383,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel5.AutoSize = true;
             this.extendLabel5.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel5.For = "txt_xhgg";
+            this.extendLabel5.For = "";
             this.extendLabel5.Location = new System.Drawing.Point(42, 83);
             this.extendLabel5.Name = "extendLabel5";
             this.extendLabel5.Size = new System.Drawing.Size(53, 12);
@@ -404,7 +404,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel7.AutoSize = true;
             this.extendLabel7.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel7.For = "extendTextBox1";
+            this.extendLabel7.For = "";
             this.extendLabel7.Location = new System.Drawing.Point(530, 83);
             this.extendLabel7.Name = "extendLabel7";
             this.extendLabel7.Size = new System.Drawing.Size(29, 12);
@@ -481,7 +481,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel11.AutoSize = true;
             this.extendLabel11.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel11.For = "extendTextBox1";
+            this.extendLabel11.For = "";
             this.extendLabel11.Location = new System.Drawing.Point(530, 110);
             this.extendLabel11.Name = "extendLabel11";
             this.extendLabel11.Size = new System.Drawing.Size(29, 12);
@@ -493,7 +493,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel12.AutoSize = true;
             this.extendLabel12.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel12.For = "extendTextBox1";
+            this.extendLabel12.For = "";
             this.extendLabel12.Location = new System.Drawing.Point(66, 110);
             this.extendLabel12.Name = "extendLabel12";
             this.extendLabel12.Size = new System.Drawing.Size(29, 12);
@@ -505,7 +505,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel8.AutoSize = true;
             this.extendLabel8.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel8.For = "extendTextBox1";
+            this.extendLabel8.For = "";
             this.extendLabel8.Location = new System.Drawing.Point(325, 110);
             this.extendLabel8.Name = "extendLabel8";
             this.extendLabel8.Size = new System.Drawing.Size(29, 12);
@@ -517,7 +517,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.extendLabel9.AutoSize = true;
             this.extendLabel9.BackColor = System.Drawing.SystemColors.Control;
-            this.extendLabel9.For = "extendTextBox1";
+            this.extendLabel9.For = "";
             this.extendLabel9.Location = new System.Drawing.Point(271, 110);
             this.extendLabel9.Name = "extendLabel9";
             this.extendLabel9.Size = new System.Drawing.Size(29, 12);

@@ -398,10 +398,7 @@ namespace Lorsavio.BaseObjects.Common
                     {
                         return;
                     }
-                    if (SqContent.SqContents.ContainsKey(e.Value.ToString()))
-                    {
-                        e.Value = SqContent.SqContents[e.Value.ToString()];
-                    }
+                    e.Value = DictService.SqContentCode.GetNameByValue(e.Value.ToString());
                 }
             }
         }

@@ -106,8 +106,9 @@ namespace Lorsavio.UI.Forms.Common
                 headText = getTitle(control);
 
                 // Category combo boxes with a dictionary get a column named with "dic_" whose Tag is the
-                // dictionary that translates its codes; others get "col_". Both are bound to the property named by the Tag.
-                if (control.GetType() == typeof(CategoryComboBox) && !string.IsNullOrEmpty((control as CategoryComboBox).DictType))
+                // dictionary that translates its codes; date pickers get "dat_", shown as dates; others get "col_".
+                // All are bound to the property named by the Tag.
+                if (control is CategoryComboBox && !string.IsNullOrEmpty((control as CategoryComboBox).DictType))
                 {
                     string dicCode = (control as CategoryComboBox).DictType;
                     DataGridViewColumn dicColumn = GetTextBoxColumn(headText, control.Tag.ToString(), "dic_", 0, null);
@@ -115,7 +116,7 @@ namespace Lorsavio.UI.Forms.Common
                     columns.Add(dicColumn);
                 }
                 else
-                    columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), "col_", 0, null));
+                    columns.Add(GetTextBoxColumn(headText, control.Tag.ToString(), control is DateTimePicker ? "dat_" : "col_", 0, null));
             }
             // The last two columns are the row operations the grid proxies look up by name.
             columns.Add(new DataGridViewLinkColumn { Name = "Oper_Edit", HeaderText = "修改/查看" });

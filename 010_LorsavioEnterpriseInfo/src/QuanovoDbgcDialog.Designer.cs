@@ -1322,7 +1322,7 @@ namespace Lorsavio.EnterpriseInfo
             // 
             this.categoryComboBox3.DefaultValue = null;
             this.categoryComboBox3.DefaultValuePara = null;
-            this.categoryComboBox3.DictType = null;
+            this.categoryComboBox3.DictType = "Province";
             this.categoryComboBox3.DisplayMember = "Name";
             this.categoryComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox3.FormattingEnabled = true;
@@ -1343,7 +1343,7 @@ namespace Lorsavio.EnterpriseInfo
             // 
             this.categoryComboBox2.DefaultValue = null;
             this.categoryComboBox2.DefaultValuePara = null;
-            this.categoryComboBox2.DictType = null;
+            this.categoryComboBox2.DictType = "Province";
             this.categoryComboBox2.DisplayMember = "Name";
             this.categoryComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox2.FormattingEnabled = true;
@@ -1494,7 +1494,7 @@ namespace Lorsavio.EnterpriseInfo
             // 
             this.categoryComboBox1.DefaultValue = null;
             this.categoryComboBox1.DefaultValuePara = null;
-            this.categoryComboBox1.DictType = null;
+            this.categoryComboBox1.DictType = "Province";
             this.categoryComboBox1.DisplayMember = "Name";
             this.categoryComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox1.FormattingEnabled = true;

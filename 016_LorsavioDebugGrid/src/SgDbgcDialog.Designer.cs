@@ -1278,7 +1278,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.categoryComboBox3.DefaultValue = null;
             this.categoryComboBox3.DefaultValuePara = null;
-            this.categoryComboBox3.DictType = null;
+            this.categoryComboBox3.DictType = "Province";
             this.categoryComboBox3.DisplayMember = "Name";
             this.categoryComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox3.FormattingEnabled = true;
@@ -1299,7 +1299,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.categoryComboBox2.DefaultValue = null;
             this.categoryComboBox2.DefaultValuePara = null;
-            this.categoryComboBox2.DictType = null;
+            this.categoryComboBox2.DictType = "Province";
             this.categoryComboBox2.DisplayMember = "Name";
             this.categoryComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox2.FormattingEnabled = true;
@@ -1450,7 +1450,7 @@ namespace Lorsavio.DebugGrid
             // 
             this.categoryComboBox1.DefaultValue = null;
             this.categoryComboBox1.DefaultValuePara = null;
-            this.categoryComboBox1.DictType = null;
+            this.categoryComboBox1.DictType = "Province";
             this.categoryComboBox1.DisplayMember = "Name";
             this.categoryComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.categoryComboBox1.FormattingEnabled = true;

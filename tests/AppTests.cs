@@ -112,7 +112,7 @@ namespace Lorsavio.Tests
                 Set(page, "REG_ADR_ETC", "测试路1号");
                 Set(page, "REG_ADR_INPUT", "北京市东城区测试路1号");
                 Set(page, "LEG_REP", "张三");
-                Set(page, "LEG_DOC_NUM", "11010519491231002X");
+                Set(page, "LEG_DOC_NUM", "110105194912310021"); // wrong check digit: flagged, not refused
                 Set(page, "REGI_CAP", "1000");
                 Set(page, "REG_CAP", "800");
                 Set(page, "REAL_CAP", "1000");
@@ -154,6 +154,7 @@ namespace Lorsavio.Tests
             }, zzb);
 
             Assert.Contains(texts, t => t.Contains("企业名称不能为空"));
+            Assert.Contains(texts, t => t.Contains("最后一位校验位有错误"));
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             QyZzsb qy = QyZzsb.CreateQyZzsb(zzb);
             Assert.Equal("2", qy.Zzdl);

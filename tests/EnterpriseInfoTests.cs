@@ -154,7 +154,7 @@ namespace Lorsavio.Tests
         {
             var v = box == null ? null : box.ValidationTypes;
             if (v == null) return "12";
-            if (v.IdCode) return "320102198001011234";
+            if (v.IdCode) return "320102198001011238";
             if (v.MobilePhone) return "13800138000";
             if (v.PhoneNumber) return "025-84561234";
             if (v.Email) return "info@example.cn";
@@ -187,7 +187,7 @@ namespace Lorsavio.Tests
             ((ComboBox)Tagged(licence, "COM_TYPE")).SelectedValue = entType;
             Tagged(licence, "LEG_REP").Text = "王五";
             ((ComboBox)Tagged(licence, "LEG_DOC_TYPE")).SelectedIndex = 1;
-            Tagged(licence, "LEG_DOC_NUM").Text = "320102198001011234";
+            Tagged(licence, "LEG_DOC_NUM").Text = "320102198001011238";
             ((ComboBox)Tagged(licence, "REG_ADR_PROVINCE")).SelectedValue = "320000";
             ((ComboBox)Tagged(licence, "REG_ADR_CITY")).SelectedValue = "320100";
             ((ComboBox)Tagged(licence, "REG_ADR_COUNTY")).SelectedValue = "320102";

@@ -68,6 +68,25 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void LegalRepresentativePage_WithAnEmptyDate_AsksToSaveOnlyOnceADateIsSet()
+        {
+            using (var d = TenderAgency())
+            {
+                var page = (LegalRepresentativeForm)d.Open("fddbr");
+                string msg;
+                Assert.False(page.IsDataChanged(out msg));
+                d.Open("jsfzr");
+                page = (LegalRepresentativeForm)d.Open("fddbr");
+                Assert.DoesNotContain(d.Messages, m => m.Contains("页面数据已经发生改变"));
+
+                ((DateTimePicker)page.Controls.Find("extendDateTimePicker3", true).Single()).Value = new DateTime(1998, 7, 1);
+                Assert.True(page.IsDataChanged(out msg));
+                d.Open("jsfzr");
+                Assert.Contains(d.Messages, m => m.Contains("页面数据已经发生改变"));
+            }
+        }
+
+        [Fact]
         public void StaffProjectAndEquipment_AddedThroughTheirDialogs_AreInTheDeclaration()
         {
             using (var d = TenderAgency())

@@ -83,6 +83,9 @@ namespace Lorsavio.UI.Forms.Common
             {
                 PropertyInfo pro = _data.GetType().GetProperty(control.Tag.ToString());
                 object value = getControlValue(control);
+                // 空日期（0001-01-01）在日期框中显示为今天：未改动时不算改变
+                if (pro != null && control is DateTimePicker && System.DateTime.MinValue.Equals(pro.GetValue(_data, null)) && ((System.DateTime)value).Date == System.DateTime.Today)
+                    continue;
                 if (pro != null && value != null && System.Convert.ToString(pro.GetValue(_data, null)) != System.Convert.ToString(value))
                     return true;
             }

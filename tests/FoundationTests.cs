@@ -159,8 +159,21 @@ namespace Lorsavio.Tests
             VerifyMessage present = new ZzsbXmlValidator(null, info, new List<string> { "F1" }, false, false).Verify(info);
 
             Assert.Contains("附件存在缺失", missing.ToString());
-            Assert.Contains("企业综合图", missing.ToString());
+            Assert.Contains("企业组织机构图", missing.ToString());
             Assert.True(present.IsPass(), present.ToString());
+        }
+
+        [Fact]
+        public void ZzsbXmlValidator_StaffProofOfAnotherFormat_IsNamedByItsAttachmentType()
+        {
+            DeclareInfo info = CompleteDeclaration();
+            info.Staffs.Add(new Staff
+            {
+                Name = "王监理", PersonType = "0504", IDType = "1", IDNO = "11010519491231002X",
+                Attachments = new List<Attachment> { new Attachment { AttachmentTypeID = 20001, AttachmentFiles = new List<AttachmentFile> { new AttachmentFile { Guid = "P1", FileName = "proof.png", Extension = "png", FileSize = 1024, FileSizeShow = "1KB" } } } }
+            });
+
+            Assert.Contains("人员：王监理-身份证 的证明文件'proof.png'", Verify(info).ToString());
         }
 
         #endregion

@@ -92,10 +92,11 @@ namespace Lorsavio.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[columnName].Index, row) });
         }
 
-        [Fact]
-        public void ReDeclarePackage_AttachmentAddedInThePanel_IsSavedAndExportedAndReadBack()
+        /// <summary>
+        /// A statement package with one publicity item of a supervision qualification, as the panel writes it after a lookup.
+        /// </summary>
+        private static string SavedStatement(string zzxlName, string zzlbName, string zzdjName)
         {
-            // a statement package with one publicity item, as the panel writes it after a lookup
             string zzb = TempFile(".zzb");
             var publicity = new PublicityResult
             {
@@ -104,12 +105,20 @@ namespace Lorsavio.Tests
                 {
                     new PublicityResults
                     {
-                        ZzdlName = "工程监理", ZzxlName = "专业资质", ZzlbName = "房屋建筑工程", ZzdjName = "甲级", SqsxName = "升级",
+                        ZzdlName = "工程监理", ZzxlName = zzxlName, ZzlbName = zzlbName, ZzdjName = zzdjName, SqsxName = "升级",
                         Reason = "注册监理工程师人数不足", AttachmentFiles = new List<AttachmentFile>()
                     }
                 }
             };
             Assert.True(publicity.SaveAsZip(zzb));
+            return zzb;
+        }
+
+        [Fact]
+        public void ReDeclarePackage_AttachmentAddedInThePanel_IsSavedAndExportedAndReadBack()
+        {
+            // a statement package with one publicity item, as the panel writes it after a lookup
+            string zzb = SavedStatement("专业资质", "房屋建筑工程", "甲级");
             string statement = TempFile(".pdf");
             byte[] content = Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n");
             File.WriteAllBytes(statement, content);
@@ -151,20 +160,7 @@ namespace Lorsavio.Tests
         public void ReDeclareItems_EmptyCellShowsThePlaceholder_TheItemKeepsItsEmptyValue()
         {
             // an item of a comprehensive qualification, which has no specialty
-            string zzb = TempFile(".zzb");
-            var publicity = new PublicityResult
-            {
-                MaterialCode = KnownCode, EnterpriseName = "南京测试监理有限公司", Version = "1.0",
-                PublicityResults = new List<PublicityResults>
-                {
-                    new PublicityResults
-                    {
-                        ZzdlName = "工程监理", ZzxlName = "综合资质", ZzlbName = string.Empty, ZzdjName = "综合", SqsxName = "升级",
-                        Reason = "注册监理工程师人数不足", AttachmentFiles = new List<AttachmentFile>()
-                    }
-                }
-            };
-            Assert.True(publicity.SaveAsZip(zzb));
+            string zzb = SavedStatement("综合资质", string.Empty, "综合");
             var form = new Form { Width = 1000, Height = 700 };
             var panel = new ucReDeclare();
             form.Controls.Add(panel);

@@ -251,7 +251,7 @@ namespace Lorsavio.Tests
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible);
                 if (f == null) return;
                 shown = f;
-                showsTheDeclaration = All(f).OfType<Label>().Any(l => l.Text == "南京打印测试监理有限公司");
+                showsTheDeclaration = DeclarationDriver.All(f).OfType<Label>().Any(l => l.Text == "南京打印测试监理有限公司");
                 f.Close();
             };
             timer.Start();
@@ -265,15 +265,6 @@ namespace Lorsavio.Tests
             Assert.Equal("打印", shown.Text);
             Assert.True(showsTheDeclaration);
             Assert.False(printAfterStatement);
-        }
-
-        private static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
         }
 
         [Fact]

@@ -25,15 +25,6 @@ namespace Lorsavio.Tests
             public ReportViewer Viewer { get { return rptv_view; } }
         }
 
-        private static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
         private static QyZzsb NewDeclaration(string zzdl, bool isTj, string companyName)
         {
             QyZzsb qy = QyZzsb.GetZzsb("1", zzdl, isTj, string.Empty);
@@ -117,10 +108,10 @@ namespace Lorsavio.Tests
                 frm.LoadReport();
 
                 // the laid-out report: the value beside its caption, the practitioner's row under the column titles
-                List<Label> labels = All(frm.Viewer).OfType<Label>().ToList();
+                List<Label> labels = DeclarationDriver.All(frm.Viewer).OfType<Label>().ToList();
                 Label caption = labels.Single(l => l.Text == "注册资本：");
                 Assert.Equal("5000", labels.Where(l => l.Parent == caption.Parent && l.Top == caption.Top && l.Left > caption.Left).OrderBy(l => l.Left).First().Text);
-                DataGridView grid = All(frm.Viewer).OfType<DataGridView>().Single(g => g.Columns.Cast<DataGridViewColumn>().Any(c => c.HeaderText == "注册类别"));
+                DataGridView grid = DeclarationDriver.All(frm.Viewer).OfType<DataGridView>().Single(g => g.Columns.Cast<DataGridViewColumn>().Any(c => c.HeaderText == "注册类别"));
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
                 Func<string, object> cell = title => row.Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == title).Index].Value;
                 Assert.Equal("赵六", cell("姓名"));

@@ -145,7 +145,7 @@ namespace Lorsavio.Tests
             }
         }
 
-        static IEnumerable<Control> All(Control root)
+        internal static IEnumerable<Control> All(Control root)
         {
             foreach (Control c in root.Controls)
             {

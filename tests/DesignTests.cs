@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using Lorsavio.BaseObjects.BaseDialogs;
+using Lorsavio.UI.Forms.ExtendsControls;
 using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.ZzsbModel.ViewModels;
 using Xunit;
@@ -57,18 +61,53 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void StaffEditThatTheListRefuses_LeavesTheRowAndTheSavedDeclarationAsTheyWere()
+        {
+            using (var d = Design())
+            {
+                Action<PopUpDlg, string, string> fill = (dlg, name, number) =>
+                {
+                    DeclarationDriver.FillAll(dlg, name);
+                    DeclarationDriver.All(dlg).Single(c => "DOCUMENT_NO".Equals(c.Tag)).Text = number;
+                };
+                d.Add("zcry", dlg => fill(dlg, "张三", "320102197501011234"));
+                d.Add("zcry", dlg => fill(dlg, "李四", "320102198001011236"));
+                var page = (ExtendUserControl)d.Open("zcry");
+
+                // Row 1 edited to row 2's document number: the list refuses it.
+                d.Edit("zcry", 0, dlg => fill(dlg, "王五", "320102198001011236"));
+                Assert.Contains(d.Messages, m => m.Contains("证件类型及证件号相同"));
+                Assert.True(page.DoSave());
+
+                var rows = d.Saved.XmlHelper.GetRys("0207");
+                Assert.Equal(new[] { "张三", "李四" }, rows.Select(r => r.NAME));
+                Assert.Equal("320102197501011234", rows[0].DOCUMENT_NO);
+            }
+        }
+
+        [Fact]
         public void ProjectEquipmentAndBusinessResult_AddedThroughTheirDialogs_AreInTheDeclaration()
         {
             using (var d = Design())
             {
                 d.Add("yj", dlg => DeclarationDriver.FillAll(dlg, "南京南站设计"));
                 d.Add("sb", dlg => DeclarationDriver.FillAll(dlg, "绘图仪"));
-                d.Add("ywcg", dlg => DeclarationDriver.FillAll(dlg, "全国优秀工程设计奖"));
+                string label = null;
+                d.Add("ywcg", dlg =>
+                {
+                    // The type box's names are those the dialog switches its labels on, and its codes those the print reads.
+                    var type = (ComboBox)dlg.Controls.Find("cboType", true).Single();
+                    type.SelectedIndex = type.FindStringExact("获奖情况");
+                    label = dlg.Controls.Find("extendLabel1", true).Single().Text;
+                    DeclarationDriver.FillAll(dlg, "全国优秀工程设计奖");
+                });
 
                 QyZzsb saved = d.Saved;
                 Assert.Equal("南京南站设计", saved.XmlHelper.GetDbgcs().Single().P_NAME);
                 Assert.Equal("绘图仪", saved.XmlHelper.GetEquips().Single().NAME);
+                Assert.Equal("获奖项目名称", label);
                 Assert.Equal("全国优秀工程设计奖", saved.XmlHelper.GetYwcgs().Single().PATENT_NAME);
+                Assert.Equal("2", saved.XmlHelper.GetYwcgs().Single().Type);
             }
         }
 

@@ -110,6 +110,16 @@ namespace Lorsavio.Tests
             fill = null;
         }
 
+        /// <summary>Clicks 修改/查看 in row <paramref name="row"/> of the list on node <paramref name="nodeName"/>; the dialog is filled by <paramref name="filler"/>.</summary>
+        public void Edit(string nodeName, int row, Action<PopUpDlg> filler)
+        {
+            DataGridView grid = All(Open(nodeName)).OfType<DataGridView>().First(g => g.Columns.Contains("Oper_Edit"));
+            fill = filler;
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Oper_Edit"].Index, row) });
+            fill = null;
+        }
+
         public QyZzsb Saved { get { return QyZzsb.CreateQyZzsb(Zzb); } }
 
         /// <summary>Fills every bound field: text boxes by their property, lists with their first real entry.</summary>

@@ -68,12 +68,26 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
-        public void LegalRepresentativePage_WithAnEmptyDate_AsksToSaveOnlyOnceADateIsSet()
+        public void PagesWithAnEmptyDateOrAComputedNumber_AskToSaveOnlyOnceAValueChanges()
         {
             using (var d = TenderAgency())
             {
-                var page = (LegalRepresentativeForm)d.Open("fddbr");
                 string msg;
+                // The capital page writes 资产负债率 "40.00"; the model holds 40 after the save, which is no change.
+                var capital = (EnterpriseCapitalForm)d.Open("jbqk");
+                Func<string, Control> field = name => capital.Controls.Find(name, true).Single();
+                Control tab = field("txt_zcze");
+                while (!(tab is TabPage)) tab = tab.Parent;
+                ((TabControl)field("tbc_qyJbxx")).SelectedTab = (TabPage)tab;
+                foreach (TextBox box in DeclarationDriver.All(tab).OfType<TextBox>().Where(b => b.Text == "" && !b.ReadOnly))
+                    box.Text = "100";
+                field("txt_zcze").Text = "5000";
+                field("txt_fzze").Text = "2000";
+                Assert.Equal("40.00", field("txt_zcfzl").Text);
+                Assert.True(capital.DoSave(), string.Join("\n", d.Messages));
+                Assert.False(capital.IsDataChanged(out msg));
+
+                var page = (LegalRepresentativeForm)d.Open("fddbr");
                 Assert.False(page.IsDataChanged(out msg));
                 d.Open("jsfzr");
                 page = (LegalRepresentativeForm)d.Open("fddbr");

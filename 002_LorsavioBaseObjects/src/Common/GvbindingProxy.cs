@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Lorsavio.ZzsbModel.ViewModels;
 using Lorsavio.BaseObjects.BaseDialogs;
 using System.Data;
+using System.Reflection;
 using ClassEx.Object;
 using ClassEx.WinFormControl;
 using Lorsavio.UI.Forms.Common;
@@ -294,14 +295,15 @@ namespace Lorsavio.BaseObjects.Common
                 CommonObjs.FormDefaultor.SetDefalult(dlg);
             }
             // OnPopUpInit runs before LoadData, so loaded values overwrite anything the handler
-            // set.
+            // set. The dialog edits a copy of the row: the row changes only when the list takes the edit.
             if (editIndex != -1)
             {
+                T row = (T)typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_datas[editIndex], null);
                 if (OnPopUpInit != null)
                 {
-                    OnPopUpInit(dlg, _datas[editIndex]);
+                    OnPopUpInit(dlg, row);
                 }
-                dlg.LoadData(_datas[editIndex]);
+                dlg.LoadData(row);
             }
             else
             {

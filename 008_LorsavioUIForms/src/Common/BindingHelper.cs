@@ -83,6 +83,9 @@ namespace Lorsavio.UI.Forms.Common
             {
                 PropertyInfo pro = _data.GetType().GetProperty(control.Tag.ToString());
                 object value = getControlValue(control);
+                // 文本按属性的类型比较：数值 40 与文本 "40.00" 相同
+                if (pro != null && value is string && pro.PropertyType != typeof(string) && canConvert((string)value, pro))
+                    value = System.Convert.ChangeType(value, pro.PropertyType);
                 // 空日期（0001-01-01）在日期框中显示为今天：未改动时不算改变
                 if (pro != null && control is DateTimePicker && System.DateTime.MinValue.Equals(pro.GetValue(_data, null)) && ((System.DateTime)value).Date == System.DateTime.Today)
                     continue;

@@ -33,9 +33,9 @@ namespace Lorsavio.UI.Forms.Common
                 if (textBox is ISetDefault||!(textBox is ExtendTextBox))
                     continue;
                 exTxt=textBox as ExtendTextBox;
-                // An empty optional field counts as valid; only required fields are checked when
-                // blank.
-                if (!exTxt.IsNotNullable && exTxt.Text == "")
+                // An empty optional field counts as valid; an empty required field is reported once,
+                // by BindingHelper's "不能为空" check, and not listed here again.
+                if (exTxt.Text == "" || !((IMustFillIn)exTxt).ValResult)
                     continue;
 
                 valOk = ValTextBox(exTxt, out valMsgForUtil);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Lorsavio.BaseObjects.BaseControls;
@@ -73,13 +72,6 @@ namespace Lorsavio.Tests
             return null;
         }
 
-        private static void ClickCell(DataGridView grid, string columnName, int row)
-        {
-            Assert.True(grid.Columns.Contains(columnName), "the grid has no " + columnName + " column");
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[columnName].Index, row) });
-        }
-
         private class EquipmentPage : SgZyjssb
         {
             public Button AddButton { get { return btn_addQysb; } }
@@ -126,12 +118,12 @@ namespace Lorsavio.Tests
                 Assert.Equal("塔式起重机", QyZzsb.CreateQyZzsb(zzb).XmlHelper.GetEquips().Single().NAME);
 
                 name = "施工升降机";
-                ClickCell(page.Grid, "Oper_Edit", 0);
+                DeclarationDriver.ClickCell(page.Grid, "Oper_Edit", 0);
                 VM_QyEquipment edited = QyZzsb.CreateQyZzsb(zzb).XmlHelper.GetEquips().Single();
                 Assert.Equal("施工升降机", edited.NAME);
                 Assert.Equal(2, edited.NUMBER);
 
-                ClickCell(page.Grid, "Oper_Delete", 0);
+                DeclarationDriver.ClickCell(page.Grid, "Oper_Delete", 0);
                 Assert.Empty(QyZzsb.CreateQyZzsb(zzb).XmlHelper.GetEquips());
             });
             form.Dispose();

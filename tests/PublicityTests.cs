@@ -86,12 +86,6 @@ namespace Lorsavio.Tests
             all.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
         }
 
-        private static void ClickCell(DataGridView grid, string columnName, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[columnName].Index, row) });
-        }
-
         /// <summary>
         /// A statement package with one publicity item of a supervision qualification, as the panel writes it after a lookup.
         /// </summary>
@@ -130,7 +124,7 @@ namespace Lorsavio.Tests
             form.Show();
             panel.Init(zzb);
             // the add link of the item opens the attachment dialog: pick the file, submit, close
-            var boxes = Answering(() => ClickCell((DataGridView)Named(panel, "dgvItems"), "add", 0), dlg =>
+            var boxes = Answering(() => DeclarationDriver.ClickCell((DataGridView)Named(panel, "dgvItems"), "add", 0), dlg =>
             {
                 Named(dlg, "txtFile").Text = statement;
                 Named(dlg, "txtDescription").Text = "陈述报告";

@@ -115,9 +115,16 @@ namespace Lorsavio.Tests
         {
             DataGridView grid = All(Open(nodeName)).OfType<DataGridView>().First(g => g.Columns.Contains("Oper_Edit"));
             fill = filler;
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Oper_Edit"].Index, row) });
+            ClickCell(grid, "Oper_Edit", row);
             fill = null;
+        }
+
+        /// <summary>Clicks the cell of column <paramref name="columnName"/> in row <paramref name="row"/>, as a user's click on its link does.</summary>
+        internal static void ClickCell(DataGridView grid, string columnName, int row)
+        {
+            Assert.True(grid.Columns.Contains(columnName), "the grid has no " + columnName + " column");
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[columnName].Index, row) });
         }
 
         public QyZzsb Saved { get { return QyZzsb.CreateQyZzsb(Zzb); } }

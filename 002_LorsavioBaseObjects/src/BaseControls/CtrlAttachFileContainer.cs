@@ -90,9 +90,9 @@ namespace Lorsavio.BaseObjects.BaseControls
             {
                 return;
             }
-            // Clearing the controls does not reset localHeight, so a second call stacks new images
-            // below the old offset.
+            // Clearing the controls and resetting localHeight starts the new images at the top.
             this.pan_image.Controls.Clear();
+            localHeight = 0;
             this.pan_image.HorizontalScroll.Visible = false;
             this.pan_image.VerticalScroll.Visible = false;
             
@@ -110,8 +110,8 @@ namespace Lorsavio.BaseObjects.BaseControls
         /// </summary>
         int localHeight = 0;
         /// <summary>
-        /// Each picture box is panel-sized and zoomed, but the offset grows by the image's native
-        /// height. Two 1000-pixel images put the second at y=1000 whatever the panel size.
+        /// Each picture box is panel-sized and zoomed, and the offset grows by the box height, so
+        /// the boxes stack one panel height apart.
         /// </summary>
         private void AddOneImage(int index, VM_AttachmentFile attachmentFile)
         {
@@ -126,22 +126,21 @@ namespace Lorsavio.BaseObjects.BaseControls
             byte[] datas = GetImageContent(attachmentFile);
             if (datas != null)
             {
-                // PDFs show the bundled icon; only its height advances the offset.
+                // PDFs show the bundled icon; the box height advances the offset.
                 if (validExtensions.Contains(attachmentFile.CATEGORY))
                 {
-                    localHeight += Resources.pdf.Height;
+                    localHeight += pic_view.Height;
                     pic_view.Image = Resources.pdf;
                 }
                 else
                 {
-                    using (MemoryStream ms = new MemoryStream(datas))
+                    MemoryStream ms = new MemoryStream(datas);
                     {
                         try
                         {
-                            // The stream is disposed after FromStream, while the Image is still
-                            // kept.
+                            // The stream stays open, as the Image needs it while it is shown.
                             Image img = Image.FromStream(ms);
-                            localHeight += img.Height;
+                            localHeight += pic_view.Height;
                             pic_view.Image = img;
                         }
                         catch
@@ -186,10 +185,20 @@ namespace Lorsavio.BaseObjects.BaseControls
                     // in the system viewer.
                     if (validExtensions.Contains(attachmentFile.CATEGORY))
                     {
-                        // Only the last opened path is kept, so the exit handler deletes the most
-                        // recent file, not necessarily the one its process used.
+                        // The exit handler deletes the file its own process was started with.
                         pdfFilePath = Path.Combine(Path.GetTempPath(), GetPdfFileName(attachmentFile.FILE_NAME));
-                        File.WriteAllBytes(pdfFilePath, GetImageContent(attachmentFile));
+                        try
+                        {
+                            File.WriteAllBytes(pdfFilePath, GetImageContent(attachmentFile));
+                        }
+                        catch (IOException)
+                        {
+                            // A viewer still holding the file keeps it locked; the existing copy is opened.
+                            if (!File.Exists(pdfFilePath))
+                            {
+                                throw;
+                            }
+                        }
                         try
                         {
                             System.Diagnostics.Process proc = Lorsavio.BaseObjects.BaseDialogs.FrmAttachmentViewer.OpenPdf(pdfFilePath);
@@ -199,7 +208,10 @@ namespace Lorsavio.BaseObjects.BaseControls
                                 // process ends; Start may return null when an existing viewer
                                 // handles the file.
                                 proc.EnableRaisingEvents = true;
-                                proc.Exited += new EventHandler(pdfExit);
+                                // The path is captured per process, so each exit deletes its own
+                                // copy (StartInfo.FileName is "xdg-open" on Unix).
+                                string openedPdfPath = pdfFilePath;
+                                proc.Exited += delegate { DeletePdf(openedPdfPath); };
                             }
                         }
                         catch (Exception ex)
@@ -247,13 +259,23 @@ namespace Lorsavio.BaseObjects.BaseControls
         }
 
         /// <summary>
-        /// Runs on the process's thread-pool thread when the viewer exits.
+        /// Runs on the process's thread-pool thread when the viewer exits; a file still in use is
+        /// left behind.
         /// </summary>
-        private void pdfExit(object sender, EventArgs e)
+        private static void DeletePdf(string path)
         {
-            if (File.Exists(pdfFilePath))
+            try
             {
-                File.Delete(pdfFilePath);
+                if (File.Exists(path))
+                {
+                    File.Delete(path);
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
     }

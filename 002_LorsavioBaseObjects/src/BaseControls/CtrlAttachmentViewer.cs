@@ -87,7 +87,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             pic_view.Size = pan_image.ClientSize;
             using (System.IO.Stream s = new MemoryStream(imageBytes))
             {
-                pic_view.Image = System.Drawing.Image.FromStream(s);
+                pic_view.Image = System.Drawing.Image.FromStream(new MemoryStream(imageBytes));
                 s.Close();
             }
             // myImage is a snapshot of what is rendered at the current size, so magnifying and

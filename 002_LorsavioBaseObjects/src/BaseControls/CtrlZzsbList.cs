@@ -359,10 +359,9 @@ namespace Lorsavio.BaseObjects.BaseControls
             DataGridViewRow row = gdv_zzsbList.Rows[e.RowIndex];
             if (this.gdv_zzsbList.Columns[e.ColumnIndex].Name == "col_zy")
             {
-                // The cell value is read through ToString, so a null specialty name on a bound row
-                // throws here. The text is assigned back first so rows outside the two special
-                // cases show the plain name.
-                string val = row.Cells[e.ColumnIndex].Value.ToString();
+                // A null specialty name on a bound row is read as an empty string. The text is
+                // assigned back first so rows outside the two special cases show the plain name.
+                string val = Convert.ToString(row.Cells[e.ColumnIndex].Value);
                 e.Value = val;
 
                 VM_ZzsbInfo vm = row.DataBoundItem as VM_ZzsbInfo;
@@ -399,9 +398,10 @@ namespace Lorsavio.BaseObjects.BaseControls
                 {
                     // Approval and expiry cells are parsed with the current culture and shortened
                     // to the date part, e.g. "2019-03-05 00:00:00" becomes "2019-03-05". A null
-                    // cell value or text that DateTime.Parse cannot read throws while the grid
-                    // paints.
-                    e.Value = DateTime.Parse(row.Cells[e.ColumnIndex].Value.ToString()).ToString("yyyy-MM-dd");
+                    // cell value or text that cannot be parsed is left as it is.
+                    DateTime dt;
+                    if (DateTime.TryParse(Convert.ToString(row.Cells[e.ColumnIndex].Value), out dt))
+                        e.Value = dt.ToString("yyyy-MM-dd");
                 }
             }
         

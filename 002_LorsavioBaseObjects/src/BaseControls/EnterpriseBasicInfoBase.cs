@@ -311,12 +311,12 @@ namespace Lorsavio.BaseObjects.BaseControls
                 return;
             VM_LicFundCompose licem = new VM_LicFundCompose();
             licem.Gd_Fql = textBoxShareholderName.Text.Trim();
-            // SelectedValue is read without a null check. ValidateZjgc only checks the combo
-            // boxes' text, so text that matches no item still reaches this line.
+            // SelectedValue is read without a null check. ValidateZjgc rejects combo box text
+            // that matches no item, so a value is selected when this line is reached.
             licem.Gd_Fqr = Comb_GdFqr.SelectedValue.ToString();
             licem.HOST_COUNTRY = comb_gdszg.SelectedValue.ToString();
             // double.Parse follows the current culture and throws on text that is not a number.
-            // ValidateZjgc parses the same text first, so the exception would be raised there.
+            // ValidateZjgc parses the same text first and rejects text that is not a number.
             licem.COMPOSE_RATIO = double.Parse(textBoxInvestorRatio.Text.Trim());
             qyZzsb.LicFundCompose.Add(licem);
             InitZjpz();       
@@ -348,12 +348,12 @@ namespace Lorsavio.BaseObjects.BaseControls
                 Info.ShowInfo("股东（发起人）不能为空！");
                 return false;
             }
-            if (string.IsNullOrEmpty(Comb_GdFqr.Text.Trim()))
+            if (string.IsNullOrEmpty(Comb_GdFqr.Text.Trim()) || Comb_GdFqr.SelectedValue == null)
             {
                 Info.ShowInfo("股东性质不能为空");
                 return false;
             }
-            if (string.IsNullOrEmpty(comb_gdszg.Text.Trim()))
+            if (string.IsNullOrEmpty(comb_gdszg.Text.Trim()) || comb_gdszg.SelectedValue == null)
             {
                 Info.ShowInfo("股东所在国（地区）不能为空！");
                 return false;
@@ -365,10 +365,10 @@ namespace Lorsavio.BaseObjects.BaseControls
             }
             else
             {
-                double zjzbl = double.Parse(textBoxInvestorRatio.Text.Trim());
+                double zjzbl;
                 // Only ratios above 0 are accepted. There is no upper bound here; the total is
                 // checked against 100 only when saving.
-                if (zjzbl <= 0)
+                if (!double.TryParse(textBoxInvestorRatio.Text.Trim(), out zjzbl) || zjzbl <= 0)
                 {
                     Info.ShowInfo("股东股份所占比例应大于0！");
                     return false;
@@ -542,6 +542,8 @@ namespace Lorsavio.BaseObjects.BaseControls
 
         private void Gdv_GdFqr_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             int row = e.RowIndex;
             int col = e.ColumnIndex;
             DataGridViewCell c = gridShareholders.Rows[row].Cells[col];

@@ -100,6 +100,12 @@ namespace Lorsavio.BaseObjects.BaseControls
             dlg.InitRegInfos(vmRy);
             dlg.LoadData(vmRy);
             dlg.InitFj(AttachmentList, vmRy.Attachments);
+            // In read-only mode the record can be viewed but its save button is disabled, so
+            // nothing reaches the list or the file.
+            if (IsReadOnlyMode)
+            {
+                dlg.DisableAllControl();
+            }
         }
 
         /// <summary>

@@ -152,7 +152,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             // With no resolver, loading never fetches external DTDs or entities.
             doc.XmlResolver = null;
-            doc.LoadXml(filePath);
+            doc.Load(filePath);
 
             System.Collections.Generic.List<AttachType> attachTypeList = getAttachTypeList(doc, txt_zzdl.Text.Trim(), txt_zzlb.Text.Trim(), txt_zzdj.Text.Trim(),txt_sqsx.Text.Trim(),txt_cdmc.Text.Trim());
            
@@ -186,7 +186,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             string filePath = XmlPath;
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.XmlResolver = null;
-            doc.LoadXml(filePath);
+            doc.Load(filePath);
 
             System.Collections.Generic.List<AttachType> attachTypeList = getAttachTypeList(doc, txt_zzdl.Text.Trim(), txt_zzlb.Text.Trim(), txt_zzdj.Text.Trim(), txt_sqsx.Text.Trim(), txt_cdmc.Text.Trim());
 
@@ -252,7 +252,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             string filePath = XmlPath;
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.XmlResolver = null;
-            doc.LoadXml(filePath);
+            doc.Load(filePath);
             // This scans every attachType element in the document, ignoring the filter fields.
             // Names are kept once each, in first-seen order.
             XmlNodeList nodeList = doc.GetElementsByTagName(@"attachType");

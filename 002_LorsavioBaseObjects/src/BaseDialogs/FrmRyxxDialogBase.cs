@@ -71,7 +71,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             {
                 ctrlFjzl1.InitAttachementList(this.AttachManager.ChangedAttachments, attachments);
             };
-            AttachManager.NotifyRyChange(_ryInfo.RETIREMENT, _ryInfo == null ? null : _ryInfo.RegInfos);
+            AttachManager.NotifyRyChange((_ryInfo ?? new VM_RyInfo()).RETIREMENT, _ryInfo == null ? null : _ryInfo.RegInfos);
         }
 
         public void InitPage(QyZzsb qyZzsb)

@@ -186,7 +186,8 @@ namespace Lorsavio.BaseObjects.Containers
 
         private void miWachAttachs_Click(object sender, EventArgs e)
         {
-            MainPanel.ExeCommand("showattachs");
+            if (MainPanel != null)
+                MainPanel.ExeCommand("showattachs");
         }
 
         protected virtual void printToolStripButton_Click(object sender, EventArgs e)

@@ -364,7 +364,8 @@ namespace Lorsavio.BaseObjects.Containers
             // ExtensionInfo can block each other.
             if (file.Exists(a => a.Category == attach.Category
                 && a.ExtensionInfo == attach.ExtensionInfo
-                && a.EntityName != attach.EntityName))
+                && a.EntityName != attach.EntityName
+                && !thisFiles.Contains(a)))
             {
                 // The edit is refused after the dialog returned OK, so the dialog is told to roll
                 // back its changes to the edited file.
@@ -404,13 +405,8 @@ namespace Lorsavio.BaseObjects.Containers
             //作废当前分部工程或单位工程下所有附件
             if (trvCswjs.Nodes.Count == 0)
             {
-                for (int i = 0; i < dgvAttach.Rows.Count; i++)
-                {
-                    dgvAttach.Rows[i].Cells[0].Selected = true;
-                    dgvAttach.Rows.RemoveAt(i);
-                }
+                _adapterAttach.Clear();
                 pbxAttach.Clear();
-                dgvAttach.Rows.RemoveAt(dgvAttach.CurrentRow.Index);
 
             }
         }

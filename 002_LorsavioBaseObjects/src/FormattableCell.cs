@@ -34,13 +34,13 @@ namespace Lorsavio.BaseObjects
             if (!string.IsNullOrEmpty(this.FormatString) && o != null)
             {
                 DateTime dt;
-                if (DateTime.TryParse(o.ToString(), out dt))
+                decimal dc;
+                if (!decimal.TryParse(o.ToString(), out dc) && DateTime.TryParse(o.ToString(), out dt))
                 {
                     // A date string is formatted as a date; the number check below then sees the
                     // new text.
                     o = Convert.ToDateTime(o).ToString(FormatString);
                 }
-                decimal dc;
                 // Only text still parsing as a number after the date step is reformatted, as a
                 // double.
                 if (decimal.TryParse(o.ToString(), out dc))

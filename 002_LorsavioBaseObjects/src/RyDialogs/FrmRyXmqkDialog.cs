@@ -24,6 +24,15 @@ namespace Lorsavio.BaseObjects.RyDialogs
             InitializeComponent();
             _scaleDict = scaleDict;
             _projectType = projectType;
+            if (!string.IsNullOrEmpty(_scaleDict))
+            {
+                this.extendComboBox1.DictType = _scaleDict;
+            }
+
+            if (!string.IsNullOrEmpty(_projectType))
+            {
+                this.categoryComboBox4.DictType = _projectType;
+            }
             this.Init(this, new VM_RyXmyj(), button1);
         }
         public FrmRyXmqkDialog()

@@ -26,9 +26,12 @@ namespace ClassEx
 
         public static void Bind(ref string value, ComboBox cbo)
         {
-            // SelectedItem as string gives null when the item is not a string. This is not
-            // symmetric with setting SelectedValue.
-            value = cbo.SelectedItem as string;
+            // With a value member the bound value is read from SelectedValue, matching the setter;
+            // otherwise the selected item is used when it is a string.
+            if (!string.IsNullOrEmpty(cbo.ValueMember) && cbo.SelectedValue != null)
+                value = cbo.SelectedValue.ToString();
+            else
+                value = cbo.SelectedItem as string;
         }
         #endregion
 

@@ -29,9 +29,9 @@ namespace ClassEx.Entity
         {
             SimpleLogic msgChain = new SimpleLogic();
             msgChain.Assume(value != null, "要验证的对象为空");
-            // Non-value types, including strings, fail here, and the length checks below run only
-            // for value types.
-            msgChain.Assume(value is ValueType, "不能对引用类型进行长度判断");
+            // Reference types other than strings fail here, and the length checks below run only
+            // for value types and strings.
+            msgChain.Assume(value is ValueType || value is string, "不能对引用类型进行长度判断");
 
             // Lengths are measured on ToString() of the value, e.g. 12345 gives 5, which fails
             // when the maximum is 4.

@@ -88,9 +88,8 @@ namespace ClassEx.Entity
         /// <returns></returns>
         private bool IsPostCode(string input)
         {
-            // Not anchored, so any six-digit run starting 1-9 and not followed by a digit passes,
-            // even inside longer text such as "a100000".
-            var rg = new Regex(@"[1-9]\d{5}(?!\d)");
+            // Exactly six digits, the first between 1 and 9.
+            var rg = new Regex(@"^[1-9]\d{5}$");
             return rg.IsMatch(input);
         }
 
@@ -101,8 +100,8 @@ namespace ClassEx.Entity
         /// <returns></returns>
         private bool IsUrl(string input)
         {
-            // Not anchored and the scheme is optional, so any text containing "x.y" matches.
-            var rg = new Regex(@"([\w-]+://)?([\w-]+\.)+[\w-]+(/[\w- ./?%&=]*)?");
+            // The whole input must be an address; the scheme and port are optional.
+            var rg = new Regex(@"^([\w-]+://)?([\w-]+\.)+[\w-]+(:\d+)?(/[\w- ./?%&=#+~:;,@!*'()]*)?$");
             return rg.IsMatch(input);
         }
 

@@ -12,7 +12,8 @@ namespace ClassEx
         /// </summary>
         static string WarpMsg(string msg, params object[] args)
         {
-            msg = string.Format(msg, args);
+            if (args != null && args.Length > 0)
+                msg = string.Format(msg, args);
             return DateTime.Now + "\t" + msg;
         }
 

@@ -9,13 +9,17 @@ namespace ClassEx
     public class Logic : LogicBase
     {
         /// <summary>
-        /// ErrorMsg re-runs every cached step through IsPass, so reading it repeats all side
-        /// effects of Action and Try steps.
+        /// ErrorMsg returns the message from the last IsPass evaluation; if none has run yet it
+        /// evaluates the cached steps once through IsPass.
         /// </summary>
         public override string ErrorMsg
         {
             get
             {
+                if (_errorMsg != null)
+                {
+                    return _errorMsg;
+                }
                 if (IsPass)
                 {
                     return String.Empty;
@@ -173,6 +177,7 @@ namespace ClassEx
         {
             base.Reset();
             _cache.Clear();
+            _errorMsg = null;
         }
 
         /// <summary>
@@ -193,6 +198,7 @@ namespace ClassEx
                     }
                 }
 
+                ErrorMsg = String.Empty;
                 return true;
             }
         }

@@ -233,10 +233,10 @@ namespace ClassEx
                 // parenthesis.
                 return Regex.Match(right.Trim(), @"(?<=^\$\s*" + opr + @"\s*\()[^\)\(]+").Value;
             }
-            else if (right.ToLower().StartsWith("not"))
+            else if (right.StartsWith("not(", StringComparison.OrdinalIgnoreCase))
             {
                 opr = "not";
-                return Regex.Match(right.Trim(), @"(?<=^not\()[^\)\(]+").Value;
+                return Regex.Match(right.Trim(), @"(?<=^not\()[^\)\(]+", RegexOptions.IgnoreCase).Value;
             }
 
 

@@ -26,7 +26,20 @@ namespace ClassEx.Process
                if (process.Id != instance.Id)
                {
                    // Reading MainModule for a process of another user or bitness can throw.
-                   if (assembly.Location.Replace("/", "\\\\") == process.MainModule.FileName)
+                   string fileName;
+                   try
+                   {
+                       fileName = process.MainModule.FileName;
+                   }
+                   catch (System.ComponentModel.Win32Exception)
+                   {
+                       continue;
+                   }
+                   catch (InvalidOperationException)
+                   {
+                       continue;
+                   }
+                   if (assembly.Location.Replace("/", "\\\\") == fileName)
                    {
                        return true;
                    }

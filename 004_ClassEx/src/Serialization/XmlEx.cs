@@ -73,9 +73,9 @@ namespace ClassEx.Serialization
             }
             catch (Exception exp)
             {
-                // On failure the error message is returned as the stream content, so callers
-                // cannot tell output from error by the return value.
-                return new MemoryStream(System.Text.Encoding.Default.GetBytes(exp.Message));
+                // On failure the exception is passed on to the caller, so an error is never
+                // mistaken for transformed output.
+                throw new XsltException(exp.Message, exp);
             }
 
         }

@@ -14,9 +14,9 @@ namespace ClassEx.WinFormControl
         public const int Tab = 9;
         public const int CapsLock = 20;
         /// <summary>
-        /// This value is 10.
+        /// This value is 16.
         /// </summary>
-        public const int Shift = 10;
+        public const int Shift = 16;
         public const int Ctrl = 17;
         public const int Space = 32;
         public const int Back = 8;
@@ -28,10 +28,10 @@ namespace ClassEx.WinFormControl
         public const int Delete = 46;
         public const int Dir_Left = 37;
         /// <summary>
-        /// Right holds 38 and Up holds 39.
+        /// Right holds 39 and Up holds 38.
         /// </summary>
-        public const int Dir_Right = 38;
-        public const int Dir_Up = 39;
+        public const int Dir_Right = 39;
+        public const int Dir_Up = 38;
         public const int Dir_Dowm = 40;
         public const int Ctrl_Z = 26;
         public const int Ctrl_X = 24;

@@ -59,9 +59,8 @@ namespace ClassEx.WinFormControl
         /// </summary>
         public void Dispose()
         {
-           // This destroys the window handle itself rather than only releasing the subclassing
-           // hook.
-           this.DestroyHandle();          
+           // This only releases the subclassing hook and leaves the control's window handle intact.
+           this.ReleaseHandle();          
         }
     }
 }

@@ -295,6 +295,7 @@ namespace ClassEx.WinFormControl
             }
             _dataSource.Add(obj);
             Bind();
+            SetSelectedIndex(_selectedIndex);
         }
 
         /// <summary>
@@ -316,6 +317,7 @@ namespace ClassEx.WinFormControl
             {//如果是最后一项，需要将选中项索引减1
                 _selectedIndex = _dataSource.Count - 1;
             }
+            SetSelectedIndex(_selectedIndex);
         }
 
         // 初始化Dgv采用的Css(Ui)

@@ -417,6 +417,7 @@ namespace ClassEx.WinFormControl
                    break;
                case "ComboBox":
                    column = new DataGridViewComboBoxColumn();
+                   column.DataPropertyName = RefProperty;
                    break;
                case "Link":
                    column = new DataGridViewLinkColumn();
@@ -432,6 +433,7 @@ namespace ClassEx.WinFormControl
                    break;
                case "CheckBox":
                    column = new DataGridViewCheckBoxColumn();
+                   column.DataPropertyName = RefProperty;
                    break;
                case "AutoFill":
                    // Returns at once, so HeadText, Width, Name and the other settings below are

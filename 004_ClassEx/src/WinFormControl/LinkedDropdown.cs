@@ -12,9 +12,9 @@ namespace ClassEx.WinFormControl
         public LinkedDropdown(ComboBox comboBox)
         {
             _comboBox = comboBox;
-            // SendMessage must be set before the first selection change or the handler throws.
+            // Selection changes are not forwarded until SendMessage is set.
             _comboBox.SelectedIndexChanged += (o, e)
-                        => SendMessage(_comboBox.SelectedValue);
+                        => { if (SendMessage != null) SendMessage(_comboBox.SelectedValue); };
         }
 
         private MessageHandler _receiveMessage;
@@ -26,7 +26,7 @@ namespace ClassEx.WinFormControl
                 _receiveMessage(infomations);
                 return;
             }
-            if (infomations == null || infomations.Length == 0)
+            if (infomations == null || infomations.Length == 0 || infomations[0] == null)
             {
                 _comboBox.SelectedIndex = -1;
                 return;

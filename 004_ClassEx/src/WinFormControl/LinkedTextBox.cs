@@ -10,8 +10,8 @@ namespace ClassEx.WinFormControl
         public LinkedTextBox(TextBox textBox)
         {
             _textBox = textBox;
-            // Every text change calls SendMessage, which throws if it has not been set yet.
-            _textBox.TextChanged += (o, e) => SendMessage(textBox.Text);
+            // Every text change calls SendMessage, if it has been set.
+            _textBox.TextChanged += (o, e) => SendMessage?.Invoke(textBox.Text);
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace ClassEx.WinFormControl
         /// </summary>
         public void ReceiveMessage(params object[] infomations)
         {
-            if (infomations == null || infomations.Length == 0)
+            if (infomations == null || infomations.Length == 0 || infomations[0] == null)
             {
                 _textBox.Clear();
                 return;

@@ -26,13 +26,13 @@ namespace ClassEx.WinFormControl
         public T Value => _value;
 
         /// <summary>
-        /// Needs at least three elements even though only the first is used; a failed cast sets
+        /// Needs at least one element; a failed cast sets
         /// parseResult to false and returns null.
         /// </summary>
         public new Msg<T> TryParse(object[] objects, out bool parseResult)
         {
             parseResult = false;
-            if (objects == null || objects.Length < 3)
+            if (objects == null || objects.Length < 1)
             {
                 return null;
             }
@@ -64,12 +64,12 @@ namespace ClassEx.WinFormControl
         public T2 Value2 => _value2;
 
         /// <summary>
-        /// Needs at least three elements even though only two are used.
+        /// Needs at least two elements.
         /// </summary>
         public new Msg<T1, T2> TryParse(object[] objects, out bool parseResult)
         {
             parseResult = false;
-            if (objects == null || objects.Length < 3)
+            if (objects == null || objects.Length < 2)
             {
                 return null;
             }

@@ -173,10 +173,11 @@ namespace ClassEx.WinFormFrame
                     // One missing control drops the whole mapping, not just that pair.
                     return new BindingConfig();
                 }
+                result[0].Tag = prop;
                 ctrls.Add(result[0]);
             }
-            // The property names from the string are not used from here on; the private overload
-            // reads each control's Tag instead.
+            // The property names from the string are stored in each control's Tag, which the
+            // private overload reads.
             return Resolve(control, ctrls, type);
         }
     }

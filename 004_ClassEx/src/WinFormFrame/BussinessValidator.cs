@@ -163,9 +163,9 @@ namespace ClassEx.WinFormFrame
 
         private bool IsPostCode(string input)
         {
-            // This pattern is not anchored, so any text that holds six digits starting 1 to 9, not
-            // followed by another digit, passes. For example "abc100000" matches.
-            return Regex.IsMatch(input, @"[1-9]\d{5}(?!\d)");
+            // Accepts exactly six digits, the first from 1 to 9. For example "100000" matches and
+            // "abc100000" does not.
+            return Regex.IsMatch(input, @"^[1-9]\d{5}$");
         }
 
         private bool IsUrl(string input)

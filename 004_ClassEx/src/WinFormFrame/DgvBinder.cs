@@ -75,15 +75,14 @@ namespace ClassEx.WinFormFrame
                 RecevieDataFromDlg(dlg);
                 return;
             }
-            // In edit mode, uniqueness is checked against every row except the one being edited,
-            // and the result is not added, because the edited object is already in the list. In
-            // add mode, or without ICheckUniq, the result is always appended without any
-            // uniqueness check.
-            if ((_datas.Count != 0 && result is ICheckUniq) && _actionFlag == GvAction.Edit)//查询并修改
+            // In edit mode, an ICheckUniq result is checked against every row except the one being
+            // edited, and the result is not added, because the edited object is already in the list.
+            // In add mode the result is always appended without any uniqueness check.
+            if (_actionFlag == GvAction.Edit)//查询并修改
             {
                 for (int i = 0; i < _datas.Count; i++)
                 {
-                    if (_editIndex == i)
+                    if (_editIndex == i || !(result is ICheckUniq))
                     {
                         continue;
                     }

@@ -223,23 +223,27 @@ namespace ClassEx.WinFormFrame
         /// <returns></returns>
         private static EntityPostHandler GetAction(Form frm, Control owner, object data, PopUpAction popUpAction)
         {
-            // The list is changed here, before the dialog is shown, so Add or Delete takes effect
-            // even if the dialog is cancelled.
+            // The list is changed in the returned handler, which PopUp runs only when the dialog
+            // ends with OK.
             var binder = GetCache(owner);
             switch (popUpAction)
             {
                 case PopUpAction.ForAdd:
-                    if (CheckList(binder))
+                    return o =>
                     {
-                        ((System.Collections.IList)binder).Add(data);
-                    }
-                    break;
+                        if (CheckList(binder))
+                        {
+                            ((System.Collections.IList)binder).Add(data);
+                        }
+                    };
                 case PopUpAction.ForDelete:
-                    if (CheckList(binder))
+                    return o =>
                     {
-                        ((System.Collections.IList)binder).Remove(data);
-                    }
-                    break;
+                        if (CheckList(binder))
+                        {
+                            ((System.Collections.IList)binder).Remove(data);
+                        }
+                    };
                 case PopUpAction.ForEdit:
                 default:
                     // Edit gives a no-op handler; data is edited in place, so there is nothing to
@@ -247,7 +251,7 @@ namespace ClassEx.WinFormFrame
                     return o => { };
             }
 
-            // Add and Delete return null, so PopUp with these options never shows the dialog.
+            // Every option returns a handler, so this is not reached.
             return null;
         }
 

@@ -95,9 +95,13 @@ namespace ClassEx.WinFormFrame
                 }
                 else
                 {
-                    // Returns the result of the first container found, even null, so later
-                    // siblings are never searched.
-                    return FindControlByType(control, contrlType);
+                    // Returns the result of the first container that holds a match; otherwise
+                    // later siblings are searched.
+                    Control found = FindControlByType(control, contrlType);
+                    if (found != null)
+                    {
+                        return found;
+                    }
                 }
             }
             return null;
@@ -203,7 +207,7 @@ namespace ClassEx.WinFormFrame
         {
             if (ctrl is ComboBox)
             {
-                (ctrl as ComboBox).SelectedIndex = 0;
+                (ctrl as ComboBox).SelectedIndex = (ctrl as ComboBox).Items.Count > 0 ? 0 : -1;
             }
             else if (ctrl is DateTimePicker)
             {

@@ -102,11 +102,12 @@ namespace ClassEx.WinFormFrame
         object _bindData;
 
         /// <summary>
-        /// This overload stores only the data object, so Validate returns empty unless
-        /// _bindedControls is set elsewhere.
+        /// This overload binds the tagged leaf controls under the target control, found the same
+        /// way as by the other FormResolver classes.
         /// </summary>
         public InputLengthValidator(Control targetContrl,object obj)
         {
+            if (targetContrl != null) { _bindedControls = FindBindedControls(targetContrl); }
             _bindData = obj;
         }
         

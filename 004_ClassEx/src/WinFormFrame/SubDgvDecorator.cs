@@ -152,11 +152,14 @@ namespace ClassEx.WinFormFrame
             else if (_dgv.Columns[colIndex] is DataGridViewButtonColumn)
                 colType = ((DataGridViewButtonColumn)_dgv.Columns[colIndex]).Text;
 
-            // Only a link or button column whose Text is "删除" deletes. The grid is not rebound
-            // here.
+            // Only a link or button column whose Text is "删除" deletes. The grid is rebound
+            // after the removal.
             if (colType == "删除")
                 if (Info.ShowQuesstion("确认删除？") == DialogResult.Yes)
+                {
                     _dgvDataSource.RemoveAt(rowIndex);
+                    FreshDgv();
+                }
         }
         #endregion
         #endregion

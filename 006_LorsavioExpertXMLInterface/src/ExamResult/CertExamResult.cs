@@ -104,15 +104,15 @@ namespace Lorsavio.ExpertXMLInterface.ExamResult
             }
         }
         /// <summary>
-        /// Pairs categories by position; the count check runs before the null test.
+        /// Pairs categories by position; the count check runs after the null test.
         /// </summary>
         public void CopyDef(CertExamResult certExamResult)
         {
             this.CertExamResultDef = certExamResult.CertExamResultDef;
-            if (certExamResult.ExamCategories.Count != this.ExamCategories.Count)
-                throw new IndexOutOfRangeException("数量不等");
             if (this.ExamCategories != null)
             {
+                if (certExamResult.ExamCategories == null || certExamResult.ExamCategories.Count != this.ExamCategories.Count)
+                    throw new IndexOutOfRangeException("数量不等");
                 for (int i = 0; i < this.ExamCategories.Count; i++)
                 {
                     this.ExamCategories[i].CopyDef(certExamResult.ExamCategories[i]);

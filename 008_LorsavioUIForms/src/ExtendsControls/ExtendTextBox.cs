@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.Globalization;
 using ClassEx.WinFormFrame;
 
 namespace Lorsavio.UI.Forms.ExtendsControls
@@ -117,8 +118,8 @@ namespace Lorsavio.UI.Forms.ExtendsControls
             }
             else if (this.DataType == ExtendDataType.NaturalType)
             {
-                long number = long.Parse(this.Text);
-                number.ToString();
+                long number;
+                long.TryParse(this.Text, out number);
             }
             else if (this.DataType == ExtendDataType.NumberType)
             {
@@ -128,9 +129,10 @@ namespace Lorsavio.UI.Forms.ExtendsControls
             }
             else if (this.DataType == ExtendDataType.ZipCode)
             {
-                long number = long.Parse(this.Text);
+                long number;
                 // "123" becomes "000123"; PadLeft never shortens a longer value.
-                this.Text =number.ToString().PadLeft(6, '0');
+                if (long.TryParse(this.Text, out number))
+                    this.Text =number.ToString().PadLeft(6, '0');
 
             }
             else if (this.dataType == ExtendDataType.ProjectCodeType)
@@ -331,8 +333,8 @@ namespace Lorsavio.UI.Forms.ExtendsControls
             else if (dataType == ExtendDataType.ProjectCodeType)
             {
                 long value = 0;
-                // long.TryParse also accepts a leading sign and surrounding white space.
-                bool ischg = long.TryParse(clipStr, out value);
+                // Checks the text the paste would produce, which must hold digits only.
+                bool ischg = long.TryParse(ExtendMatch.Combine(this.Text, this.SelectionStart, this.SelectionLength, clipStr), NumberStyles.None, CultureInfo.InvariantCulture, out value);
                 if (ischg)
                 {
                     base.WndProc(ref m);

@@ -153,9 +153,9 @@ namespace TypeConvertDemo
                     // 有小数点
                     int differLength = totleLength - index - 1;
                     // Counts the digits already after the point. For example, with Precision 2,
-                    // "3.14" is full, so a further digit is dropped even if the caret sits before
-                    // the point.
-                    if (differLength >= this.Precision)
+                    // "3.14" is full, so a further digit typed after the point is dropped unless
+                    // it replaces a selection.
+                    if (differLength >= this.Precision && this.SelectionStart > index && this.SelectionLength == 0)
                     {
                         // 当前位置已满
                         return;
@@ -380,10 +380,11 @@ namespace TypeConvertDemo
             // 不包含其他字符以及可以成为数字>>是
             if (!clipStr.IsNumberContainChar() && ExtendMatch.Combine(this.Text, this.SelectionStart, this.SelectionLength, clipStr).IsNumberType())
             {
-                // The length is worked out as if the clipboard text were appended at the end,
-                // whatever the caret position.
-                int totleLength = clipStr.Length + this.Text.Length;
-                clipStr = this.Text + clipStr;
+                // The length is worked out on the text as it will be after the paste at the
+                // caret position.
+                int maxLength = this.MaxLength;
+                clipStr = ExtendMatch.Combine(this.Text, this.SelectionStart, this.SelectionLength, clipStr);
+                int totleLength = clipStr.Length;
                 int index = clipStr.LastIndexOf(".");
                 if (index != -1)
                 {
@@ -394,9 +395,9 @@ namespace TypeConvertDemo
                     {
                         // Sets MaxLength so that the base paste truncates the overflow of
                         // decimals. Example: text "1", paste ".2345", Precision 2: total 6, point
-                        // at 1, 4 decimals, overflow 2, so len is 6 - 2 - 1 = 3.
+                        // at 1, 4 decimals, overflow 2, so len is 6 - 2 = 4.
                         int overLength = differLength - Precision;
-                        int len = totleLength - overLength - this.Text.Length;
+                        int len = totleLength - overLength;
                         if (len < 0)
                         {
                             len = totleLength - overLength;
@@ -408,6 +409,7 @@ namespace TypeConvertDemo
 
                 // The base paste runs only when the combined text would parse as a number.
                 base.WndProc(ref m);
+                this.MaxLength = maxLength;
             }
 
             // 设置不能粘贴

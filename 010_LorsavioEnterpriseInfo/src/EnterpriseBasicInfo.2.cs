@@ -387,8 +387,8 @@ namespace Lorsavio.EnterpriseInfo
                 return false;
             }
             // Ratios must be strictly positive; zero and negative values are rejected.
-            double RATIO = double.Parse(this.InvestmentRatioTextBox.Text.Trim());
-            if (RATIO <= 0)
+            double RATIO;
+            if (!double.TryParse(this.InvestmentRatioTextBox.Text.Trim(), out RATIO) || RATIO <= 0)
             {
                 Info.ShowInfo("股东股份所占比例应大于0！");
                 return false;
@@ -529,6 +529,8 @@ namespace Lorsavio.EnterpriseInfo
         }
         private void Gdv_GdFqr_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             // Only cells in the column headed 操作 delete a row, and the row index is taken from the
             // click.
             if (ShareholderDataGridView.Columns[e.ColumnIndex].HeaderText != "操作")
@@ -549,6 +551,8 @@ namespace Lorsavio.EnterpriseInfo
 
         private void Gdv_GdFqr_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             int i = e.RowIndex;
             int j = e.ColumnIndex;
             DataGridViewCell cell = this.ShareholderDataGridView.Rows[i].Cells[j];

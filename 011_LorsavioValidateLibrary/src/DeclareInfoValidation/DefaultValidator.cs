@@ -60,8 +60,8 @@ namespace Lorsavio.ValidateLibrary.DeclareInfoValidation
             }
             
 
-            // With no matching validator parentMessage stays null, and the property walk below
-            // then calls AppendFaildMsg on null, which throws for any object that has properties.
+            // With no matching validator a plain header naming the type is created before the
+            // property walk below, so nested failures still have a parent.
             if (null != mainValidator)
             {
                 parentMessage = mainValidator.Verify(obj);
@@ -100,6 +100,11 @@ namespace Lorsavio.ValidateLibrary.DeclareInfoValidation
                     new VerifyMessage(string.Format("验证类型'{0}'", ((ClassInfoAttribute)obj.GetType().GetCustomAttributes(typeof(ClassInfoAttribute), false)[0]).Desc));
             }
 
+
+            if (null == parentMessage)
+            {
+                parentMessage = new VerifyMessage(string.Format("验证类型'{0}'", obj.GetType().FullName));
+            }
 
             PropertyInfo[] props = obj.GetType().GetProperties();
             foreach (PropertyInfo prop in props)

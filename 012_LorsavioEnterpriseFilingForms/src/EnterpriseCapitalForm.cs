@@ -2271,11 +2271,13 @@ components.Dispose();
   /// </summary>
   private void RegCacluation() {
     EventHandler handler1 = delegate(object o, EventArgs e) {
-      if (!String.IsNullOrEmpty(txt_zcze.Text) && !String.IsNullOrEmpty(txt_fzze.Text) && txt_zcze.Text != "0") {
+      decimal zcze, fzze;
+      // A lone "-" (the money boxes accept a leading minus) is not a number yet and is skipped.
+      if (decimal.TryParse(txt_zcze.Text, out zcze) && decimal.TryParse(txt_fzze.Text, out fzze) && zcze != 0) {
         // Net assets = total assets - total debt, e.g. 500 - 200 = 300. The debt ratio is 200 /
-        // 500 * 100 = 40.00. Nothing is calculated while total assets is empty or exactly "0".
-        txt_jzc.Text = (decimal.Parse(txt_zcze.Text) - decimal.Parse(txt_fzze.Text)).ToString("");
-        txt_zcfzl.Text = (decimal.Parse(txt_fzze.Text) / decimal.Parse(txt_zcze.Text) * 100).ToString("f2");
+        // 500 * 100 = 40.00. Nothing is calculated while total assets is empty or zero.
+        txt_jzc.Text = (zcze - fzze).ToString("");
+        txt_zcfzl.Text = (fzze / zcze * 100).ToString("f2");
       }
     };
     // Both inputs share the handler, so editing either one refreshes net assets and the debt
@@ -2299,8 +2301,9 @@ components.Dispose();
         }
       }
       // Return on capital = net profit / paid-in capital * 100, e.g. 90 / 1000 * 100 = 9.00. It is
-      // skipped while paid-in capital is empty or exactly "0".
-      if (txtSszb.Text != string.Empty && txtSszb.Text != "0" && txt_jlr.Text != string.Empty) {
+      // skipped while paid-in capital is empty or zero.
+      decimal sszb;
+      if (decimal.TryParse(txtSszb.Text, out sszb) && sszb != 0 && txt_jlr.Text != string.Empty) {
               txt_zbsyl.Text = (decimal.Parse(txt_jlr.Text) / decimal.Parse(txtSszb.Text) * 100).ToString("f2");
           }
     };

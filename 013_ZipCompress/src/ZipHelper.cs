@@ -20,13 +20,15 @@ namespace ZipCompress
         {
             // Opens the archive, queues every file in one update and writes them in a single
             // commit.
+            ZipFile zipFile = null;
+            bool created = false;
             try
             {
-                ZipFile zipFile = null;
 
                 //如果指定的Zip包文件不存在，则创建新的zip压缩包。
                 if (!File.Exists(zipFileName))
                 {
+                    created = true;
                     zipFile = ZipFile.Create(zipFileName);
                 }
                 else
@@ -51,10 +53,17 @@ namespace ZipCompress
             }
             catch (Exception ex)
             {
+                if (zipFile != null)
+                {
+                    zipFile.Close();
+                }
                 //zip包无法使用，则删除该zip包
-                File.Delete(zipFileName);
-                // The whole archive is deleted on any failure, including one that existed before
-                // with other entries.
+                if (created)
+                {
+                    File.Delete(zipFileName);
+                }
+                // Only an archive created by this call is deleted on failure; one that existed
+                // before keeps its entries.
                 throw ex;
             }
         }
@@ -65,9 +74,9 @@ namespace ZipCompress
         /// <param name="zipFileName">Zip包名称</param>
         public static void AddFileToZip(SourceFile sourceFile, string zipFileName)
         {
+            ZipFile zipFile = null;
             try
             {
-                ZipFile zipFile = null;
 
                 //如果指定的Zip包文件不存在，则创建新的zip压缩包。
                 if (!File.Exists(zipFileName))
@@ -91,6 +100,10 @@ namespace ZipCompress
             }
             catch (Exception er)
             {
+                if (zipFile != null)
+                {
+                    zipFile.Close();
+                }
                 throw er;
             }
         }

@@ -744,7 +744,12 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                 Info.ShowInfo("股东股份不能为空");
                 return false;
             }
-            decimal zjzbl = decimal.Parse(txt_zjzbl.Text.Trim());
+            decimal zjzbl;
+            if (!decimal.TryParse(txt_zjzbl.Text.Trim(), out zjzbl))
+            {
+                Info.ShowInfo("股东股份必须为数字");
+                return false;
+            }
             return true;
 
         }
@@ -836,6 +841,8 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
         {
             int rowIndex = e.RowIndex;
             int colIndex = e.ColumnIndex;
+            if (rowIndex < 0 || colIndex < 0)
+                return;
 
             // Columns 1 and 2 store dictionary values. Only the displayed text is swapped for the
             // dictionary name, so the bound data keeps the values.

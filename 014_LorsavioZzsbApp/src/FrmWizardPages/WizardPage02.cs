@@ -527,23 +527,25 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                 return;
             }
 
-            if (string.IsNullOrEmpty(this.cmb_fzjg.SelectedValue.ToString()))
+            if (this.cmb_fzjg.SelectedValue == null || string.IsNullOrEmpty(this.cmb_fzjg.SelectedValue.ToString()))
             {
                 Info.ShowInfo("请选择发证机关！");
                 this.cmb_fzjg.Focus();
                 return;
             }
 
-            // int.Parse throws on empty or non-numeric text, so these fields must hold digits; the
-            // limit of two characters keeps the count at 99 or less.
-            if (int.Parse(this.txt_zbs.Text) <= 0)
+            // Empty or non-numeric text is reported like a zero count; the limit of two characters
+            // keeps the count at 99 or less.
+            int zbsCount;
+            int fbsCount;
+            if (!int.TryParse(this.txt_zbs.Text, out zbsCount) || zbsCount <= 0)
             {
                 Info.ShowInfo("证书正本数必须大于等于一本！");
                 this.txt_zbs.Focus();
                 return;
             }
 
-            if (int.Parse(this.txt_fbs.Text) <= 0)
+            if (!int.TryParse(this.txt_fbs.Text, out fbsCount) || fbsCount <= 0)
             {
                 Info.ShowInfo("证书副本数必须大于等于一本！");
                 this.txt_fbs.Focus();
@@ -567,16 +569,19 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                 {
                     
                     // Same type, series and category as an existing entry is rejected before the
-                    // grade-based check below.
-                    if (vmZzsb.ZZLB_CODE == ctrlZz.Value.ZZLB_CODE && vmZzsb.ZZXL_CODE == ctrlZz.Value.ZZXL_CODE && vmZzsb.ZZDL_CODE == ctrlZz.Value.ZZDL_CODE)
+                    // grade-based check below, except for the two sub-item types handled there.
+                    if (vmZzsb.ZZLB_CODE == ctrlZz.Value.ZZLB_CODE && vmZzsb.ZZXL_CODE == ctrlZz.Value.ZZXL_CODE && vmZzsb.ZZDL_CODE == ctrlZz.Value.ZZDL_CODE
+                        && vmZzsb.ZZLB_CODE != "10152001" && vmZzsb.ZZLB_CODE != "11402018")
                     {
                         Info.ShowInfo("已有该类型资质，不能再添加");
                         return;
                     }
 
                     // Same type, series and grade counts as a duplicate, except for the two types
-                    // below, where differing sub-items may coexist.
-                    if (vmZzsb.ZZLB_CODE == ctrlZz.Value.ZZLB_CODE && vmZzsb.ZZXL_CODE == ctrlZz.Value.ZZXL_CODE && vmZzsb.ZZDJ_CODE == ctrlZz.Value.ZZDJ_CODE)
+                    // below, where differing sub-items may coexist; for those the sub-items are
+                    // compared whatever the grade, so one sub-item cannot be held at two grades.
+                    if (vmZzsb.ZZLB_CODE == ctrlZz.Value.ZZLB_CODE && vmZzsb.ZZXL_CODE == ctrlZz.Value.ZZXL_CODE
+                        && (vmZzsb.ZZDJ_CODE == ctrlZz.Value.ZZDJ_CODE || vmZzsb.ZZLB_CODE == "10152001" || vmZzsb.ZZLB_CODE == "11402018"))
                     {
                         if (vmZzsb.ZZLB_CODE != "10152001" && vmZzsb.ZZLB_CODE != "11402018")
                         {

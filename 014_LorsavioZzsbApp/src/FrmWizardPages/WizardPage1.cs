@@ -133,7 +133,14 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
         private void extendCheckBox1_CheckedChanged(object sender, EventArgs e)
         {
             bool isCheck = this.extendCheckBox1.Checked;
-            ButtonStateNext |= WizardButtonState.Enabled;
+            if (this.extendCheckBox2.Checked)
+            {
+                ButtonStateNext |= WizardButtonState.Enabled;
+            }
+            else
+            {
+                ButtonStateNext &= ~WizardButtonState.Enabled;
+            }
             this.ParentWizardForm.UpdateWizardForm(this);
         }
 

@@ -70,12 +70,14 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                 extLblZzlx.Visible = true;
                 categoryComboBoxZzlx.Visible = true;
                 DictItemCollection dic = DictService.CertType.Items.FindItemsByValues(new List<string>() { "4", "2" });
+                categoryComboBoxZzlx.DisplayMember = "Name";
                 categoryComboBoxZzlx.DataSource = dic.ToBindingList();
             }
             else
             {
                 extLblZzlx.Visible = false;
                 categoryComboBoxZzlx.Visible = false;
+                categoryComboBoxZzlx.DataSource = null;
                 categoryComboBoxZzlx.Items.Clear();
             }
             ctrl_zzsbList.InitPage(qyZzsb.Zzdl, false);
@@ -140,10 +142,9 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                     // Sub-items are counted only from rows with these two grade codes, split on
                     // the full-width comma and de-duplicated; with fewer than three distinct names
                     // the add is refused.
-                    if (info.ZZDJ_CODE == "0186" || info.ZZDJ_CODE == "0188")
+                    if ((info.ZZDJ_CODE == "0186" || info.ZZDJ_CODE == "0188") && !string.IsNullOrEmpty(info.ZZLB_SUB))
                     {
-                        // Split returns one empty string for an empty value, which is then counted
-                        // as one distinct item.
+                        // Rows without sub-item text are skipped, so nothing empty is counted.
                         string[] vs = info.ZZLB_SUB.Split('，');
                         foreach (string str in vs)
                         {
@@ -179,8 +180,8 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                     int num = 0;
                     // The loop counts every piece into num but adds only unseen ones, so the two
                     // differ exactly when this row's sub-items repeat a name; zzsbInfo2 is null
-                    // when no matching row has sub-items, and Split on null throws here.
-                    for (int i = 0; i < zzsbInfo2.ZZLB_SUB.Split('，').Count(); i++)
+                    // when no matching row has sub-items, and the loop is then skipped.
+                    for (int i = 0; zzsbInfo2 != null && i < zzsbInfo2.ZZLB_SUB.Split('，').Count(); i++)
                     {
                         num++;
                         if (all_zzlb_sub.TrueForAll(ex => ex != zzsbInfo2.ZZLB_SUB.Split('，')[i]))

@@ -155,6 +155,9 @@ namespace Lorsavio.ZzsbModel
                                 case "工程勘察专业类":
                                     zzlbName = "专业资质";
                                     break;
+                                case "海洋工程勘察":
+                                    zzlbName = "海洋资质";
+                                    break;
                                 default:
                                     zzlbName = "劳务资质";
                                     break;
@@ -376,9 +379,8 @@ namespace Lorsavio.ZzsbModel
                                 case "工程勘察专业类":
                                     zzlbName = "专业资质";
                                     break;
-                                // This branch is extra compared with GetAttachsNew. There the same
-                                // series falls to "劳务资质", so the two methods can resolve different
-                                // XML items.
+                                // GetAttachsNew maps this series the same way, so both methods
+                                // resolve the same XML item.
                                 case "海洋工程勘察":
                                     zzlbName = "海洋资质";
                                     break;

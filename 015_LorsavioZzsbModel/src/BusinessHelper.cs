@@ -295,13 +295,14 @@ namespace Lorsavio.ZzsbModel
         }
 
         /// <summary>
-        /// Reads characters 6–9 as the birth year and subtracts it from the current year. A birth
+        /// Reads characters 6–9 as the birth year, or "19" plus characters 6–7 for 15-character
+        /// IDs, and subtracts it from the current year. A birth
         /// year of 1990 gives the current year minus 1990, whether or not the birthday has passed
         /// yet. Throws if id is shorter than 10 characters or those characters are not digits.
         /// </summary>
         public static void GetAgeByID(string id, TextBox age)
         {
-            string birth = id.Substring(6, 4);
+            string birth = id.Length == 15 ? "19" + id.Substring(6, 2) : id.Substring(6, 4);
             age.Text = (DateTime.Now.Year - int.Parse(birth)).ToString();
         }
 

@@ -608,11 +608,10 @@ namespace Lorsavio.ZzsbModel
 
             if (declareInfo.Company != null && declareInfo.Company.Attachments != null)
             {
-                // Company is the only owner whose Attachments list is null-checked; for ManaRule,
-                // staff and projects a null list throws.
+                // Each owner's Attachments list is null-checked, since older packages may omit it.
                 declareInfo.Company.Attachments.RemoveAll(RefineCondition);
             }
-            if (declareInfo.ManaRule != null)
+            if (declareInfo.ManaRule != null && declareInfo.ManaRule.Attachments != null)
             {
                 declareInfo.ManaRule.Attachments.RemoveAll(RefineCondition);
             }
@@ -620,7 +619,7 @@ namespace Lorsavio.ZzsbModel
             {
                 foreach (Staff staff in declareInfo.Staffs)
                 {
-                    staff.Attachments.RemoveAll(RefineCondition);
+                    if (staff.Attachments != null) staff.Attachments.RemoveAll(RefineCondition);
                 }
             }
 
@@ -628,7 +627,7 @@ namespace Lorsavio.ZzsbModel
             {
                 foreach (Project project in declareInfo.Projects)
                 {
-                    project.Attachments.RemoveAll(RefineCondition);
+                    if (project.Attachments != null) project.Attachments.RemoveAll(RefineCondition);
                 }
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using Lorsavio.ZzsbModel.QyZzsbService;
 using Lorsavio.ZzsbModel.XmlHelper;
@@ -95,10 +96,10 @@ namespace Lorsavio.ZzsbModel
                 return;
             }
 
-            // Removing the current node from the collection being enumerated can invalidate the
-            // enumerator or skip the next sibling. Only the direct children of the first root node
+            // A snapshot of the children is enumerated, so removing the current node does not
+            // skip the next sibling. Only the direct children of the first root node
             // are checked here.
-            foreach (TreeNode nodeDb in trvMaterial.Nodes[0].Nodes)
+            foreach (TreeNode nodeDb in new ArrayList(trvMaterial.Nodes[0].Nodes))
             {
                 if (nodeDb.Tag != null)
                 {

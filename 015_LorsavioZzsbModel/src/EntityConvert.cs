@@ -142,17 +142,18 @@ namespace Lorsavio.ZzsbModel
             List<TRpt> listrpt = new List<TRpt>();
             foreach (var vm in listVM)
             {
+                var rpt = new TRpt();
                 System.Reflection.PropertyInfo[] pi = vm.GetType().GetProperties();
                 for (int i = 0; i < pi.Length; i++)
                 {
                     string strName = pi[i].Name;
-                    var rpt = listRpt[i];
                     System.Reflection.PropertyInfo pi2 = rpt.GetType().GetProperty(strName);
                     if (pi2 != null)
                     {
-                        pi2.SetValue(listrpt[i], pi[i].GetValue(vm, null), null);
+                        pi2.SetValue(rpt, pi[i].GetValue(vm, null), null);
                     }
                 }
+                listrpt.Add(rpt);
             }
             return listrpt;
         }

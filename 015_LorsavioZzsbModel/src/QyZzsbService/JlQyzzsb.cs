@@ -56,9 +56,8 @@ namespace Lorsavio.ZzsbModel.QyZzsbService
 
                 if (hasSwsZz())
                 {
-                    // This filters the list built so far rather than the full dictionary, so any
-                    // name not already in sqsx drops out here.
-                    sqsx = sqsx.FindItemsByNames(new List<string>() { "资质延续",
+                    // Takes these items from the full dictionary and replaces the list built so far.
+                    sqsx = rslts.FindItemsByNames(new List<string>() { "资质延续",
                         "企业分立、重组重新核定","跨省重新核定",
                         "吸收合并、整体改制资质变更"});
                 }

@@ -168,7 +168,7 @@ namespace Lorsavio.ZzsbModel.QyZzsbService
 
         public DeclareInfo ToDeclareInfo()
         {
-            return xmlHelper.QySbxx;
+            return XmlHelper.QySbxx;
         }
 
         /// <summary>

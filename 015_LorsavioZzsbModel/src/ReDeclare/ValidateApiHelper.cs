@@ -46,19 +46,20 @@ namespace Lorsavio.ZzsbModel.ReDeclare
                 // Non-generic properties, strings included, are checked with validateOne.
                 if (!tp.IsGenericType)//非泛型 最简单的类型
                 {
-                    // Concatenating a null message still adds the separator, so a passing property
-                    // adds a separator too.
-                    result = result + "；" + validateOne(pInfo, t);
+                    // A passing property yields a null message and adds nothing.
+                    string msg = validateOne(pInfo, t);
+                    if (msg != null) result = result + msg;
                 }
                 else
                 {
                     Type[] argTypes = tp.GetGenericArguments();
 
-                    // Generic properties such as lists are not checked for null here and add
-                    // nothing to the result.
-                    if (Array.IndexOf(type.GetInterfaces(), typeof(IEnumerable)) > -1)
+                    // Generic properties such as lists are checked for null with validateOne too.
+                    string msg = validateOne(pInfo, t);
+                    if (msg != null) result = result + msg;
+                    if (objValue != null && Array.IndexOf(tp.GetInterfaces(), typeof(IEnumerable)) > -1)
                     {
-                        IEnumerable ts = pInfo as IEnumerable;
+                        IEnumerable ts = objValue as IEnumerable;
                         foreach (object o in ts)
                         {
 

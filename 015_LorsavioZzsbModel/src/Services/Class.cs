@@ -569,7 +569,7 @@ namespace Lorsavio.ZzsbModel.ViewModels
         ///法定代表人证件号
         /// </summary>
         [ClassEx.Entity.Entity(Length = 50)]
-        [RptAlias("Main_LEG_DOC_TYPE")]
+        [RptAlias("Main_LEG_DOC_NUM")]
         [XmlElement("LegDocNumber")]
         public string LEG_DOC_NUM { get; set; }
 
@@ -859,7 +859,7 @@ namespace Lorsavio.ZzsbModel.XmlHelper
             foreach (XmlNode node in categoryNodeList)
             {
                 QualifyCategory category = new QualifyCategory();
-                category.CategoryName = certGradeItem.Attributes["value"].Value;
+                category.CategoryName = node.Attributes["value"].Value;
                 category.Items = new List<QualifyItem>();
                 category.AttachmentList = new List<QualifyAttachment>();
                 XmlNodeList itemNodeList = node.SelectNodes("qualifyItem");

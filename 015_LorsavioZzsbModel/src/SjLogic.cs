@@ -173,21 +173,25 @@ namespace Lorsavio.ZzsbModel
                     break;
                 case "资质升级":
                     List<string> Zylev = new List<string>();
+                    bool hasHyZz = false;
                     foreach (var item in _qyZzsb.XyzzList)
                     {
                         // For a non-甲级 industry certificate the list is also narrowed on the
-                        // Profession field inside the loop, so it can be narrowed several times
-                        // before the final filter.
+                        // Profession field, once after the loop, before the final filter.
                         if (DictConst.CertSequence.SjHyZzs.Contains(item.ZZXL_NAME) && item.ZZDJ_NAME != "甲级")
                         {
                             Zylev.Add(item.ZZLB_NAME);
-                            //副项
-                            items = items.FindItemsByNames(Zylev,"Profession");
+                            hasHyZz = true;
                         }
                         if (item.ZZDJ_NAME != "甲级")
                         {
                             Zylev.Add(item.ZZLB_NAME);
                         }
+                    }
+                    if (hasHyZz)
+                    {
+                        //副项
+                        items = items.FindItemsByNames(Zylev,"Profession");
                     }
                     // The name is added twice for an industry certificate; the final filter keeps
                     // only specialties held below 甲级.

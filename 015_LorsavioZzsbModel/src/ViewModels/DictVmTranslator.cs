@@ -117,8 +117,13 @@ namespace Lorsavio.ZzsbModel.ViewModels
                     return false;
                 }
                 PropertyInfo info = vm.GetType().GetProperty(propertyName);
-                // A null property value throws here.
-                string value = info.GetValue(vm, null).ToString();
+                // A null property value is left as it is.
+                object rawValue = info.GetValue(vm, null);
+                if (rawValue == null)
+                {
+                    return true;
+                }
+                string value = rawValue.ToString();
                 string name = dict.GetNameByValue(value);
                 info.SetValue(vm, name, null);
 

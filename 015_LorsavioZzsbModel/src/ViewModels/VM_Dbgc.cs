@@ -299,11 +299,11 @@ namespace Lorsavio.ZzsbModel.ViewModels
 
                 int i = 0;
                 // A numeric P_TYPE is a code, and its first 6 digits name the sequence, e.g.
-                // "12345678" looks up "123456". A numeric P_TYPE shorter than 6 characters makes
-                // Substring throw.
+                // "12345678" looks up "123456". A numeric P_TYPE shorter than 6 characters is
+                // looked up whole.
                 if (int.TryParse(P_TYPE, out i))
                 {
-                    return DictService.CertSequence.GetNameByValue(P_TYPE.Substring(0, 6));
+                    return DictService.CertSequence.GetNameByValue(P_TYPE.Length < 6 ? P_TYPE : P_TYPE.Substring(0, 6));
                 }
 
                 // A non-numeric P_TYPE is treated as a profession name and mapped to its code, and

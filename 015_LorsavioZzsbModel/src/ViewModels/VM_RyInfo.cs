@@ -729,11 +729,11 @@ namespace Lorsavio.ZzsbModel.ViewModels
                 birthday = "19" + identityCard.Trim().Substring(6, 2) + "-" + identityCard.Trim().Substring(8, 2) + "-" + identityCard.Trim().Substring(10, 2);
             }
 
-            // Any other length gives DateTime.MinValue. A date that DateTime.Parse cannot read
-            // throws instead.
-            if (!string.IsNullOrEmpty(birthday))//如果birthday不是空执行此方法
+            // Any other length gives DateTime.MinValue, as does a date that cannot be read.
+            DateTime parsed;
+            if (!string.IsNullOrEmpty(birthday) && DateTime.TryParse(birthday, out parsed))//如果birthday不是空执行此方法
             {
-                return DateTime.Parse(birthday);
+                return parsed;
             }
             return default(DateTime);
         }

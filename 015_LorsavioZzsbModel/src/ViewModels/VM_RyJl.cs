@@ -83,7 +83,7 @@ namespace Lorsavio.ZzsbModel.ViewModels
                 ((T_START < ojl.T_END && T_START > ojl.T_START) ||
                 (T_END <= ojl.T_END && T_END >= ojl.T_START) ||
                 (ojl.T_START < T_END && ojl.T_START > T_START) ||
-                (ojl.T_START < T_END && ojl.T_START > T_START)))
+                (ojl.T_END <= T_END && ojl.T_END >= T_START)))
             {
                 return error;
             }

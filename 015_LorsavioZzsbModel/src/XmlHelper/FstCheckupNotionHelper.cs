@@ -161,7 +161,7 @@ namespace Lorsavio.ZzsbModel.XmlHelper
 
             // Same distinct, comma-terminated format as GetIndexCategory. Every matched node must
             // carry the itemName attribute.
-            XmlNodeList indexList = doc.SelectNodes("/FirstExaminResultDef//checkupItem");
+            XmlNodeList indexList = doc.SelectNodes("/FirstExaminResultDef//checkItem");
             Hashtable ht = new Hashtable();
             foreach (XmlNode item in indexList)
             {

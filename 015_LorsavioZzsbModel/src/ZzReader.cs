@@ -165,7 +165,7 @@ namespace Lorsavio.ZzsbModel
         {
             if (string.IsNullOrEmpty(zz.ZZLB_CODE))
                 return false;
-            ZzClassifyRule rule = new ZzClassifyRule(102010, 102210,true);
+            ZzClassifyRule rule = new ZzClassifyRule(102010, 102210,true,"10217010,10206010,10207010,10211010,10218010");
             return rule.IsPass(int.Parse(zz.ZZLB_CODE));
         }
 

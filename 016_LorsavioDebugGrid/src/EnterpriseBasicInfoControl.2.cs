@@ -117,9 +117,13 @@ namespace Lorsavio.DebugGrid
                         if (chk_HongKong.Checked || chk_Macao.Checked || chk_Taiwan.Checked)
                         {
                             // Builds a list such as "香港,澳门" with the trailing comma trimmed. When
-                            // no box is checked the earlier value of the field is kept.
+                            // no box is checked the field is cleared.
                             string tzf = (chk_HongKong.Checked ? "香港," : "") + (chk_Macao.Checked ? "澳门," : "") + (chk_Taiwan.Checked ? "台湾," : "");
                             qyZzsb.QyProductMana.Sg_Investors_HMT = tzf.TrimEnd(',');
+                        }
+                        else
+                        {
+                            qyZzsb.QyProductMana.Sg_Investors_HMT = String.Empty;
                         }
                         qyZzsb.InsertNewQyProductMana(bindProxy.GetPropsStr());
                     }
@@ -237,8 +241,12 @@ namespace Lorsavio.DebugGrid
             {
                 Info.ShowInfo("股东资金所占比例（%）不能为空！"); return false;
             }
-            // Throws on text that is not a number; only empty text is rejected before this point.
-            double ratio = double.Parse(fundRatioTextBox.Text.Trim());
+            // Text that is not a number is rejected with a message.
+            double ratio;
+            if (!double.TryParse(fundRatioTextBox.Text.Trim(), out ratio))
+            {
+                Info.ShowInfo("股东资金所占比例（%）必须为数字！"); return false;
+            }
             if (ratio <= 0)
             {
                 Info.ShowInfo("股东股份所占比例应大于0！"); return false;
@@ -378,7 +386,9 @@ namespace Lorsavio.DebugGrid
                 return;
             int index = e.RowIndex;
             // The row index is taken to match the list position, so the grid has to stay unsorted.
-            // A click on the header gives -1, and RemoveAt then throws.
+            // A click on the header gives -1 and is ignored.
+            if (index < 0)
+                return;
             qyZzsb.LicFundCompose.RemoveAt(index);
             // The grid is rebound to a new binding list so that it shows the row that was removed.
             shareholderGrid.DataSource = new BindingList<VM_LicFundCompose>(qyZzsb.LicFundCompose);
@@ -391,6 +401,8 @@ namespace Lorsavio.DebugGrid
 
         private void Gdv_GdFqr_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             int rowIdx = e.RowIndex;
             int colIdx = e.ColumnIndex;
             DataGridViewCell cell = shareholderGrid.Rows[rowIdx].Cells[colIdx];

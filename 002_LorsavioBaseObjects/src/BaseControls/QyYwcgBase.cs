@@ -126,6 +126,10 @@ namespace Lorsavio.BaseObjects.BaseControls
             dlg.InitPage(qyZzsb);
             dlg.InitFj(base.AttachmentList, ywcg.Attachments);
             dlg.LoadData(ywcg);
+            if (this.IsReadOnlyMode)
+            {
+                dlg.DisableAllControl();
+            }
         }
 
         private void onDataReceived(PopUpDlg popUpdlg)

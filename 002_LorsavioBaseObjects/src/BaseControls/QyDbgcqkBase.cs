@@ -163,6 +163,10 @@ namespace Lorsavio.BaseObjects.BaseControls
             dlg.InitPage(qyZzsb);
             dlg.InitFj(base.AttachmentList, dbgc.Attachments);
             dlg.LoadData(dbgc);
+            if (this.IsReadOnlyMode)
+            {
+                dlg.DisableAllControl();
+            }
         }
 
         private void onDataReceived(PopUpDlg popUpdlg)

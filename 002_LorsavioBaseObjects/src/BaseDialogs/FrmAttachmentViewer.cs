@@ -399,15 +399,16 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                             if (process != null)
                             {
                                 process.EnableRaisingEvents = true;
+                                string openedPdfPath = pdfFilePath;
                                 process.Exited += (o, ev) =>
                                 {
-                                    if (File.Exists(pdfFilePath))
+                                    if (File.Exists(openedPdfPath))
                                     {
                                         try
                                         {
                                             // The file may still be locked or already removed, so
                                             // a failed delete is ignored.
-                                            File.Delete(pdfFilePath);
+                                            File.Delete(openedPdfPath);
                                         }
                                         catch (Exception)
                                         {
@@ -557,6 +558,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                 }
                 else
                 {
+                    // The stream stays open, as GDI+ reads it for the image's whole lifetime.
                     var ms = new MemoryStream(img);
                     try
                     {
@@ -568,10 +570,6 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                         // A file that cannot be decoded shows a message and leaves its picture
                         // empty. pic_view_Click then ignores clicks on it.
                         ClassEx.Info.ShowInfo("您上传的不是正确的图片格式，或者图片已经损坏。上传无效图片将会影响到您的申报。");
-                    }
-                    finally
-                    {
-                        ms.Close();
                     }
                 }
             }

@@ -313,12 +313,13 @@ namespace Lorsavio.ZzsbModel.ViewModels
 					return "";
 				}
 
-				if (!DictConst.SjSubReport.SquenceMap.ContainsKey(WORK_PROFESS_TYPE.Substring(0, 6)))
+				string code = WORK_PROFESS_TYPE.Length < 6 ? WORK_PROFESS_TYPE : WORK_PROFESS_TYPE.Substring(0, 6);
+				if (!DictConst.SjSubReport.SquenceMap.ContainsKey(code))
 				{
 					return string.Empty;
 				}
 
-				return DictConst.SjSubReport.SquenceMap[WORK_PROFESS_TYPE.Substring(0, 6)];
+				return DictConst.SjSubReport.SquenceMap[code];
 			}
 			set
 			{

@@ -106,7 +106,20 @@ namespace Lorsavio.ZzsbApp
                 if (process.Id != current.Id)
                 {
                     //比较正在运行的同名进程与当前程序是否来自同一文件夹
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\\\") == process.MainModule.FileName)
+                    string fileName;
+                    try
+                    {
+                        fileName = process.MainModule.FileName;
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
+                        continue;
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        continue;
+                    }
+                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\\\") == fileName)
                     {
                         //返回重复运行的进程实例
                         return process;

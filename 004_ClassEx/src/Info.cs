@@ -120,7 +120,8 @@ namespace ClassEx
         static string WarpMsg(string msg, params object[] args)
         {
             // msg is a format string, so literal braces must be doubled when args are passed.
-            msg = string.Format(msg, args);
+            if (args != null && args.Length > 0)
+                msg = string.Format(msg, args);
             msg = DateTime.Now.ToString() + "\t" + msg;
             return msg;
         }

@@ -127,6 +127,12 @@ namespace Lorsavio.Tests
                 page = Next(wizard);
 
                 Assert.IsType<WizardPage02>(page);
+                // a held qualification added without an issuing authority, then without a count of originals, is refused by name
+                Set(page, "txt_zsbh", "A123456");
+                ((Button)Find(page, "btn_add")).PerformClick();
+                Set(page, "cmb_fzjg", "000000");
+                Set(page, "txt_zbs", "");
+                ((Button)Find(page, "btn_add")).PerformClick();
                 page = Next(wizard);
 
                 Assert.IsType<WizardPage1>(page);
@@ -157,6 +163,8 @@ namespace Lorsavio.Tests
 
             Assert.Contains(texts, t => t.Contains("企业名称不能为空"));
             Assert.Contains(texts, t => t.Contains("最后一位校验位有错误"));
+            Assert.Contains(texts, t => t.Contains("请选择发证机关！"));
+            Assert.Contains(texts, t => t.Contains("证书正本数必须大于等于一本！"));
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             QyZzsb qy = QyZzsb.CreateQyZzsb(zzb);
             Assert.Equal("2", qy.Zzdl);

@@ -82,6 +82,12 @@ namespace Lorsavio.Tests
                 var rows = d.Saved.XmlHelper.GetRys("0207");
                 Assert.Equal(new[] { "张三", "李四" }, rows.Select(r => r.NAME));
                 Assert.Equal("320102197501011234", rows[0].DOCUMENT_NO);
+
+                // Viewed read-only, the row's dialog cannot be saved: the edit reaches neither the list nor the file.
+                d.Reopen();
+                d.ReadOnly = true;
+                d.Edit("zcry", 0, dlg => fill(dlg, "王五", "320102197501011234"));
+                Assert.Equal(new[] { "张三", "李四" }, d.Saved.XmlHelper.GetRys("0207").Select(r => r.NAME));
             }
         }
 

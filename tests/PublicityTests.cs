@@ -49,7 +49,7 @@ namespace Lorsavio.Tests
         /// Runs the action while a timer answers what opens modally: each message box is closed with OK and its text
         /// kept; any other modal form is handed to fill (once).
         /// </summary>
-        private static List<string> Answering(Action action, Action<Form> fill = null)
+        private static List<string> Answering(Action action, Action<Form> fill = null, DialogResult answer = DialogResult.OK)
         {
             var boxes = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -62,7 +62,7 @@ namespace Lorsavio.Tests
                     {
                         boxes.Add(string.Join("", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-                        f.DialogResult = DialogResult.OK;
+                        f.DialogResult = answer;
                     }
                     else
                     {
@@ -134,7 +134,6 @@ namespace Lorsavio.Tests
             boxes.AddRange(Answering(() => panel.ExeCommand("save")));
             // the package is written through the save dialog
             boxes.AddRange(Answering(() => panel.ExeCommand("save_package"), dlg => SaveAs(dlg, zbb)));
-            form.Dispose();
 
             Assert.Equal(2, boxes.Count);
             Assert.Contains("保存成功！", boxes[0]);
@@ -148,6 +147,13 @@ namespace Lorsavio.Tests
                 Assert.Equal(content, new DataPackageManager(path).ReadAttach(file.Guid));
             }
             Assert.StartsWith("FS-", PublicityResult.ReadZip(zbb).PublicityResultCode);
+
+            // the node selected after the add holds the one file; deleting it empties the tree and the grid
+            Answering(() => ((ToolStripMenuItem)typeof(ucReDeclare).GetField("tsmiDelete", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(panel)).PerformClick(), null, DialogResult.Yes);
+            Assert.Equal(0, ((DataGridView)Named(panel, "dgvAttach")).Rows.Count);
+            Assert.Empty(PublicityResult.ReadZip(zzb).PublicityResults.Single().AttachmentFiles);
+            form.Dispose();
         }
 
         [Fact]

@@ -127,6 +127,9 @@ namespace Lorsavio.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[columnName].Index, row) });
         }
 
+        /// <summary>Pages opened from now on are shown read-only, as for a declaration under review.</summary>
+        public bool ReadOnly { set { declare.ReadOnly = value; } }
+
         public QyZzsb Saved { get { return QyZzsb.CreateQyZzsb(Zzb); } }
 
         /// <summary>Fills every bound field: text boxes by their property, lists with their first real entry.</summary>
@@ -199,6 +202,9 @@ namespace Lorsavio.Tests
         {
             using (var d = Survey())
             {
+                // an upgrade (02) has neither a restructuring (61) nor a change (63) item: both of those pages, side by side, are left out
+                Assert.DoesNotContain("gzqk", d.NodeNames);
+                Assert.DoesNotContain("zzbg", d.NodeNames);
                 var pages = d.NodeNames.ToDictionary(n => n, n => d.Open(n));
 
                 Assert.All(pages, p => Assert.NotNull(p.Value));

@@ -53,6 +53,10 @@ namespace Lorsavio.Tests
                 Assert.Equal("40.00", field("txt_zcfzl").Text);
                 Assert.Equal("90", field("txt_jlr").Text);
                 Assert.Equal("11.25", field("txt_zbsyl").Text);
+                // a total of "0.0" or a lone "-" (both typed into the money box) computes nothing and keeps the last values
+                field("txt_zcze").Text = "0.0";
+                field("txt_zcze").Text = "-";
+                Assert.Equal("40.00", field("txt_zcfzl").Text);
 
                 ((TabControl)field("tbc_qyJbxx")).SelectedTab = (TabPage)field("tabPage3");
                 field("txtGjzbj").Text = "500";

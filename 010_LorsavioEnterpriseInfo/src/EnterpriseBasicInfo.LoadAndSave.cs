@@ -348,16 +348,16 @@ namespace Lorsavio.EnterpriseInfo
             qyZzsb.LicFundCompose.Add(item);
             InitZjpz();
 
-            decimal lastAmount = 0;
-            foreach (var rlt in qyZzsb.LicFundCompose)
+            decimal total = 0;
+            foreach (var fund in qyZzsb.LicFundCompose)
             {
-                lastAmount = lastAmount + (decimal)rlt.COMPOSE_RATIO;
+                total = total + (decimal)fund.COMPOSE_RATIO;
             }
 
             // Prefills the remaining share, summed as decimal to avoid binary-fraction noise. With
             // 60 and 25 entered, 15 is shown. Once the total reaches 100, 0 is shown, and
             // ValidateZjgc rejects it until a positive value is typed.
-            InvestmentRatioTextBox.Text = ((decimal)100 - lastAmount).ToString();
+            InvestmentRatioTextBox.Text = ((decimal)100 - total).ToString();
 
             ShareholderTextBox.Text = string.Empty;
             Comb_GdFqr.Text = string.Empty;
@@ -412,16 +412,16 @@ namespace Lorsavio.EnterpriseInfo
                     }
                 }
 
-                double lastAmount = 0;
+                double total = 0;
                 foreach (var item in qyZzsb.LicFundCompose)
                 {
-                    lastAmount = lastAmount + item.COMPOSE_RATIO;
+                    total = total + item.COMPOSE_RATIO;
                 }
                 // Exact comparison on doubles, so a sum of fractional percentages can miss 100 by
                 // a tiny amount. For that reason the user may confirm past it, and the answer
                 // becomes the result. A zero sum only gets here for types not in
                 // EntTypesNeedFuncComp.
-                if (lastAmount != 100 && lastAmount != 0)
+                if (total != 100 && total != 0)
                 {
                     return Info.Confirm("系统检测到总资金构成不等于100%，请确认是否填报有误。（注：由于系统误差，此检测不一定正确。如果您已自行验证过百分比总数，可忽略此提示）");
                 }
@@ -512,13 +512,13 @@ namespace Lorsavio.EnterpriseInfo
 
         private void freshGj()
         {
-            string sldsxxk = string.Empty;
+            string jjlx = string.Empty;
             DictItemCollection dictItems = DictService.Country.Items;
 
             if (comb_jjlx.SelectedValue != null)
-                sldsxxk = comb_jjlx.SelectedValue.ToString();
+                jjlx = comb_jjlx.SelectedValue.ToString();
 
-            if (DictConst.Arrays.EntTypesGAT.Contains(sldsxxk))
+            if (DictConst.Arrays.EntTypesGAT.Contains(jjlx))
             {
                 // For types in EntTypesGAT, the shareholder country choices are limited to these
                 // four entries. With no type selected, the full country list is used.

@@ -168,7 +168,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.extendTextBox18 = new Lorsavio.UI.Forms.ExtendsControls.ExtendTextBox();
             this.extendLabel45 = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
             this.cmb_area_yyzz = new Lorsavio.UI.Forms.ExtendsControls.CategoryComboBox();
-            this.labelLicenseCode = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
+            this.labelRegisteredAddress = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
             this.cmb_city_yyzz = new Lorsavio.UI.Forms.ExtendsControls.CategoryComboBox();
             this.extendLabel37 = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
             this.extendLabel7 = new Lorsavio.UI.Forms.ExtendsControls.ExtendLabel();
@@ -2213,7 +2213,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.extendGroupBox4.Controls.Add(this.extendTextBox18);
             this.extendGroupBox4.Controls.Add(this.extendLabel45);
             this.extendGroupBox4.Controls.Add(this.cmb_area_yyzz);
-            this.extendGroupBox4.Controls.Add(this.labelLicenseCode);
+            this.extendGroupBox4.Controls.Add(this.labelRegisteredAddress);
             this.extendGroupBox4.Controls.Add(this.cmb_city_yyzz);
             this.extendGroupBox4.Controls.Add(this.extendLabel37);
             this.extendGroupBox4.Controls.Add(this.extendLabel7);
@@ -2294,16 +2294,16 @@ namespace Lorsavio.BaseObjects.BaseControls
             this.cmb_area_yyzz.Title = "区(市、旗)";
             this.cmb_area_yyzz.ValueMember = "Value";
             // 
-            // labelLicenseCode
+            // labelRegisteredAddress
             // 
-            this.labelLicenseCode.AutoSize = true;
-            this.labelLicenseCode.BackColor = System.Drawing.SystemColors.Control;
-            this.labelLicenseCode.For = null;
-            this.labelLicenseCode.Location = new System.Drawing.Point(6, 46);
-            this.labelLicenseCode.Name = "lbl_2012101002";
-            this.labelLicenseCode.Size = new System.Drawing.Size(77, 12);
-            this.labelLicenseCode.TabIndex = 2;
-            this.labelLicenseCode.Text = "工商注册地址";
+            this.labelRegisteredAddress.AutoSize = true;
+            this.labelRegisteredAddress.BackColor = System.Drawing.SystemColors.Control;
+            this.labelRegisteredAddress.For = null;
+            this.labelRegisteredAddress.Location = new System.Drawing.Point(6, 46);
+            this.labelRegisteredAddress.Name = "lbl_2012101002";
+            this.labelRegisteredAddress.Size = new System.Drawing.Size(77, 12);
+            this.labelRegisteredAddress.TabIndex = 2;
+            this.labelRegisteredAddress.Text = "工商注册地址";
             // 
             // cmb_city_yyzz
             // 
@@ -2714,7 +2714,7 @@ namespace Lorsavio.BaseObjects.BaseControls
         public ExtendTextBox extendTextBox18;
         private ExtendLabel extendLabel45;
         public CategoryComboBox cmb_area_yyzz;
-        private ExtendLabel labelLicenseCode;
+        private ExtendLabel labelRegisteredAddress;
         public CategoryComboBox cmb_area;
         private ExtendLabel extendLabel42;
         private ExtendLabel extendLabel8;

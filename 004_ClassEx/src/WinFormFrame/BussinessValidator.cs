@@ -362,19 +362,19 @@ namespace ClassEx.WinFormFrame
         private string Checkdate_SFZ(string strSfzh)
         {
             string messages = "";
-            ArrayList dinnermonth = new ArrayList();
-            dinnermonth.Add(31);
-            dinnermonth.Add(28);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
+            ArrayList daysInMonth = new ArrayList();
+            daysInMonth.Add(31);
+            daysInMonth.Add(28);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
             int i;
             //处理日期类型字符串
             string sDate = "";
@@ -476,7 +476,7 @@ namespace ClassEx.WinFormFrame
             }
             else
             {
-                i = int.Parse(dinnermonth[i1 - 1].ToString());
+                i = int.Parse(daysInMonth[i1 - 1].ToString());
                 if (i2 < 1 || i2 > i)
                 {
                     messages = "无效日期。";

@@ -186,7 +186,7 @@ namespace ClassEx.WinFormFrame
             return Regex.IsMatch(input, @"^1\d{10}$");
         }
 
-        private bool IsInRange(string input, double lbound, double ubolund)
+        private bool IsInRange(string input, double lbound, double ubound)
         {
             double numInInput = 0;
             if (!double.TryParse(input, out numInInput))
@@ -197,7 +197,7 @@ namespace ClassEx.WinFormFrame
             {
                 return false;
             }
-            if (numInInput > ubolund)
+            if (numInInput > ubound)
             {
                 return false;
             }

@@ -199,14 +199,14 @@ namespace Lorsavio.UI.Forms.Common
         /// <summary>
         /// Both bounds are inclusive, and text that does not parse gives false.
         /// </summary>
-        private bool IsInRange(string input, double lbound, double ubolund)
+        private bool IsInRange(string input, double lbound, double ubound)
         {
             double val = 0d;
             if (!double.TryParse(input, out val))
                 return false;
             if (val < lbound)
                 return false;
-            if (val > ubolund)
+            if (val > ubound)
                 return false;
             return true;
         }

@@ -101,7 +101,7 @@ namespace ClassEx.WinFormControl
             {                
                 if (value == InputType.Int)
                 {
-                    _inputInterceptor = new FormTest.IntInterceptor(GetRefControl());
+                    _inputInterceptor = new IntInterceptor(GetRefControl());
 
                 }
                 else if (value == InputType.Float)

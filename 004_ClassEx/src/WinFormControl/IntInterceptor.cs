@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ClassEx.WinFormControl;
 
-namespace FormTest
+namespace ClassEx.WinFormControl
 {
     /// <summary>
     /// 输入拦截器

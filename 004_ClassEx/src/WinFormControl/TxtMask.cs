@@ -72,14 +72,14 @@ namespace ClassEx.WinFormControl
             bool handlState = false;
 
             //键盘输入
-            if (m.Msg == 0x0102&&_inputPdt!=null)
+            if (m.Msg == WmCodes.Char&&_inputPdt!=null)
             {
                 int keyCode = (int)m.WParam;                
                 // Function characters such as backspace always pass so that editing keeps working.
                 handlState = InputInterceptor.FunctionChars.Contains(keyCode) | _inputPdt(keyCode);
             }
             //剪贴板输入            
-            else if (m.Msg == 0x0302&&_clipPdt!=null)
+            else if (m.Msg == WmCodes.Paste&&_clipPdt!=null)
             {
                 // Null is passed because the predicate works out the pasted text itself.
                 handlState = _clipPdt(null);

@@ -41,7 +41,7 @@ namespace ClassEx.WinFormControl
         /// Control character codes a filter lets through so backspace and the Ctrl copy, paste, cut
         /// and undo shortcuts keep working.
         /// </summary>
-        public static List<int> FunctionChars = new List<int>() { 8, 3, 22, 24, 26 };
+        public static List<int> FunctionChars = new List<int>() { AscCodes.Back, AscCodes.Ctrl_C, AscCodes.Ctrl_V, AscCodes.Ctrl_X, AscCodes.Ctrl_Z };
 
         protected bool IsOtherKey(int msg)
         {
@@ -56,7 +56,7 @@ namespace ClassEx.WinFormControl
 
         protected bool IsInt(int msg)
         {
-            if (msg >= 48 && msg <= 57)
+            if (msg >= AscCodes.Num_0 && msg <= AscCodes.Num_9)
             {
                 return true;
             }
@@ -65,7 +65,7 @@ namespace ClassEx.WinFormControl
 
         protected bool IsSign(int msg)
         {
-            if (msg == 43 || msg == 45)
+            if (msg == AscCodes.Sign_Pos || msg == AscCodes.Sign_Nav)
             {
                 return true;
             }
@@ -74,7 +74,7 @@ namespace ClassEx.WinFormControl
 
         protected bool IsPoint(int msg)
         {
-            if (msg == 46)
+            if (msg == AscCodes.Sign_Dot)
             {
                 return true;
             }
@@ -104,7 +104,7 @@ namespace ClassEx.WinFormControl
         protected int GetNumber(int charCode)
         {
             // Only meaningful when IsInt(charCode) holds: '7' (55) gives 55 - 48 = 7.
-            return charCode - 48;
+            return charCode - AscCodes.Num_0;
         }
 
         private static string Combine(string desStr, int startPosition, string addStr)

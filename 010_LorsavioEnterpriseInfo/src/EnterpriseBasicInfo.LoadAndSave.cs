@@ -357,7 +357,7 @@ namespace Lorsavio.EnterpriseInfo
             // Prefills the remaining share, summed as decimal to avoid binary-fraction noise. With
             // 60 and 25 entered, 15 is shown. Once the total reaches 100, 0 is shown, and
             // ValidateZjgc rejects it until a positive value is typed.
-            InvestmentRatioTextBox.Text = ((decimal)100 - total).ToString();
+            InvestmentRatioTextBox.Text = (100m - total).ToString();
 
             ShareholderTextBox.Text = string.Empty;
             Comb_GdFqr.Text = string.Empty;
@@ -398,7 +398,6 @@ namespace Lorsavio.EnterpriseInfo
         }
         private bool ValidateZjgcEqual100()
         {
-            bool rlt = true;
             //检测资金构成比例总数是否等于100%
             if (this.gpb_zjgc.Visible == true)
             {
@@ -427,7 +426,7 @@ namespace Lorsavio.EnterpriseInfo
                 }
             }
 
-            return rlt;
+            return true;
 
         }
         private void clearZjgc()

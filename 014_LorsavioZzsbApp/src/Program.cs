@@ -68,8 +68,7 @@ namespace Lorsavio.ZzsbApp
             string curretVersion = ProjectInfo.AssemblyVersion;
 
             // Uses the GetVersion2 service as the version source; GetVersion is not called here.
-            bool b = ZzsbModel.ServiceProxy.VersionUpdateHelper.UpdateNew(curretVersion, GetVersion2, true, isStartUp);
-            return b;
+            return ZzsbModel.ServiceProxy.VersionUpdateHelper.UpdateNew(curretVersion, GetVersion2, true, isStartUp);
         }
 
         static Lorsavio.ZzsbModel.ServiceProxy3.VersionInfoType GetVersion()

@@ -292,13 +292,11 @@ namespace Lorsavio.ZzsbModel
         {
             string xmlName = "sbData.xml";
             byte[] fileContent = ZipHelper.GetFileFromZip(xmlName, dataPackagePath).FileContent;
-            string xmlContent = Encoding.UTF8.GetString(fileContent);
-            return xmlContent;
+            return Encoding.UTF8.GetString(fileContent);
         }
         private string GetXmlContent(byte[] xmlContentbyte)
         {
-            string xmlContent = Encoding.UTF8.GetString(xmlContentbyte);
-            return xmlContent;
+            return Encoding.UTF8.GetString(xmlContentbyte);
         }
         public List<string> GetAnnexFilename(string dataPackagePath)
         {

@@ -114,8 +114,7 @@ namespace ClassEx.WinFormFrame
         private object CreateNewObjForAdd()
         {
             Type eType = ObjectExtend.GetGernericType(_datas);
-            object newObj = Activator.CreateInstance(eType);
-            return newObj;
+            return Activator.CreateInstance(eType);
         }
 
         private Form CreatePopupDlg()

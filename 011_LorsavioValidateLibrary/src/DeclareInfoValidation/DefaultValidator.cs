@@ -151,8 +151,7 @@ namespace Lorsavio.ValidateLibrary.DeclareInfoValidation
 
         private List<TypeValidatorBase> FindValidatorList(Type propType, LogicIndicator indicator)
         {
-            List<TypeValidatorBase> list = _unitValidators.FindAll(v => v.ForType == propType.FullName);
-            return list;
+            return _unitValidators.FindAll(v => v.ForType == propType.FullName);
         }
 
         /// <summary>
@@ -161,8 +160,7 @@ namespace Lorsavio.ValidateLibrary.DeclareInfoValidation
         /// </summary>
         public CollectionValidator ForList<T>()
         {
-            CollectionValidator validator = new CollectionValidator(this, typeof(T).FullName);
-            return validator;
+            return new CollectionValidator(this, typeof(T).FullName);
         }
 
         public DefaultValidator AddValidator(TypeValidatorBase validator)

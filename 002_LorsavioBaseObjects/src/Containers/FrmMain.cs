@@ -45,7 +45,7 @@ namespace Lorsavio.BaseObjects.Containers
 
         void FrmMain_Load(object sender, EventArgs e)
         {
-            toolStripStatusLabel.Text = DateTime.Now.ToLongDateString().ToString();
+            toolStripStatusLabel.Text = DateTime.Now.ToLongDateString();
 
             // The attachment-view item is set here rather than in the field initializer because
             // designer controls only exist after InitializeComponent.

@@ -1,552 +1,328 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Xml;
-using System.Text.RegularExpressions;
 
 namespace ClassEx
 {
     /// <summary>
-    /// Evaluates XML-defined rules against a context of key/value pairs; Load and ShiftContext must
-    /// run before IsPass.
+    /// 多重逻辑
     /// </summary>
-    public class LogicContainer
+    public class Logic : LogicBase
     {
-        ParameterCollection _parameters;
-        KeyWordCollection _keyWords;
-        RuleCollection _rules;
-        LogicContext _context;
-
         /// <summary>
-        /// Built-in operators; the right side is a '|' separated list, so "a|b" matches "a" or "b".
-        /// The dictionary is static and shared by every container.
+        /// ErrorMsg returns the message from the last IsPass evaluation; if none has run yet it
+        /// evaluates the cached steps once through IsPass.
         /// </summary>
-        static Dictionary<string, BinPredicate> Predicates = new Dictionary<string, BinPredicate>{
-            {"==",new BinPredicate((left,right)=>{
-                return new List<string>(right.Split('|')).Contains(left);
-            })},
-            {"not",new BinPredicate((left,right)=>{
-                 return !(new List<string>(right.Split('|')).Contains(left));} ) },
-        };
-
-        public delegate bool BinPredicate(string left, string right);
-
-        public void Load(XmlDocument xmlDocument)
+        public override string ErrorMsg
         {
-            // The root element must be named Logics; any other child elements are ignored.
-            foreach (XmlNode item in xmlDocument.SelectSingleNode("Logics").ChildNodes)
+            get
             {
-                if (item.Name == "keywords")
+                if (_errorMsg != null)
                 {
-                    _keyWords = new KeyWordCollection(item);
+                    return _errorMsg;
                 }
-
-                if (item.Name == "parameters")
+                if (IsPass)
                 {
-                    _parameters = new ParameterCollection(item);
+                    return String.Empty;
                 }
-
-                if (item.Name == "rules")
+                else
                 {
-                    _rules = new RuleCollection(item);
+                    return _errorMsg;
                 }
             }
+            protected set
+            {
+                _errorMsg = value;
+            }
         }
 
-        public LogicContext Context
-        {
-            get { return _context; }
-        }
+        private string _errorMsg;
 
-        public void Reset()
+        /// <summary>
+        /// 判断 condition 是否为假，如果为假记录 msg 到 ErrorMsg
+        /// </summary>
+        /// <param name="condition">被判断条件</param>
+        /// <param name="msg">错误信息</param>
+        /// <returns></returns>
+        public Logic Assume(bool condition, string msg)
         {
-            _rules.Reset();
-        }
-
-        public void ShiftContext(LogicContext logicContext)
-        {
-            _context = logicContext;
+            // The bool is captured once when Assume is called; later changes to the inputs are not
+            // seen when the chain is evaluated.
+            _cache.Add(new LogicCacheItem(() => !condition, msg));
+            return this;
         }
 
         /// <summary>
-        /// Passes when any one rule matches, checking the rules in order.
+        /// 判断 condition 是否为假，如果为假记录 msg 到 ErrorMsg
         /// </summary>
-        public bool IsPass()
+        /// <param name="condition">被判断委托</param>
+        /// <param name="msg">错误信息</param>
+        /// <returns></returns>
+        public Logic Assume(LogicPredicate condition, string msg)
         {
-            foreach (var rule in _rules)
+            // The delegate is only called when IsPass is read, and again on every later read.
+            _cache.Add(new LogicCacheItem(() => !condition(), msg));
+            return this;
+        }
+
+        /// <summary>
+        /// 如果 condition 为真，执行 function
+        /// </summary>
+        /// <param name="condition">被判断条件</param>
+        /// <param name="function">被执行的函数</param>
+        /// <returns></returns>
+        public Logic Eval(bool condition, LogicFunction function)
+        {
+            // Runs function only when condition was true at the time Eval was called; a non-empty
+            // result stops the chain.
+            _cache.Add(new LogicCacheItem(() => condition, function));
+            return this;
+        }
+
+        /// <summary>
+        /// 当业务逻辑在子对象中运行
+        /// </summary>
+        /// <param name="condition">被判断委托</param>
+        /// <param name="function"></param>
+        /// <returns></returns>
+        public Logic Eval(LogicPredicate condition, LogicFunction function)
+        {
+            _cache.Add(new LogicCacheItem(condition, function));
+            return this;
+        }
+
+        /// <summary>
+        /// 当业务逻辑在子对象中运行
+        /// </summary>
+        /// <param name="function"></param>
+        /// <returns></returns>
+        public Logic Eval(LogicFunction function)
+        {
+            _cache.Add(new LogicCacheItem(function));
+            return this;
+        }
+
+        /// <summary>
+        /// 执行 action
+        /// </summary>
+        /// <param name="action">待执行的 action </param>
+        /// <returns></returns>
+        public Logic Action(Action action)
+        {
+            // An Action step always yields an empty string, so it never stops the chain unless it
+            // throws.
+            _cache.Add(new LogicCacheItem(() =>
             {
-                if (EvalRule(rule))
+                action();
+                return String.Empty;
+            }));
+            return this;
+        }
+
+        /// <summary>
+        /// 尝试运行action
+        /// </summary>
+        /// <param name="action"></param>
+        /// <returns></returns>
+        public Logic Try(Action action)
+        {
+            // A thrown exception becomes this step's message and stops the chain; an exception
+            // with an empty Message lets the chain go on.
+            _cache.Add(new LogicCacheItem(() =>
+                                              {
+                                                  try
+                                                  {
+                                                      action();
+                                                      return String.Empty;
+                                                  }
+                                                  catch (Exception ex)
+                                                  {
+                                                      return ex.Message;
+                                                  }
+                                              }));
+            return this;
+        }
+
+        /// <summary>
+        /// 尝试运行action
+        /// </summary>
+        /// <param name="action"></param>
+        /// <param name="exceptionMsg"></param>
+        /// <returns></returns>
+        public Logic Try(Action action, string exceptionMsg)
+        {
+            // Any exception is replaced by exceptionMsg; if exceptionMsg is null or empty the
+            // failure is ignored.
+            _cache.Add(new LogicCacheItem(() =>
+            {
+                try
                 {
-                    return true;
+                    action();
+                    return String.Empty;
                 }
-            }
-            return false;
-        }
-
-        /// <summary>
-        /// Registers or replaces an operator for every container, since Predicates is static.
-        /// </summary>
-        public void RegExtensionMethos(string methodName, BinPredicate binPredicate)
-        {
-            Predicates[methodName] = binPredicate;
-        }
-
-        BinPredicate GetMethod(string methodName)
-        {
-            if (!Predicates.ContainsKey(methodName))
-            {
-                throw new Exception("尚未为方法'" + methodName + "'注册");
-            }
-
-            return Predicates[methodName];
-        }
-
-        bool EvalRule(Rule rule)
-        {
-            if (rule.Type == Rule.RuleType.Single)
-            {
-                return ParseSingleRule(rule);
-            }
-
-            if (rule.Type == Rule.RuleType.Partials)
-            {
-                return ParsePartialsRule(rule);
-            }
-
-            return ParseComplexRule(rule);
-        }
-
-        /// <summary>
-        /// A complex rule needs its own attributes to match and then at least one subrule to match,
-        /// checked recursively.
-        /// </summary>
-        bool ParseComplexRule(Rule rule)
-        {
-            if (!ParseSingleRule(rule))
-            {
-                return false;
-            }
-
-            if (rule.Type == Rule.RuleType.Single)
-            {
-                return true;
-            }
-
-            foreach (var subRule in rule.SubRules)
-            {
-                if (ParseComplexRule(subRule)) { return true; }
-            }
-
-            return false;
-        }
-
-        /// <summary>
-        /// Each unflagged partial must match together with its parent's attributes; a match is
-        /// remembered in EvalFlag until Reset, so partials can be satisfied across several
-        /// contexts.
-        /// </summary>
-        bool ParsePartialsRule(Rule rule)
-        {
-            foreach (PartialRule subRule in rule.PartialRules)
-            {
-                if (!subRule.EvalFlag)
+                catch
                 {
-                    if (ParseSingleRule(subRule) && ParseSingleRule(rule))
+                    return exceptionMsg;
+                }
+            }));
+            return this;
+        }
+
+
+        private List<LogicCacheItem> _cache = new List<LogicCacheItem>();
+
+        /// <summary>
+        /// Clears the stored steps as well, so a reset Logic passes until new steps are added.
+        /// </summary>
+        public override void Reset()
+        {
+            base.Reset();
+            _cache.Clear();
+            _errorMsg = null;
+        }
+
+        /// <summary>
+        /// Steps run in the order they were added and evaluation stops at the first non-empty
+        /// message; with no steps this is always true.
+        /// </summary>
+        public override bool IsPass
+        {
+            get
+            {
+                foreach (var item in _cache)
+                {
+                    string msg = item.Eval();
+                    if (!String.IsNullOrEmpty(msg))
                     {
-                        subRule.EvalFlag = true;
-                    }
-                    else
-                    {
+                        ErrorMsg = msg;
                         return false;
                     }
-
                 }
-            }
 
-            return true;
-        }
-
-        /// <summary>
-        /// Every context key must satisfy its attribute on the rule.
-        /// </summary>
-        bool ParseSingleRule(Rule rule)
-        {
-            List<string[]> list = ParseRuleTmp(rule);
-
-            foreach (string[] exp in list)
-            {
-                if (!ParseEval(exp))
-                {
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
-        /// <summary>
-        /// A missing attribute reads as "any()", which matches everything under == and nothing
-        /// under not.
-        /// </summary>
-        private bool ParseExpression(string left, string opr, string right)
-        {
-            if (right == "any()" && opr == "==")
-            {
+                ErrorMsg = String.Empty;
                 return true;
             }
-
-            if (right == "any()" && opr == "not")
-            {
-                return false;
-            }
-
-            string opr_inner;
-
-            right = ParseRightAndOpr(right, out opr_inner);
-
-            BinPredicate predicate = GetMethod(opr);
-
-            return predicate.Invoke(left, right);
         }
 
-        string ParseRightAndOpr(string right, out string opr)
-        {
-            opr = "==";
-
-            right = right.Trim();
-
-            if (right.StartsWith("@"))
-            {
-                // An unknown keyword throws KeyNotFoundException.
-                return _keyWords[right.Trim('@')].Value;
-            }
-            else if (right.StartsWith("#"))
-            {
-                return _context[right.Trim('#')];
-            }
-            else if (right.StartsWith("$"))
-            {
-                opr = Regex.Match(right, @"(?<=\$)\b\w+\b").Value;
-
-                // Nested parentheses are not supported; the argument stops at the first
-                // parenthesis.
-                return Regex.Match(right.Trim(), @"(?<=^\$\s*" + opr + @"\s*\()[^\)\(]+").Value;
-            }
-            else if (right.ToLower().StartsWith("not"))
-            {
-                opr = "not";
-                return Regex.Match(right.Trim(), @"(?<=^not\()[^\)\(]+").Value;
-            }
-
-
-            return right;
-        }
-
-        bool ParseEval(string[] exp)
-        {
-            string left = _context.GetValue(exp[0]);
-            string opr = string.Empty;
-            string right = ParseRightAndOpr(exp[1], out opr);
-            return ParseExpression(left, opr, right);
-        }
 
         /// <summary>
-        /// Builds one pair per context key: the key and the rule's attribute of the same name.
+        /// One deferred step: the predicate decides whether functionTrue or functionFalse produces
+        /// the message; an empty result means the step passed.
         /// </summary>
-        List<string[]> ParseRuleTmp(Rule rule)
+        private class LogicCacheItem
         {
-            List<string[]> list = new List<string[]>();
-
-            foreach (KeyValuePair<string, string> item in _context)
+            public LogicCacheItem(LogicFunction functionTrue)
             {
-                string[] arr = new string[] { item.Key, rule[item.Key] };
-                list.Add(arr);
+                // With no predicate the function always runs.
+                _predicate = () => true;
+                _functionTrue = functionTrue;
             }
 
-            return list;
-        }
-    }
-
-    public class LogicContext : Dictionary<string, string>
-    {
-        void RegistItem(string key, string value)
-        {
-            this[key] = value;
-        }
-
-        void RemoveItem(string key)
-        {
-            if (ContainsKey(key))
+            public LogicCacheItem(LogicPredicate predicate, string msg)
             {
-                Remove(key);
+                _predicate = predicate;
+                // An Assume step: the message is returned only when the negated condition is true.
+                _functionTrue = () => msg;
+                _functionFalse = null;
+            }
+
+            public LogicCacheItem(LogicPredicate predicate, LogicFunction functionTrue)
+            {
+                _predicate = predicate;
+                _functionTrue = functionTrue;
+                _functionFalse = null;
+            }
+
+            public LogicCacheItem(LogicPredicate predicate, LogicFunction functionTrue, LogicFunction functionFalse)
+            {
+                _predicate = predicate;
+                _functionTrue = functionTrue;
+                _functionFalse = functionFalse;
+            }
+
+
+            private LogicPredicate _predicate;
+            private LogicFunction _functionTrue;
+            private LogicFunction _functionFalse;
+
+            public string Eval()
+            {
+                if (_predicate())
+                {
+                    if (_functionTrue == null)
+                    {
+                        // The message text names _functionFalse although the check is on
+                        // _functionTrue.
+                        throw new NullReferenceException("_functionFalse未被初始化");
+                    }
+                    return _functionTrue();
+                }
+                else if (_functionFalse != null)
+                {
+                    return _functionFalse();
+                }
+                // A false predicate with no false branch counts as passed.
+                return String.Empty;
             }
         }
 
-        public string GetValue(string key)
-        {
-            return this[key];
-        }
+        #region 运算
 
         /// <summary>
-        /// Adds only keys missing here, so existing values win over the merged context.
+        /// Only chooses one of the two logics; neither is evaluated here, and both must be non-null
+        /// even though only one is used.
         /// </summary>
-        public void Merge(LogicContext context)
+        public static ILogic Merge(bool condition, ILogic logicTrue, ILogic logicFalse)
         {
-            if (context == null)
+            if (logicTrue == null)
             {
-                return;
+                throw new ArgumentNullException("logicTrue");
+            }
+            if (logicFalse == null)
+            {
+                throw new ArgumentNullException("logicFalse");
             }
 
-            foreach (KeyValuePair<string, string> item in context)
+            if (condition)
             {
-                if (!ContainsKey(item.Key))
-                {
-                    Add(item.Key, item.Value);
-                }
+                return logicTrue;
             }
+            return logicFalse;
         }
 
-        public override string ToString()
+        public static ILogic Merge(bool condition, Action action, ILogic logicFalse)
         {
-            StringBuilder sb = new StringBuilder();
-
-            foreach (var item in this)
+            if (action == null)
             {
-                sb.AppendLine(item.Key + "  " + item.Value);
+                throw new ArgumentNullException("action");
             }
-
-            return sb.ToString();
+            // The action is wrapped in a new Logic so that it runs only when the chosen logic's
+            // IsPass is read.
+            return Merge(condition, new Logic().Action(action), logicFalse);
         }
-    }
 
-    public class NodeType
-    {
-        protected XmlNode XmlNode;
-
-        public NodeType(XmlNode xmlNode)
+        public static ILogic Merge(bool condition, ILogic logicTrue, Action action)
         {
-            if (xmlNode == null)
+            if (action == null)
             {
-                throw new ArgumentNullException("xmlNode");
+                throw new ArgumentNullException("action");
             }
-
-            XmlNode = xmlNode;
+            return Merge(condition, logicTrue, new Logic().Action(action));
         }
 
-        /// <summary>
-        /// An absent attribute returns "any()", which rule evaluation treats as a wildcard.
-        /// </summary>
-        public string this[string prop]
+        public static ILogic Merge(bool condition, Action actionTrue, Action actionFalse)
         {
-            get
+            if (actionTrue == null)
             {
-                if (XmlNode == null)
-                {
-                    throw new NullReferenceException("类型没有初始化！");
-                }
-                if (XmlNode.Attributes == null || XmlNode.Attributes[prop] == null)
-                {
-                    return "any()";
-                }
-
-                return XmlNode.Attributes[prop].Value;
+                throw new ArgumentNullException("actionTrue");
             }
-        }
-
-        public override string ToString()
-        {
-            return XmlNode.OuterXml;
-        }
-    }
-
-    public class Rule : NodeType
-    {
-        public List<PartialRule> PartialRules = new List<PartialRule>();
-        public List<Rule> SubRules = new List<Rule>();
-
-        public enum RuleType
-        {
-            Single,
-            Complex,
-            Partials
-        }
-
-        public Rule(XmlNode xmlNode)
-            : base(xmlNode)
-        {
-            // Children are classified by the first child's name only, and every child is then
-            // parsed the same way.
-            if (xmlNode.ChildNodes.Count == 0) { return; }
-
-            if (xmlNode.ChildNodes[0].Name == "rule")
+            if (actionFalse == null)
             {
-                foreach (XmlNode node in xmlNode.ChildNodes)
-                {
-                    SubRules.Add(new Rule(node));
-                }
+                throw new ArgumentNullException("actionFalse");
             }
-
-            // Partial children go into SubRules rather than PartialRules, so such a rule reports
-            // Complex.
-            if (xmlNode.ChildNodes[0].Name == "patial-rule")
-            {
-                foreach (XmlNode node in xmlNode.ChildNodes)
-                {
-                    SubRules.Add(new PartialRule(node));
-                }
-            }
+            return Merge(condition, new Logic().Action(actionTrue), new Logic().Action(actionFalse));
         }
 
-        public void ResetPartials()
-        {
-            PartialRules.ForEach(p => p.EvalFlag = false);
-        }
+        #endregion
 
-        /// <summary>
-        /// Partials takes precedence over Complex when both lists have entries.
-        /// </summary>
-        public RuleType Type
-        {
-            get
-            {
-                if (PartialRules.Count != 0)
-                {
-                    return RuleType.Partials;
-                }
-
-                if (SubRules.Count != 0)
-                {
-                    return RuleType.Complex;
-                }
-
-                return RuleType.Single;
-            }
-        }
-
-        public bool EvalFlag { get; set; }
-    }
-
-    public class PartialRule : Rule
-    {
-        public PartialRule(XmlNode xmlNode)
-            : base(xmlNode)
-        { }
-    }
-
-    public class RuleCollection : List<Rule>
-    {
-        public RuleCollection(XmlNode xmlNoe)
-        {
-            foreach (XmlNode node in xmlNoe.ChildNodes)
-            {
-                this.Add(new Rule(node));
-            }
-        }
-
-        public void Reset()
-        {
-            ForEach(r => r.ResetPartials());
-        }
-    }
-
-    public class Parameter : NodeType
-    {
-        public Parameter(XmlNode xmlNode)
-            : base(xmlNode)
-        { }
-
-        public string Name { get { return this["name"]; } }
-
-        public Type Type
-        {
-            get
-            {
-                return typeof(string);
-            }
-        }
-    }
-
-    public class ParameterCollection : List<Parameter>
-    {
-        public ParameterCollection(XmlNode xmlNoe)
-        {
-            foreach (XmlNode node in xmlNoe.ChildNodes)
-            {
-                Add(new Parameter(node));
-            }
-        }
-
-        /// <summary>
-        /// Rejects a duplicate parameter name.
-        /// </summary>
-        public new void Add(Parameter parameter)
-        {
-            if (Exists(p => p.Name == parameter.Name))
-            {
-                throw new Exception(string.Format("{0} Has Existed in Parameters!", parameter.Name));
-            }
-
-            base.Add(parameter);
-        }
-
-        public override string ToString()
-        {
-            StringBuilder sb = new StringBuilder();
-            ForEach(p =>
-            {
-                sb.AppendLine(p.Name);
-            });
-
-            return sb.ToString();
-        }
-    }
-
-    public class KeyWord : NodeType
-    {
-        public KeyWord(XmlNode xmlNode)
-            : base(xmlNode)
-        { }
-
-        public string Name { get { return this["name"]; } }
-
-        public string Value { get { return this["value"]; } }
-    }
-
-    public class KeyWordCollection : Dictionary<string, KeyWord>
-    {
-        /// <summary>
-        /// The constructor calls base.Add, so a duplicate name throws the dictionary's own
-        /// ArgumentException instead of the custom message.
-        /// </summary>
-        public KeyWordCollection(XmlNode xmlNoe)
-        {
-            foreach (XmlNode node in xmlNoe.ChildNodes)
-            {
-                KeyWord keyWord = new KeyWord(node);
-                base.Add(keyWord.Name, keyWord);
-            }
-        }
-
-        public new void Add(KeyWord keyWord)
-        {
-            if (ContainsKey(keyWord.Name))
-            {
-                throw new Exception(string.Format("{0} Has Existed in Keywords!", keyWord.Name));
-            }
-
-            base.Add(keyWord.Name, keyWord);
-        }
-
-        public override string ToString()
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (var item in this)
-            {
-                sb.AppendLine(item.Key + "\t" + item.Value.Value);
-            }
-
-            return sb.ToString();
-        }
     }
 }

@@ -163,9 +163,9 @@ namespace ClassEx.WinFormFrame
 
         private bool IsPostCode(string input)
         {
-            // This pattern is not anchored, so any text that holds six digits starting 1 to 9, not
-            // followed by another digit, passes. For example "abc100000" matches.
-            return Regex.IsMatch(input, @"[1-9]\d{5}(?!\d)");
+            // Accepts exactly six digits, the first from 1 to 9. For example "100000" matches and
+            // "abc100000" does not.
+            return Regex.IsMatch(input, @"^[1-9]\d{5}$");
         }
 
         private bool IsUrl(string input)
@@ -186,7 +186,7 @@ namespace ClassEx.WinFormFrame
             return Regex.IsMatch(input, @"^1\d{10}$");
         }
 
-        private bool IsInRange(string input, double lbound, double ubolund)
+        private bool IsInRange(string input, double lbound, double ubound)
         {
             double numInInput = 0;
             if (!double.TryParse(input, out numInInput))
@@ -197,7 +197,7 @@ namespace ClassEx.WinFormFrame
             {
                 return false;
             }
-            if (numInInput > ubolund)
+            if (numInInput > ubound)
             {
                 return false;
             }
@@ -362,19 +362,19 @@ namespace ClassEx.WinFormFrame
         private string Checkdate_SFZ(string strSfzh)
         {
             string messages = "";
-            ArrayList dinnermonth = new ArrayList();
-            dinnermonth.Add(31);
-            dinnermonth.Add(28);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
-            dinnermonth.Add(30);
-            dinnermonth.Add(31);
+            ArrayList daysInMonth = new ArrayList();
+            daysInMonth.Add(31);
+            daysInMonth.Add(28);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
+            daysInMonth.Add(30);
+            daysInMonth.Add(31);
             int i;
             //处理日期类型字符串
             string sDate = "";
@@ -476,7 +476,7 @@ namespace ClassEx.WinFormFrame
             }
             else
             {
-                i = int.Parse(dinnermonth[i1 - 1].ToString());
+                i = int.Parse(daysInMonth[i1 - 1].ToString());
                 if (i2 < 1 || i2 > i)
                 {
                     messages = "无效日期。";

@@ -201,18 +201,8 @@ namespace Lorsavio.BaseObjects.BaseControls
                         }
                         try
                         {
-                            System.Diagnostics.Process proc = Lorsavio.BaseObjects.BaseDialogs.FrmAttachmentViewer.OpenPdf(pdfFilePath);
-                            if (proc != null)
-                            {
-                                // Exited fires only when EnableRaisingEvents is set before the
-                                // process ends; Start may return null when an existing viewer
-                                // handles the file.
-                                proc.EnableRaisingEvents = true;
-                                // The path is captured per process, so each exit deletes its own
-                                // copy (StartInfo.FileName is "xdg-open" on Unix).
-                                string openedPdfPath = pdfFilePath;
-                                proc.Exited += delegate { DeletePdf(openedPdfPath); };
-                            }
+                            Lorsavio.BaseObjects.BaseDialogs.FrmAttachmentViewer.DeleteOnExit(
+                                Lorsavio.BaseObjects.BaseDialogs.FrmAttachmentViewer.OpenPdf(pdfFilePath), pdfFilePath);
                         }
                         catch (Exception ex)
                         {
@@ -256,27 +246,6 @@ namespace Lorsavio.BaseObjects.BaseControls
                 name += ".pdf";
             }
             return name;
-        }
-
-        /// <summary>
-        /// Runs on the process's thread-pool thread when the viewer exits; a file still in use is
-        /// left behind.
-        /// </summary>
-        private static void DeletePdf(string path)
-        {
-            try
-            {
-                if (File.Exists(path))
-                {
-                    File.Delete(path);
-                }
-            }
-            catch (IOException)
-            {
-            }
-            catch (UnauthorizedAccessException)
-            {
-            }
         }
     }
 }

@@ -343,6 +343,36 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             return Environment.OSVersion.Platform == PlatformID.Unix ? Process.Start("xdg-open", "\"" + pdfFile + "\"") : Process.Start(pdfFile);
         }
 
+        /// <summary>
+        /// Deletes the temporary copy <paramref name="pdfFile"/> when the viewer process ends, so
+        /// each process removes its own copy. Process.Start can return null when the file is handed
+        /// to a viewer that is already running; then no Exited handler is attached and the copy is
+        /// not deleted here.
+        /// </summary>
+        internal static void DeleteOnExit(Process process, string pdfFile)
+        {
+            if (process == null)
+            {
+                return;
+            }
+            process.EnableRaisingEvents = true;
+            process.Exited += (o, ev) =>
+            {
+                if (File.Exists(pdfFile))
+                {
+                    try
+                    {
+                        // The file may still be locked or already removed, so
+                        // a failed delete is ignored.
+                        File.Delete(pdfFile);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            };
+        }
+
         #region 事件处理方法
 
         /// <summary>
@@ -391,31 +421,7 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                         File.WriteAllBytes(pdfFilePath, GetImage(attachmentFile.GUID));
                         try
                         {
-                            // Process.Start can return null when the file is handed to a viewer
-                            // that is already running. In that case no Exited handler is attached
-                            // and the temporary file is not deleted here.
-                            var process = OpenPdf(pdfFilePath);
-
-                            if (process != null)
-                            {
-                                process.EnableRaisingEvents = true;
-                                string openedPdfPath = pdfFilePath;
-                                process.Exited += (o, ev) =>
-                                {
-                                    if (File.Exists(openedPdfPath))
-                                    {
-                                        try
-                                        {
-                                            // The file may still be locked or already removed, so
-                                            // a failed delete is ignored.
-                                            File.Delete(openedPdfPath);
-                                        }
-                                        catch (Exception)
-                                        {
-                                        }
-                                    }
-                                };
-                            }
+                            DeleteOnExit(OpenPdf(pdfFilePath), pdfFilePath);
                         }
                         catch (Exception)
                         {

@@ -134,21 +134,18 @@ namespace Lorsavio.BaseObjects.BaseControls
                 }
                 else
                 {
-                    MemoryStream ms = new MemoryStream(datas);
+                    try
                     {
-                        try
-                        {
-                            // The stream stays open, as the Image needs it while it is shown.
-                            Image img = Image.FromStream(ms);
-                            localHeight += pic_view.Height;
-                            pic_view.Image = img;
-                        }
-                        catch
-                        {
-                            // An undecodable image leaves the box empty and adds no height, so the
-                            // next image overlaps it.
-                            MessageBox.Show("您上传的不是正确的图片格式，或者图片已经损坏。上传无效图片将会影响到您的申报。");
-                        }
+                        // The stream stays open, as the Image needs it while it is shown.
+                        Image img = Image.FromStream(new MemoryStream(datas));
+                        localHeight += pic_view.Height;
+                        pic_view.Image = img;
+                    }
+                    catch
+                    {
+                        // An undecodable image leaves the box empty and adds no height, so the
+                        // next image overlaps it.
+                        MessageBox.Show("您上传的不是正确的图片格式，或者图片已经损坏。上传无效图片将会影响到您的申报。");
                     }
                 }
             }

@@ -85,11 +85,7 @@ namespace Lorsavio.BaseObjects.BaseControls
             pic_view.SizeMode = sizeMode;
             // Sized to the panel so Stretch, Zoom and CenterImage work against the visible area.
             pic_view.Size = pan_image.ClientSize;
-            using (System.IO.Stream s = new MemoryStream(imageBytes))
-            {
-                pic_view.Image = System.Drawing.Image.FromStream(new MemoryStream(imageBytes));
-                s.Close();
-            }
+            pic_view.Image = System.Drawing.Image.FromStream(new MemoryStream(imageBytes));
             // myImage is a snapshot of what is rendered at the current size, so magnifying and
             // rotating act on the scaled view, not the source bytes.
             myImage = getImage(pic_view);

@@ -250,9 +250,6 @@ namespace ClassEx.WinFormFrame
                     // post.
                     return o => { };
             }
-
-            // Every option returns a handler, so this is not reached.
-            return null;
         }
 
         private static bool CheckList(object data)

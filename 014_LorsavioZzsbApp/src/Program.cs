@@ -105,20 +105,8 @@ namespace Lorsavio.ZzsbApp
                 if (process.Id != current.Id)
                 {
                     //比较正在运行的同名进程与当前程序是否来自同一文件夹
-                    string fileName;
-                    try
-                    {
-                        fileName = process.MainModule.FileName;
-                    }
-                    catch (System.ComponentModel.Win32Exception)
-                    {
-                        continue;
-                    }
-                    catch (InvalidOperationException)
-                    {
-                        continue;
-                    }
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\\\") == fileName)
+                    // A process whose main module cannot be read (another user's) is not this copy.
+                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\\\") == ClassEx.Process.ProcessEx.MainModuleFileName(process))
                     {
                         //返回重复运行的进程实例
                         return process;

@@ -25,21 +25,7 @@ namespace ClassEx.Process
            {
                if (process.Id != instance.Id)
                {
-                   // Reading MainModule for a process of another user or bitness can throw.
-                   string fileName;
-                   try
-                   {
-                       fileName = process.MainModule.FileName;
-                   }
-                   catch (System.ComponentModel.Win32Exception)
-                   {
-                       continue;
-                   }
-                   catch (InvalidOperationException)
-                   {
-                       continue;
-                   }
-                   if (assembly.Location.Replace("/", "\\\\") == fileName)
+                   if (assembly.Location.Replace("/", "\\\\") == MainModuleFileName(process))
                    {
                        return true;
                    }
@@ -47,5 +33,25 @@ namespace ClassEx.Process
            }
            return false;
        }
+
+        /// <summary>
+        /// The file of the process's main module, or null where it cannot be read (a process of
+        /// another user or bitness).
+        /// </summary>
+        public static string MainModuleFileName(System.Diagnostics.Process process)
+        {
+            try
+            {
+                return process.MainModule.FileName;
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                return null;
+            }
+            catch (InvalidOperationException)
+            {
+                return null;
+            }
+        }
    }
 }

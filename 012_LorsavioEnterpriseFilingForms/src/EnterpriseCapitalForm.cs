@@ -2304,7 +2304,7 @@ components.Dispose();
       // skipped while paid-in capital is empty or zero.
       decimal sszb;
       if (decimal.TryParse(txtSszb.Text, out sszb) && sszb != 0 && txt_jlr.Text != string.Empty) {
-              txt_zbsyl.Text = (decimal.Parse(txt_jlr.Text) / decimal.Parse(txtSszb.Text) * 100).ToString("f2");
+              txt_zbsyl.Text = (decimal.Parse(txt_jlr.Text) / sszb * 100).ToString("f2");
           }
     };
     // Only total profit and income tax trigger this handler; a change to paid-in capital alone

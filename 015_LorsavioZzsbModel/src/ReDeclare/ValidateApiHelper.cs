@@ -43,20 +43,14 @@ namespace Lorsavio.ZzsbModel.ReDeclare
                 object objValue = pInfo.GetValue(t, null);
                 Type tp = pInfo.PropertyType;
 
-                // Non-generic properties, strings included, are checked with validateOne.
-                if (!tp.IsGenericType)//非泛型 最简单的类型
-                {
-                    // A passing property yields a null message and adds nothing.
-                    string msg = validateOne(pInfo, t);
-                    if (msg != null) result = result + msg;
-                }
-                else
+                // Every property, strings and lists included, is checked with validateOne; a passing
+                // property yields a null message and adds nothing.
+                string msg = validateOne(pInfo, t);
+                if (msg != null) result = result + msg;
+                if (tp.IsGenericType)
                 {
                     Type[] argTypes = tp.GetGenericArguments();
 
-                    // Generic properties such as lists are checked for null with validateOne too.
-                    string msg = validateOne(pInfo, t);
-                    if (msg != null) result = result + msg;
                     if (objValue != null && Array.IndexOf(tp.GetInterfaces(), typeof(IEnumerable)) > -1)
                     {
                         IEnumerable ts = objValue as IEnumerable;

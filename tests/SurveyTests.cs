@@ -208,6 +208,8 @@ namespace Lorsavio.Tests
                 var pages = d.NodeNames.ToDictionary(n => n, n => d.Open(n));
 
                 Assert.All(pages, p => Assert.NotNull(p.Value));
+                // each page is disposed once the next node's page replaces it
+                Assert.All(pages.Values.Take(pages.Count - 1), p => Assert.True(p.IsDisposed));
                 Assert.IsType<Lorsavio.EngineeringSurvey.EnterpriseBasicInfoForm>(pages["jbqk"]);
                 Assert.IsType<Lorsavio.EngineeringSurvey.TechStaffPanel>(pages["fzczdry"]);
                 Assert.IsType<Lorsavio.EngineeringSurvey.TechAchievementPanel>(pages["zyjsgr"]);
@@ -235,6 +237,8 @@ namespace Lorsavio.Tests
 
                 QyZzsb saved = d.Saved;
                 Assert.All(pages, p => Assert.Equal("人员" + p.Key, saved.XmlHelper.GetRys(p.Value).Single().NAME));
+                // the 注册专业及等级 list of the project-management and technical staff dialogs is saved too
+                Assert.All(new[] { "0109", "0106" }, t => Assert.NotEmpty(saved.XmlHelper.GetRys(t).Single().REG_MAJOR_AND_REG_TYPE));
                 Assert.Equal(pages.Count, d.Dialogs.Count);
             }
         }

@@ -359,7 +359,7 @@ namespace Lorsavio.EngineeringSurvey
             this.categoryComboBox2.Name = "categoryComboBox2";
             this.categoryComboBox2.Size = new System.Drawing.Size(349, 20);
             this.categoryComboBox2.TabIndex = 1;
-            this.categoryComboBox2.Tag = "";
+            this.categoryComboBox2.Tag = "REG_MAJOR_AND_REG_TYPE";
             this.categoryComboBox2.Title = "";
             this.categoryComboBox2.ValueMember = "value";
             // 

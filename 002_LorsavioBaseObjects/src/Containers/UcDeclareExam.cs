@@ -75,8 +75,8 @@ namespace Lorsavio.BaseObjects.Containers
             // material view.
             if (e.Node.Text.StartsWith("申请表"))
             {
-                // Earlier content is removed so only one report sits in the panel.
-                this.pnlMain.Controls.Clear();
+                // Earlier content is removed and disposed so only one report sits in the panel.
+                while (this.pnlMain.Controls.Count > 0) this.pnlMain.Controls[0].Dispose();
                 FrmPrintExam c = new FrmPrintExam(this.qyZzsb);
                 c.Parent = this.pnlMain;
                 c.Visible = true;

@@ -286,8 +286,8 @@ namespace Lorsavio.BaseObjects.Containers
                 ctrl.DisableAllControl();
             }
             // The panel holds at most one page; index 0 is always the current page for the save
-            // and change checks.
-            pnlMain.Controls.Clear();
+            // and change checks. The page it replaces is disposed, as each node builds a new one.
+            while (pnlMain.Controls.Count > 0) pnlMain.Controls[0].Dispose();
             pnlMain.Controls.Add(ctrl);
             ctrl.Dock = DockStyle.Fill;
             return true;

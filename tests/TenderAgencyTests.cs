@@ -153,14 +153,18 @@ namespace Lorsavio.Tests
             using (var d = TenderAgency())
             {
                 var page = (ManagementRulesControl)d.Open("gzzd");
-                page.Controls.Find("txt_rules", true).Single().Text = "第一条 本机构实行项目负责人制度。";
                 var proofs = (CtrlFjzl)page.Controls.Find("ctrlFjzl", true).Single();
                 proofs.AddAttachmentFile(proofs.AttachmentList.First(), new VM_AttachmentFile
                 {
                     GUID = Guid.NewGuid().ToString(), FILE_NAME = "管理制度.pdf", CATEGORY = "PDF",
                     CONTENT = content, FILE_SIZE = content.Length, CREATE_TIME = DateTime.Now
                 });
+                // a proof document alone is a change the page asks to save
+                string msg;
+                Assert.True(page.IsDataChanged(out msg));
+                page.Controls.Find("txt_rules", true).Single().Text = "第一条 本机构实行项目负责人制度。";
                 Assert.True(page.DoSave());
+                Assert.False(page.IsDataChanged(out msg));
 
                 QyZzsb saved = d.Saved;
                 VM_ManaRules rules = saved.XmlHelper.GetRule();

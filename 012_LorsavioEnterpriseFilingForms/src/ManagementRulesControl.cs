@@ -79,6 +79,7 @@ namespace Lorsavio.EnterpriseFilingForms
             this.qyZzsb.XmlHelper.InsertRule(rules);
             // Attachments are written after the rule record is inserted.
             qyZzsb.XmlHelper.SaveXmlData(rules.Attachments);
+            ctrlFjzl.IsDataChanged = false;
             return true;
         }
 
@@ -90,9 +91,9 @@ namespace Lorsavio.EnterpriseFilingForms
             get
             {
                 string msg;
-                // Each read recomputes the flag from the binding proxy, which overwrites what
-                // txt_rules_TextChanged set.
-                _isDataChanged = fbp.IsDataChanged(out msg);
+                // Each read recomputes the flag from the binding proxy and the proof documents,
+                // which overwrites what txt_rules_TextChanged set.
+                _isDataChanged = fbp.IsDataChanged(out msg) || ctrlFjzl.IsDataChanged;
                 return _isDataChanged;
             }
             set

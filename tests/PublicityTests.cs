@@ -255,6 +255,10 @@ namespace Lorsavio.Tests
             tree.SelectedNode = node;
             PictureBox picture = Named(viewer, "pan_image").Controls.OfType<PictureBox>().Single();
             Assert.NotNull(picture.Image);
+            // selected again, after the root, the node's pictures are built anew and the ones shown before are released
+            tree.SelectedNode = tree.Nodes[0];
+            tree.SelectedNode = node;
+            Assert.True(picture.IsDisposed);
             viewer.Dispose();
 
             string zbb = TempFile(".zbb");

@@ -490,13 +490,13 @@ namespace Lorsavio.BaseObjects.BaseDialogs
             // not remain.
             if (attachmentFiles == null || attachmentFiles.Count == 0)
             {
-                pan_image.Controls.Clear();
+                ClearImages();
                 return;
             }
             
 
             // 清空IMAGE控件之前当前打开界面停留的滚动条的位置保持的数据
-            pan_image.Controls.Clear();
+            ClearImages();
             // Scroll bars are hidden while the panel is empty. AutoScroll shows them again once
             // the added pictures overflow the client area.
             pan_image.HorizontalScroll.Visible = false;
@@ -510,6 +510,18 @@ namespace Lorsavio.BaseObjects.BaseDialogs
                 i++;
             }
             
+        }
+        /// <summary>
+        /// 移除面板上的图片框，并释放它们和它们的图片
+        /// </summary>
+        private void ClearImages()
+        {
+            while (pan_image.Controls.Count > 0)
+            {
+                PictureBox pictureBox = pan_image.Controls[0] as PictureBox;
+                if (pictureBox != null && pictureBox.Image != null) pictureBox.Image.Dispose();
+                pan_image.Controls[0].Dispose();
+            }
         }
         /// <summary>
         /// 计算每个PictureBox的大小

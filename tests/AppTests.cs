@@ -175,6 +175,39 @@ namespace Lorsavio.Tests
         }
 
         [Fact]
+        public void ConstructionSpecialtyWithoutSubItem_IsRefusedOnlyWhileTheHeldSubItemsCoverOneOfTwo()
+        {
+            QyZzsb qy = QyZzsb.GetZzsb("1", "4", false, string.Empty);
+            ApplicationInfo.ZzsbList.Clear();
+            var page = new WizardPage2();
+            var host = new Form();
+            host.Controls.Add(page);
+            host.Show();
+            page.InitZzxlList(qy);
+            Set(page, "cboXl", "114020");
+            Set(page, "cboZy", "11402018");
+            Button add = (Button)Find(page, "btn_add");
+
+            // nothing held: added
+            Answering(() => add.PerformClick());
+            Assert.Single(ApplicationInfo.ZzsbList);
+            ApplicationInfo.ZzsbList.Clear();
+
+            // one of the two sub-items held: refused
+            var held = new VM_ZzsbInfo { ZZDL_CODE = "4", ZZXL_CODE = "114020", ZZLB_CODE = "11402018", ZZDJ_CODE = "0133", ZZDJ_NAME = "贰级", ZZLB_SUB = "公路安全设施" };
+            qy.XyzzList.Add(held);
+            List<string> texts = Answering(() => add.PerformClick());
+            Assert.Contains(texts, t => t.Contains("请正确选择建筑业公路交通工程分项"));
+            Assert.Empty(ApplicationInfo.ZzsbList);
+
+            // both held, over two rows: added
+            qy.XyzzList.Add(new VM_ZzsbInfo { ZZDL_CODE = "4", ZZXL_CODE = "114020", ZZLB_CODE = "11402018", ZZDJ_CODE = "0134", ZZDJ_NAME = "叁级", ZZLB_SUB = "公路机电工程" });
+            Answering(() => add.PerformClick());
+            host.Dispose();
+            Assert.Equal("11402018", ApplicationInfo.ZzsbList.Single().ZZLB_CODE);
+        }
+
+        [Fact]
         public void FrmData_ExportsAPackageOnlyWhenTheDeclarationValidates()
         {
             string zzb = TempFile(".zzb");

@@ -175,13 +175,12 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                 }
                 else
                 {
-                    var zzsbInfo2 = jzyXyzzs.Find(f => !string.IsNullOrEmpty(f.ZZLB_SUB));
                     List<string> all_zzlb_sub = new List<string>();
                     int num = 0;
-                    // The loop counts every piece into num but adds only unseen ones, so the two
-                    // differ exactly when this row's sub-items repeat a name; zzsbInfo2 is null
-                    // when no matching row has sub-items, and the loop is then skipped.
-                    for (int i = 0; zzsbInfo2 != null && i < zzsbInfo2.ZZLB_SUB.Split('，').Count(); i++)
+                    // Every row with sub-items is read: num counts every piece, and only unseen
+                    // names are added, so all_zzlb_sub holds the distinct sub-items registered.
+                    foreach (var zzsbInfo2 in jzyXyzzs.FindAll(f => !string.IsNullOrEmpty(f.ZZLB_SUB)))
+                    for (int i = 0; i < zzsbInfo2.ZZLB_SUB.Split('，').Count(); i++)
                     {
                         num++;
                         if (all_zzlb_sub.TrueForAll(ex => ex != zzsbInfo2.ZZLB_SUB.Split('，')[i]))
@@ -189,7 +188,9 @@ namespace Lorsavio.ZzsbApp.FrmWizardPages
                             all_zzlb_sub.Add(zzsbInfo2.ZZLB_SUB.Split('，')[i]);
                         }
                     }
-                    if (all_zzlb_sub.Count != num)
+                    // Held sub-items that cover fewer than the two JzySubForm offers: one must be
+                    // chosen. With no held sub-items at all the add goes ahead.
+                    if (num > 0 && all_zzlb_sub.Count < 2)
                     {
                         flag = true;
                     }

@@ -669,14 +669,14 @@ namespace ClassEx.Entity
         #region IValidatorAttribute 成员
 
         /// <summary>
-        /// The configured message is returned when the expression matches, and an empty string when
+        /// An empty string is returned when the expression matches, and the configured message when
         /// it does not.
         /// </summary>
         public string Validate(object value)
         {
             // The expression is compiled on every call.
             var rg = new Regex(_expression);
-            return rg.IsMatch(value.ToString()) ? _errorMsg : string.Empty;
+            return rg.IsMatch(value.ToString()) ? string.Empty : _errorMsg;
         }
 
         #endregion

@@ -45,7 +45,7 @@ namespace CustomeActions
             var version = OsVersion.UnKonwn;
             //OS major version
             var majorVersion = Environment.OSVersion.Version.Major;
-            // Only major versions 5 and 6 are mapped, so Win8, Win81 and Win10 are never returned
+            // Only major versions 5 and 6 are mapped, so Win2008, Win81 and Win10 are never returned
             // here. Any other major gives UnKonwn.
             switch (majorVersion)
             {
@@ -58,10 +58,10 @@ namespace CustomeActions
                             version = OsVersion.Vista;
                             break;
                         case 1:
-                            version = OsVersion.Win2008;
+                            version = OsVersion.Win7;
                             break;
                         case 2:
-                            version = OsVersion.Win7;
+                            version = OsVersion.Win8;
                             break;
                     }
                     break;

@@ -167,10 +167,9 @@ namespace Lorsavio.BaseObjects.BaseDialogs
         /// </summary>
         public static void GetAttachType(string industryName, string certType, string grade, string applyType, string categoryValue,System.Windows.Forms.ListBox lst)
         {
-            string filePath = @"E:\TFS\LorsavioNet\GALDETRAZzscSolution5-13\ModelFolder\ZzsbModel\Resources\AttachTypeDef.xml";
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.XmlResolver = null;
-            doc.Load(filePath);
+            doc.LoadXml(Lorsavio.ZzsbModel.AppCommon.AttachTypeDefFile);
 
             // The throwaway dialog is never shown or disposed here.
             System.Collections.Generic.List<AttachType> attachTypeList = new AttachmentToolDialog().getAttachTypeList(doc, industryName, certType, grade, applyType, categoryValue);
